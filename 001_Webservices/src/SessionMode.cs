@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+
+public sealed class SessionMode : NativeHandleHolder
+{
+	internal SessionMode(ChannelContext context, nint handle)
+		: base(context, handle)
+	{
+	}
+
+	/// <summary>
+	/// Always reports a duplex channel for this holder.
+	/// </summary>
+	[SpecialName]
+	public override ChannelKind __n60e94efce38a9fcdf5e562ed()
+	{
+		return ChannelKind.Duplex;
+	}
+}

@@ -1,0 +1,869 @@
+using galvotor.Webservices.MaxCredible.InvoerMC;
+using galvotor.Webservices.QUAVAREL.TrustIt.Services;
+using Renci.SshNet;
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
+using System.Web.Services.Description;
+using System.Xml;
+
+internal sealed class ImportService
+{
+    private string _strAppPath;
+
+    internal FileLogger Log = new FileLogger(false, string.Empty, string.Empty);
+
+    public ImportService()
+    {
+    }
+
+    internal string GetImportPath()
+    {
+        return this._strAppPath;
+    }
+
+    internal void SetImportPath(string p_Path)
+    {
+        this._strAppPath = p_Path;
+    }
+
+    /// <summary>
+    /// De kern van het proces.
+    /// De xml bevat de configuratie; op basis van het documenttype wordt de activiteit uitgevoerd.
+    /// </summary>
+    public IStatusReporter RunImport(string p_XML, string p_Outgoing, string[] p_OrgFile)
+    {
+        IStatusReporter Result = new AlertMessage();
+
+        try
+        {
+            XmlDocument v_Config = new XmlDocument();
+
+            // The log path is derived from the settings file path, so every run writes its log
+            // next to the XML that drives it.
+            this.SetImportPath(p_XML + StringLookup.Lookup(795579334));
+
+            string v_strDocType = string.Empty;
+
+            // The result starts as an error, so an unknown document type or an exception before
+            // dispatch never reports success.
+            Result.Report(Outcome.error);
+            Result.Report(StringLookup.Lookup(795579315));
+
+            // The logger from the field initialiser is kept when the import path is empty, so
+            // later Log calls always have a target.
+            if (this.GetImportPath() != string.Empty)
+            {
+                this.Log = new FileLogger(true, string.Empty, GetImportPath());
+            }
+
+            XmlTextReader v_XmlReader = new XmlTextReader(p_XML);
+            v_XmlReader.WhitespaceHandling = WhitespaceHandling.None;
+            // DTDs in the settings file are skipped rather than processed, so a DOCTYPE does not
+            // make Load fail or resolve external entities.
+            v_XmlReader.DtdProcessing = DtdProcessing.Ignore;
+
+            v_Config.Load(v_XmlReader);
+
+            // This throws when the root node or its type attribute is missing; the outer catch
+            // then adds the message to the error result.
+            v_strDocType = v_Config.SelectSingleNode(StringLookup.Lookup(795576212)).Attributes.GetNamedItem(StringLookup.Lookup(795576841)).Value;
+
+            this.Log.Log(StringLookup.Lookup(795584407), string.Concat(StringLookup.Lookup(795579305), v_strDocType));
+
+            // Each branch replaces Result with the handler's own reporter, so the initial error
+            // status holds only for the fallthrough paths.
+            if (v_strDocType == StringLookup.Lookup(795579292))
+            {
+                Result = this.RunTrustItImport(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579276))
+            {
+                Result = this.RunBatchImport(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579007))
+            {
+                Result = this.RunDirectImport(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795578967))
+            {
+                Result = this.RunMaxCredibleImport(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795578959))
+            {
+                Result = this.RegisterCertificate(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795578919))
+            {
+                Result = XeroDataExporter.ExecuteFromXml(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795578909))
+            {
+                Result = SforceQueryExporter.RunSyncFromXml(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579133))
+            {
+                // Bekend documenttype zonder verwerking.
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579091))
+            {
+                // The using block disposes the handler even when BuildResult throws.
+                using (DebtorExporter v_receipt = new DebtorExporter(v_Config))
+                {
+                    Result = v_receipt.BuildResult();
+                }
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579083))
+            {
+                using (ListImporter v_regio = new ListImporter(v_Config))
+                {
+                    Result = v_regio.Import();
+                }
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579051))
+            {
+                Result = this.RunProcessImport(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579034))
+            {
+                using (SapQueryExporter v_multiple = new SapQueryExporter(v_Config))
+                {
+                    Result = v_multiple.RunConnectionTest();
+                }
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579762))
+            {
+                using (FileSubmitter v_Toegang = new FileSubmitter(v_Config, this.Log))
+                {
+                    Result = v_Toegang.SubmitFiles();
+                }
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579730))
+            {
+                Result = ConfigWriter.ExportConfiguration(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579693))
+            {
+                Result = this.RunSftpImport(v_Config);
+            }
+            else if (v_strDocType == StringLookup.Lookup(795579651))
+            {
+                this.Log.Log(StringLookup.Lookup(795584407), string.Concat(StringLookup.Lookup(795579872), v_strDocType));
+                using (InsideBusinessConnectSubmitter v_registratie = new InsideBusinessConnectSubmitter(v_Config, this.Log))
+                {
+                    Result = v_registratie.Submit();
+                }
+            }
+            else
+            {
+                Result.Report(Outcome.error);
+                Result.Report(string.Format(StringLookup.Lookup(795579843), v_strDocType));
+            }
+
+            this.Log.Log(StringLookup.Lookup(795575936), string.Concat(Result.Status().ToString(), StringLookup.Lookup(795579801), Result.Report()));
+        }
+        catch (Exception ex)
+        {
+            Result.Report(ex.Message);
+
+            // A failure while logging the original exception is swallowed, so the caller still
+            // gets the reporter with the first message.
+            try
+            {
+                this.Log.Log(StringLookup.Lookup(795584106), ex.Message);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        // Close runs after both the success and the failure path; only an exception thrown by the
+        // logger itself escapes here.
+        this.Log.Close();
+
+        return Result;
+    }
+
+    /// <summary>
+    /// Outbound: het uploaden van een bestand.
+    /// </summary>
+    public IStatusReporter RunTrustItImport(XmlDocument v_Config)
+    {
+        string v_strXMLPath = StringLookup.Lookup(795579777);
+
+        // These five settings are required: a missing node or empty element throws here, before
+        // the upload starts.
+        string v_strEndPointUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586870)).FirstChild.Value;
+
+        string v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
+        string v_strProxyDomain = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
+
+        string v_strSoapActionUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579503)).FirstChild.Value;
+        string v_strOutbPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579465)).FirstChild.Value;
+
+        string v_strLocalIP = string.Empty;
+        string v_strNicIP = string.Empty;
+        string v_strProxyUserName = string.Empty;
+        bool v_boolProxyIP = false;
+
+        // The proxy settings are optional. The first missing one stops the reads, and the rest
+        // keep their empty or false defaults.
+        try
+        {
+            v_boolProxyIP = (v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586674)).FirstChild.Value == StringLookup.Lookup(795586661));
+            v_strLocalIP = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586670)).FirstChild.Value;
+            v_strNicIP = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586629)).FirstChild.Value;
+            v_strProxyUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586619)).FirstChild.Value;
+        }
+        catch (Exception)
+        {
+        }
+
+        return this.UploadTrustItFile(v_strEndPointUrl, v_strProxyUrl, v_strProxyDomain, v_strSoapActionUrl, v_strOutbPath, v_boolProxyIP, v_strLocalIP, v_strNicIP, v_strProxyUserName);
+    }
+
+    /// <summary>
+    /// Algemeen - Het uploaden van een bestand.
+    /// </summary>
+    public IStatusReporter UploadTrustItFile(string p_EndPointUrl, string p_ProxyUrl, string p_ProxyDomain, string p_SoapActionUrl, string p_Outgoing, bool p_ProxyIP, string p_NicIP, string p_ProxyUserName, string p_LocalIP)
+    {
+
+        IStatusReporter vResult = new AlertMessage();
+        // Status starts as the reporter's default and becomes Ok only after the upload call
+        // returns.
+        vResult.Detail(StringLookup.Lookup(795579292));
+
+        string outBoundFilePath = string.Empty;
+
+        try
+        {
+            vResult.Report(StringLookup.Lookup(795579449));
+
+            var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+            v_OBB.Name = StringLookup.Lookup(795579412);
+            // The one-hour send and receive limits allow for large uploads over slow links.
+            v_OBB.SendTimeout = new TimeSpan(1, 0, 0);
+            v_OBB.ReceiveTimeout = new TimeSpan(1, 0, 0);
+
+            var v_Adr = new EndpointAddress(p_EndPointUrl);
+
+            vResult.Report(string.Format(StringLookup.Lookup(795579401), v_Adr.ToString()));
+            this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795579625) + v_Adr);
+
+            var v_Serv = new ImportSoapClient(v_OBB, v_Adr);
+            vResult.Report(StringLookup.Lookup(795579615));
+
+            this.ConfigureProxy(v_Serv, p_ProxyIP, p_NicIP, p_ProxyUserName, p_LocalIP);
+
+            this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795579577) + p_Outgoing);
+            vResult.Report(string.Format(StringLookup.Lookup(795579536), p_Outgoing));
+
+            // The whole file is read into memory as text, and that text is what gets sent.
+            outBoundFilePath = File.ReadAllText(p_Outgoing);
+
+            this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580277) + p_Outgoing);
+            vResult.Report(string.Format(StringLookup.Lookup(795580260), p_Outgoing));
+
+            v_Serv.Upload(p_ProxyUrl, p_ProxyDomain, p_SoapActionUrl, outBoundFilePath);
+
+            this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795587546));
+            vResult.Report(StringLookup.Lookup(795580235));
+
+            vResult.Report(Outcome.Ok);
+        }
+        catch (Exception ex)
+        {
+            // On failure, the exception text is appended to the last progress message, which shows
+            // the step that was reached.
+            try
+            {
+                vResult.Report(string.Format(StringLookup.Lookup(795580192), vResult.Report(), ex.Message));
+                this.Log.Log(StringLookup.Lookup(795584106), vResult.Report());
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        return vResult;
+    }
+
+    /// <summary>
+    /// Outbound: Setten proxy connectiviteit.
+    /// </summary>
+    private void ConfigureProxy<TChannel>(ClientBase<TChannel> client, bool p_ProxyIP, string p_Url, string p_LocalIP, string p_Password) where TChannel : class
+    {
+        // Without the proxy flag, the binding stays as created, using the system default proxy.
+        if (!p_ProxyIP)
+        {
+            return;
+        }
+
+        // Only a BasicHttpBinding can carry these proxy settings; any other binding is left
+        // unchanged.
+        var basicHttp = client.Endpoint.Binding as BasicHttpBinding;
+        if (basicHttp == null)
+        {
+            return;
+        }
+
+        // This throws UriFormatException when the value is empty or not an absolute URI.
+        basicHttp.ProxyAddress = new Uri(p_Url);
+        basicHttp.UseDefaultWebProxy = false;
+        basicHttp.Security.Mode = BasicHttpSecurityMode.Transport;
+        basicHttp.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
+        basicHttp.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.Basic;
+
+        if (client.ClientCredentials == null)
+        {
+            return;
+        }
+
+        client.ClientCredentials.UserName.UserName = p_LocalIP;
+        client.ClientCredentials.UserName.Password = p_Password;
+    }
+
+    /// <summary>
+    /// Outbound: verzoek toegang verlenen.
+    /// </summary>
+    public IStatusReporter RunBatchImport(XmlDocument v_Config)
+    {
+        //Step - Set result
+        IStatusReporter Result = new AlertMessage();
+        // The report starts empty because each entry appends a numbered line to it.
+        Result.Detail(StringLookup.Lookup(795579276));
+        Result.Report(string.Empty);
+
+        try
+        {
+            int v_intEntryCount = 0;
+            bool v_boolResult = false;
+
+            int v_intSendCount = 0;
+
+            int v_intFailCount = 0;
+
+            v_intSendCount = 0;
+
+            v_intEntryCount = 0;
+
+            // Entry numbering in the report starts at 1.
+            int v_intCount = 1;
+
+            string v_strXMLPath = StringLookup.Lookup(795580171);
+
+            ImportRequest2 v_VtvAanvraag = new ImportRequest2();
+            v_VtvAanvraag.SetUrl(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
+            v_VtvAanvraag.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_VtvAanvraag.SetPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_VtvAanvraag.SetReference(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
+
+            v_VtvAanvraag.logger = this.Log;
+
+            XmlNodeList v_NodesLst = v_Config.SelectNodes(v_strXMLPath + StringLookup.Lookup(795580357));
+            v_intEntryCount = v_NodesLst.Count;
+
+            this.Log.Log(StringLookup.Lookup(795584407), string.Format(StringLookup.Lookup(795580343), v_intEntryCount));
+
+            // A failed entry does not stop the loop: every entry is sent and counted as sent or
+            // failed.
+            foreach (XmlNode v_NodeEntry in v_NodesLst)
+            {
+                string v_strWerkLocatie = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
+                string v_strMachtigen = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
+
+                v_boolResult = false;
+
+                v_boolResult = v_VtvAanvraag.SendRequest(v_strWerkLocatie, v_strMachtigen);
+
+                Result.Report(Result.Report() + v_intCount + StringLookup.Lookup(795579801) + v_VtvAanvraag.GetLastMessage() + Environment.NewLine);
+
+                if (v_boolResult)
+                {
+                    v_intSendCount++;
+                }
+                else
+                {
+                    v_intFailCount++;
+                }
+
+                v_intCount++;
+            }
+
+            // Status is set only when no entry failed. An empty entry list gives 0 == 0 and so
+            // reports Ok.
+            if (v_intFailCount == 0)
+            {
+                if (v_intSendCount == v_intEntryCount)
+                {
+                    Result.Report(Outcome.Ok);
+                }
+                else
+                {
+                    Result.Report(Outcome.error);
+                }
+            }
+
+            // The reference is reported even when some entries failed.
+            Result.Message(StringLookup.Lookup(795580028) + v_VtvAanvraag.GetReference());
+
+            this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580013) + v_intSendCount + StringLookup.Lookup(795579997) + v_intEntryCount);
+        }
+        catch (Exception ex)
+        {
+            Result.Report(Outcome.error);
+            Result.Report(ex.ToString());
+            this.Log.Log(StringLookup.Lookup(795584106), ex.ToString());
+        }
+
+        return Result;
+    }
+
+    /// <summary>
+    /// Outbound: Digipoort check vtv aanvraag status.
+    /// </summary>
+    public IStatusReporter RunDirectImport(XmlDocument v_Config)
+    {
+
+        IStatusReporter Result = new AlertMessage();
+        Result.Detail(StringLookup.Lookup(795579007));
+        Result.Report(string.Empty);
+
+        // This only queries the status of an earlier request, so there is no entry list here.
+        this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795584863));
+
+        try
+        {
+            ImportRequest2 v_VtvAanvraag;
+
+            string v_strXMLPath = StringLookup.Lookup(795579974);
+
+            v_VtvAanvraag = new ImportRequest2();
+            v_VtvAanvraag.SetUrl(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
+            v_VtvAanvraag.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_VtvAanvraag.SetPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_VtvAanvraag.SetReference(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
+
+            v_VtvAanvraag.logger = this.Log;
+
+            string v_strResult1 = v_VtvAanvraag.CheckStatus();
+
+            // Ok means the status call returned. The returned text is appended for the caller to
+            // read.
+            Result.Report(Outcome.Ok);
+            Result.Message(StringLookup.Lookup(795580028) + v_VtvAanvraag.GetReference());
+            Result.Report(Result.Report() + v_strResult1);
+        }
+        catch (Exception ex)
+        {
+            Result.Report(Outcome.error);
+            Result.Report(ex.ToString());
+            this.Log.Log(StringLookup.Lookup(795584106), ex.ToString());
+        }
+
+        return Result;
+    }
+
+    /// <summary>
+    /// Outbound: aanvragen inknipsels.
+    /// </summary>
+    public IStatusReporter RunMaxCredibleImport(XmlDocument v_Config)
+    {
+        string v_strXMLPath = StringLookup.Lookup(795579948);
+
+        string v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
+        string v_strProxyDomain = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
+
+        string v_strSyncURL = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580146)).FirstChild.Value;
+        string v_strCertPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580139)).FirstChild.Value;
+        string v_strPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580096)).FirstChild.Value;
+        // int.Parse throws on a missing or non-numeric port. This runs before any logging or
+        // connection.
+        int v_intProxyPort = int.Parse(v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580083)).FirstChild.Value);
+
+        return this.SendCertificateBatch(v_strProxyUrl, v_strProxyDomain, v_strSyncURL, v_strCertPath, v_strPath, v_intProxyPort);
+
+    }
+
+    /// <summary>
+    /// Algemeen - aanvragen inknipsels.
+    /// </summary>
+    public IStatusReporter SendCertificateBatch(string p_ProxyUrl, string p_ProxyDomain, string p_SyncURL, string p_CertPath, string p_Path, int p_ProxyPort)
+    {
+
+        IStatusReporter Result = new AlertMessage();
+        Result.Detail(StringLookup.Lookup(795578967));
+
+        this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580067));
+
+        bool v_boolError = false;
+
+        // When the directory is missing, nothing is sent and the reporter's default status is
+        // returned.
+        if (Directory.Exists(p_CertPath))
+        {
+
+            X509Certificate2 v_cert;
+            string v_strWebResult;
+            XmlNode NWR;
+
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+
+            v_cert = null;
+
+            try
+            {
+                this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580079), p_SyncURL));
+                // Only valid certificates match. With none found, indexing [0] throws, and the
+                // catch turns that into an error result.
+                v_cert = store.Certificates.Find(X509FindType.FindBySubjectName, p_SyncURL, true)[0];
+                this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580034), v_cert.NotAfter.ToString()));
+            }
+            catch
+            {
+                this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580769));
+                Result.Report(StringLookup.Lookup(795580769));
+                Result.Report(Outcome.error);
+                v_boolError = true;
+            }
+
+            if (!v_boolError)
+            {
+
+                // The endpoint is read from the service description on each call rather than taken
+                // from the settings.
+                var v_Loc = this.GetBatchServiceUrl(p_ProxyPort);
+                var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+                v_OBB.Name = StringLookup.Lookup(795580764);
+                v_OBB.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
+                v_OBB.SendTimeout = new TimeSpan(1, 0, 0);
+                var v_Adr = new EndpointAddress(v_Loc);
+
+                this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580720), v_Loc));
+
+                var serv = new Invoer_mcSoapClient(v_OBB, v_Adr);
+
+                if (v_cert != null)
+                {
+                    serv.ClientCredentials.ClientCertificate.Certificate = v_cert;
+                }
+
+                // Files are sent in the order Directory.GetFiles returns them, which is not
+                // guaranteed to be sorted.
+                string[] vWerkLocaties = Directory.GetFiles(p_CertPath, StringLookup.Lookup(795580692));
+                int vCount = vWerkLocaties.Count();
+                this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580686) + vCount.ToString());
+
+                NWR = null;
+                v_strWebResult = null;
+
+                this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580905));
+
+                foreach (var file in vWerkLocaties)
+                {
+                    try
+                    {
+                        v_strWebResult = File.ReadAllText(file);
+                        NWR = serv.XMLBatchReceive(p_ProxyUrl, p_ProxyDomain, p_Path, v_strWebResult);
+
+                        // Any child node in the response counts as a rejection. Processing stops
+                        // there, and files sent before it stay sent.
+                        if (NWR.ChildNodes.Count > 0)
+                        {
+                            string p_strWR = string.Empty;
+
+                            foreach (XmlNode v_Node in NWR.ChildNodes)
+                            {
+                                p_strWR = string.Concat(p_strWR, v_Node.OuterXml, StringLookup.Lookup(795580864));
+                            }
+
+                            Result.Report(p_strWR);
+                            v_boolError = true;
+                            this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580875) + p_strWR);
+
+                            Result.Report(Outcome.error);
+                            break;
+                        }
+                        else
+                        {
+                            this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580857) + file + StringLookup.Lookup(795580836));
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Result.Report(ex.Message.ToString());
+                        this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580820) + Result.Report());
+                        v_boolError = true;
+                        Result.Report(Outcome.error);
+                        break;
+                    }
+                }
+            }
+
+            // This also stays false when the directory matched no files, so an empty batch reports
+            // Ok.
+            if (!v_boolError)
+            {
+                this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580805));
+                this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580522));
+                Result.Report(StringLookup.Lookup(795580235));
+
+                Result.Message(p_ProxyUrl);
+                Result.Report(Outcome.Ok);
+            }
+        }
+
+        return Result;
+    }
+
+    /// <summary>
+    /// Outbound: ophalen url van de batch service.
+    /// </summary>
+    private string GetBatchServiceUrl(int p_ProxyPort)
+    {
+        // The WSDL address is built around the configured port, and the document is fetched and
+        // parsed on each call.
+        string vResult = StringLookup.Lookup(795580500) + p_ProxyPort + StringLookup.Lookup(795576762);
+
+        var v_Reader = new XmlTextReader(vResult);
+        v_Reader.DtdProcessing = DtdProcessing.Ignore;
+
+        var doc = ServiceDescription.Read(v_Reader);
+        // The first extension of the named port must be a SoapAddressBinding; otherwise the cast
+        // throws.
+        var soapAddress = (SoapAddressBinding)doc.Services[StringLookup.Lookup(795580461)].Ports[StringLookup.Lookup(795580764)].Extensions[0];
+
+        return soapAddress.Location;
+    }
+
+    /// <summary>
+    /// This returns an empty string for a missing node or an element without content, so callers
+    /// cannot tell absent from empty.
+    /// </summary>
+    private string GetNodeValue(XmlDocument p_Config, string p_strNode)
+    {
+        string vReturn = string.Empty;
+
+        XmlNode vNode = null;
+
+        try
+        {
+            vNode = p_Config.SelectSingleNode(p_strNode);
+
+            if (vNode != null)
+            {
+                vReturn = vNode.FirstChild.Value.ToString();
+            }
+        }
+        catch (Exception)
+        {
+        }
+
+        return vReturn;
+    }
+
+    /// <summary>
+    /// Outbound: aanvraag certificaten.
+    /// </summary>
+    public IStatusReporter RegisterCertificate(XmlDocument v_Config)
+    {
+
+        // The result starts as an error, and only a successfully written .cer file sets Ok.
+        IStatusReporter Result = new AlertMessage(Outcome.error, StringLookup.Lookup(795580445));
+        Result.Report(StringLookup.Lookup(795580669));
+
+        string v_strXMLPath = StringLookup.Lookup(795580639);
+
+        string v_strPassword = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580581))).FirstChild.Value;
+        string v_strPFXFile = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795575796))).FirstChild.Value;
+        string v_strPfxPath = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580562))).FirstChild.Value;
+        string v_strDir = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795589305))).FirstChild.Value;
+
+        X509Certificate2 cert;
+
+        Result.Report(StringLookup.Lookup(795580545));
+
+        // The nested try blocks give each stage its own message: PFX creation, loading, and .cer
+        // export.
+        try
+        {
+            this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581265));
+            CertificateExporter.CreatePfxFile(v_strPFXFile, v_strDir, v_strPassword);
+
+            this.Log.Log(StringLookup.Lookup(795585887), string.Format(StringLookup.Lookup(795581247), v_strPFXFile));
+
+            try
+            {
+                this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581195));
+
+                cert = new X509Certificate2(v_strPFXFile, v_strDir);
+
+                this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581393));
+                // PrivateKey is null when the PFX has no key, and that throw is reported as a load
+                // failure.
+                this.Log.Log(StringLookup.Lookup(795585887), string.Format(StringLookup.Lookup(795581367), cert.SubjectName, cert.Thumbprint, cert.PrivateKey.SignatureAlgorithm));
+
+                Result.Report(Result.Report() + string.Format(StringLookup.Lookup(795581367), cert.SubjectName, cert.Thumbprint, cert.PrivateKey.SignatureAlgorithm));
+
+                try
+                {
+                    this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581050));
+
+                    // Replace changes every occurrence in the full path, not only the extension.
+                    string v_strCerFilePath = v_strPFXFile.Replace(StringLookup.Lookup(795580961), StringLookup.Lookup(795580970));
+
+                    File.WriteAllBytes(v_strCerFilePath, cert.Export(X509ContentType.Cert));
+
+                    this.Log.Log(StringLookup.Lookup(795585887), string.Format(StringLookup.Lookup(795580951), v_strCerFilePath));
+
+                    Result.Report(string.Format(StringLookup.Lookup(795581178), v_strPFXFile, v_strCerFilePath));
+                    Result.Report(Outcome.Ok);
+                }
+                catch (Exception ex)
+                {
+                    Result.Report(Result.Report() + StringLookup.Lookup(795581124) + ex.ToString());
+                }
+            }
+            catch (Exception)
+            {
+                Result.Report(Result.Report() + StringLookup.Lookup(795581119));
+            }
+        }
+        catch (Exception)
+        {
+            Result.Report(Result.Report() + StringLookup.Lookup(795581078));
+        }
+
+        return Result;
+    }
+
+    /// <summary>
+    /// Inbound: opvragen van de pakbon.
+    /// </summary>
+    public IStatusReporter RunProcessImport(XmlDocument v_Config)
+    {
+        IStatusReporter Result = new AlertMessage(Outcome.error, StringLookup.Lookup(795581796));
+        Result.Report(StringLookup.Lookup(795580669));
+
+        // This is read outside the try, so a missing node throws to the caller instead of being
+        // reported.
+        string v_strZendnummer = v_Config.SelectSingleNode(StringLookup.Lookup(795581768)).FirstChild.Value;
+
+        Result.Report(StringLookup.Lookup(795581796));
+
+        try
+        {
+            string v_strResult = ValueFormatter.Format(v_strZendnummer);
+
+            Result.Report(StringLookup.Lookup(795581712) + v_strZendnummer + StringLookup.Lookup(795581700) + v_strResult);
+            Result.Message(v_strResult);
+            Result.Report(Outcome.Ok);
+        }
+        catch (Exception ex)
+        {
+            Result.Report(Result.Report() + string.Format(StringLookup.Lookup(795581945), ex.ToString()));
+        }
+
+        return Result;
+    }
+
+    /// <summary>
+    /// Inbound: versturen van berichten via sftp.
+    /// </summary>
+    public IStatusReporter RunSftpImport(XmlDocument v_Config)
+    {
+        SftpSettings v_object;
+        IStatusReporter Result = new AlertMessage();
+        Result.Detail(StringLookup.Lookup(795579693));
+        Result.Report(string.Empty);
+
+        try
+        {
+            string v_strXMLPath = StringLookup.Lookup(795581874);
+
+            int v_intCount = 1;
+
+            int v_intSendCount = 0;
+            int v_intEntryCount = 0;
+            int v_intFailCount = 0;
+
+            v_object = new SftpSettings();
+            v_object.SetHost(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581846)));
+            // An empty port value makes int.Parse throw, and the outer catch reports that as an
+            // error.
+            v_object.SetPort(int.Parse(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581830))));
+            v_object.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_object.SetEncryptedPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            // The thirty-minute timeout covers both connect and transfer on the client.
+            v_object.SetTimeout(new TimeSpan(0, 0, 30, 0));
+            v_object.logger = this.Log;
+
+            XmlNodeList v_NodesLst = v_Config.SelectNodes(v_strXMLPath + StringLookup.Lookup(795580357));
+            v_intEntryCount = v_NodesLst.Count;
+
+            SftpClient v_SFTPClient = v_object.CreateClient();
+
+            try
+            {
+                v_SFTPClient.Connect();
+
+                this.Log.Log(StringLookup.Lookup(795584407), string.Format(StringLookup.Lookup(795580343), v_intEntryCount));
+
+                // A failed upload does not stop the loop; the counts decide the final status as in
+                // the batch import.
+                foreach (XmlNode v_NodeEntry in v_NodesLst)
+                {
+                    string v_strMachtigen = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
+                    string v_strWerkLocatie = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
+
+                    if (v_object.Upload(v_SFTPClient, v_strMachtigen, v_strWerkLocatie))
+                    {
+                        v_intSendCount++;
+                    }
+                    else
+                    {
+                        v_intFailCount++;
+                    }
+
+                    v_intCount++;
+                }
+
+                if (v_intFailCount == 0)
+                {
+                    if (v_intSendCount == v_intEntryCount)
+                    {
+                        Result.Report(Outcome.Ok);
+                    }
+                    else
+                    {
+                        Result.Report(Outcome.error);
+                    }
+                }
+
+                this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580013) + v_intSendCount + StringLookup.Lookup(795579997) + v_intEntryCount);
+
+                // Disconnect runs only on the success path. Dispose below also releases the client
+                // after a failed connect or upload.
+                v_SFTPClient.Disconnect();
+            }
+            finally
+            {
+                if (v_SFTPClient != null)
+                {
+                    v_SFTPClient.Dispose();
+                }
+            }
+        }
+        catch (Exception ex)
+        {
+            Result.Report(Outcome.error);
+            Result.Report(ex.ToString());
+            this.Log.Log(StringLookup.Lookup(795584106), ex.ToString());
+        }
+
+        return Result;
+    }
+}
