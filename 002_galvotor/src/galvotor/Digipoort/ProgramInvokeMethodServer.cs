@@ -218,8 +218,7 @@ namespace galvotor.Digipoort
                 fileData = System.IO.File.ReadAllText(fileName);
                 log.WriteLog("Status", "Uploading " + fileName);
                 response.resultMessage = string.Format("Error uploading file data: {0}", fileName);
-                String result =
-                    trustISoapClient.Upload(userName, password, administrationCode, fileData);
+                trustISoapClient.Upload(userName, password, administrationCode, fileData);
 
                 log.WriteLog("Status", "Upload OK");
                 response.resultMessage = "Upload succeeded";

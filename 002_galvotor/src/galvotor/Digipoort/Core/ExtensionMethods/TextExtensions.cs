@@ -2,7 +2,7 @@ namespace galvotor.Digipoort.Core.ExtensionMethods
 {
     public static class TextExtensions
     {
-        public static string TrimNewLines(string s)
+        public static string TrimNewLines(this string s)
         {
             s = s.Trim();
             while (s.StartsWith(System.Environment.NewLine))

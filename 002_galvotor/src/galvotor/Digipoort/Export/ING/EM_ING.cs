@@ -10,7 +10,6 @@ using galvotor.Digipoort.Core.ExtensionMethods;
 using System.Security.Cryptography.Pkcs;
 using System.IO;
 using galvotor.Core.Diagostics.Logging;
-using galvotor.Digipoort.ApiRequestResponse;
 using galvotor.Digipoort.Properties;
 using System.Security.Cryptography;
 

@@ -82,7 +82,7 @@ namespace galvotor.Digipoort.Export.RaboFactoring
             long fileSize = 0;
             try
             {
-                Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper sh = new Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper();
+                global::galvotor.Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper sh = new global::galvotor.Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper();
                 {
                     foreach (string file in files)
                     {
@@ -101,7 +101,7 @@ namespace galvotor.Digipoort.Export.RaboFactoring
                         do
                         {
                             tryCount++;
-                            Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper.UploadResult uploadResult = new Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper.UploadResult();
+                            global::galvotor.Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper.UploadResult uploadResult = new global::galvotor.Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper.UploadResult();
                             uploadResult = sh.Upload(_EndPoint, fileName, base64File, _CertificateStore, _TemporaryCertificateLocation, _UseProxyServer, _ProxyAddressAndPort, _ProxyUserName, _ProxyPassword);
                             if (uploadResult.OK)
                             {
