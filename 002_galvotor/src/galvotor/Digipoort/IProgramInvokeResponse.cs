@@ -6,7 +6,7 @@ namespace galvotor.Digipoort
     [Guid("460C2675-62F6-4725-8AE0-A96724569E19")]
     [ComVisible(false)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    interface IProgramInvokeResponse
+    public interface IProgramInvokeResponse
     {
         [DispId(1)]
         ProgramInvokeResultType result { get; set; }

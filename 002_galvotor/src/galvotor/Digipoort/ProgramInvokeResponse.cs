@@ -6,7 +6,7 @@ namespace galvotor.Digipoort
     /// Result sent back to the host, serialized as XML: method, timestamp, user and result as
     /// attributes, resultMessage as an element.
     /// </summary>
-    class ProgramInvokeResponse : IProgramInvokeResponse
+    public class ProgramInvokeResponse : IProgramInvokeResponse
     {
         private string methodField;
 
