@@ -14,7 +14,7 @@ internal sealed class AlertMessage : IStatusReporter
     {
         // The default text comes from the string table by key; the outcome defaults to Error.
         Text = StringLookup.Lookup(795588692);
-        Result = Outcome.Error;
+        Result = Outcome.error;
         // Timestamp records local creation time, not when Report is called.
         timestamp = System.DateTime.Now;
         // Detail starts empty rather than null so the caption always has a value; Message stays
@@ -100,7 +100,7 @@ internal sealed class AlertMessage : IStatusReporter
             case Outcome.Ok:
                 icon = System.Windows.Forms.MessageBoxIcon.Asterisk;
                 break;
-            case Outcome.Error:
+            case Outcome.error:
                 icon = System.Windows.Forms.MessageBoxIcon.Hand;
                 break;
         }
@@ -109,4 +109,14 @@ internal sealed class AlertMessage : IStatusReporter
         // body; Message is never shown.
         System.Windows.Forms.MessageBox.Show(Text, Detail, System.Windows.Forms.MessageBoxButtons.OK, icon);
     }
+
+    // The callers use the reporter through IStatusReporter's method pairs.
+    void IStatusReporter.Report(Outcome value) => Result = value;
+    void IStatusReporter.Report(string value) => Text = value;
+    string IStatusReporter.Report() => Text;
+    void IStatusReporter.Detail(string value) => Detail = value;
+    string IStatusReporter.Detail() => Detail;
+    void IStatusReporter.Message(string value) => Message = value;
+    string IStatusReporter.Message() => Message;
+    Outcome IStatusReporter.Status() => Result;
 }
