@@ -43,6 +43,9 @@ internal sealed class FileLogger
         }
     }
 
+    // FtpClient (behind ImportRequest2) logs through the name its twin logger gives Log.
+    public void WriteEntry(string source, string message) => Log(source, message);
+
     public void WriteMarker()
     {
         if (isEnabled)

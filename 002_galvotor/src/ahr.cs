@@ -1,4 +1,5 @@
 using System;
+using CertificateStore = Pluralsight.Crypto.KeyType;
 
 /// <summary>
 /// Holds a native handle owned by an authority; it is handed back to that authority only on

@@ -1,0 +1,28 @@
+using System.Security.Cryptography.X509Certificates;
+using Pluralsight.Crypto;
+
+/// <summary>
+/// Pluralsight.Crypto's CryptContext (the library its twin CertificateGenerator uses) under the
+/// names CertificateExporter and OwnedHandle call.
+/// </summary>
+internal sealed class CertificateAuthority : CryptContext
+{
+    public void sm() => Open();
+
+    public X509Certificate2 ha(CertificateOptions options)
+    {
+        return CreateSelfSignedCertificate(new SelfSignedCertProperties
+        {
+            IsPrivateKeyExportable = options.Exportable(),
+            KeyBitLength = options.KeySize(),
+            Name = options.Subject(),
+            ValidFrom = options.NotBefore(),
+            ValidTo = options.NotAfter()
+        });
+    }
+
+    // The library's DestroyKey: this context keeps no native key handles, so none is handed back.
+    internal void ha(OwnedHandle key)
+    {
+    }
+}
