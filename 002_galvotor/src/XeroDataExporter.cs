@@ -34,7 +34,7 @@ internal sealed class XeroDataExporter
 		try
 		{
 			value.Report(StringLookup.Lookup(795552424));
-			binRep = XeroRepositoryFactory.CreateRepository(oAConnectionString, repKey, consumerKey);
+			binRep = galvotor.Webservices.Xero.PrivateApplicationRunner.CreateRepository(oAConnectionString, repKey, consumerKey);
 			value.Report(StringLookup.Lookup(795597063));
 			if (format == StringLookup.Lookup(795585556))
 			{
