@@ -1,0 +1,26 @@
+// Stand-in for the DevDefined.OAuth library: the session interface and message logger that
+// galvotor.Webservices.Xero.PrivateApplicationRunner uses.
+namespace DevDefined.OAuth.Logging
+{
+    public interface IMessageLogger
+    {
+        void LogMessage(string request, string response);
+    }
+
+    /// <summary>Writes each request and what answered it to the debug output.</summary>
+    public class DebugMessageLogger : IMessageLogger
+    {
+        public void LogMessage(string request, string response)
+        {
+            System.Diagnostics.Debug.WriteLine(request + " => " + response);
+        }
+    }
+}
+
+namespace DevDefined.OAuth.Consumer
+{
+    public interface IOAuthSession
+    {
+        DevDefined.OAuth.Logging.IMessageLogger MessageLogger { get; set; }
+    }
+}
