@@ -1,6 +1,6 @@
 // Stand-in for Pluralsight.Crypto's CryptContext and SelfSignedCertProperties (a Windows CryptoAPI
 // wrapper that cannot run on Linux). Only what CertificateGenerator calls: the self-signed
-// certificate is made with Mono.Security (X509CertificateBuilder) and carries its RSA private key.
+// certificate is made with Mono.Security (X509CertificateBuilder, PKCS12) and carries its RSA private key.
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -30,8 +30,7 @@ namespace Pluralsight.Crypto
         {
             if (!open)
                 throw new InvalidOperationException("CryptContext is not open");
-            var csp = new CspParameters { Flags = properties.IsPrivateKeyExportable ? CspProviderFlags.NoFlags : CspProviderFlags.UseNonExportableKey };
-            var key = new RSACryptoServiceProvider(properties.KeyBitLength, csp);
+            var key = new RSACryptoServiceProvider(properties.KeyBitLength);
             var serial = Guid.NewGuid().ToByteArray();
             serial[0] &= 0x7f;
             var builder = new X509CertificateBuilder(3)
@@ -44,7 +43,13 @@ namespace Pluralsight.Crypto
                 SubjectPublicKey = key,
                 Hash = "SHA256"
             };
-            return new X509Certificate2(builder.Sign(key)) { PrivateKey = key };
+            // Mono's X509Certificate2 takes no key after it is made, so certificate and key come in as a PKCS #12.
+            string password = Guid.NewGuid().ToString("N");
+            var pkcs12 = new PKCS12 { Password = password };
+            pkcs12.AddCertificate(new Mono.Security.X509.X509Certificate(builder.Sign(key)));
+            pkcs12.AddPkcs8ShroudedKeyBag(key);
+            var flags = properties.IsPrivateKeyExportable ? X509KeyStorageFlags.Exportable : X509KeyStorageFlags.DefaultKeySet;
+            return new X509Certificate2(pkcs12.GetBytes(), password, flags);
         }
 
         public void Dispose()
