@@ -1,0 +1,37 @@
+using System.IO;
+using System.Xml.Linq;
+using Xunit;
+
+namespace galvotor.Tests
+{
+    /// <summary>Twinfield_OpenIdGetSerializedObjectForRefreshToken: the sign-in's token object goes into the result file.</summary>
+    public class TwinfieldTests
+    {
+        static string Run(string refreshToken)
+        {
+            string folder = StandIns.NewFolder("twinfield"), result = Path.Combine(folder, "token.xml");
+            var (exitCode, response) = Dispatch.Run(folder, "<invoke method=\"Twinfield_OpenIdGetSerializedObjectForRefreshToken\"><Twinfield_OpenIdGetSerializedObjectForRefreshTokenRequest><_refreshToken>"
+                + refreshToken + "</_refreshToken><_resultFilename>" + result + "</_resultFilename></Twinfield_OpenIdGetSerializedObjectForRefreshTokenRequest></invoke>");
+            Assert.Equal("ok", (string)response.Attribute("result"));
+            Assert.Equal("Token generated succesfully", (string)response.Element("resultMessage"));
+            XElement type = XDocument.Load(result).Root.Element("Type");
+            Assert.Equal("VersionInfo", (string)type.Attribute("id"));
+            Assert.Equal("galvotor.Digipoort", (string)type.Element("Applicationname"));
+            return (string)type.Element("SerializedObject");
+        }
+
+        [Fact]
+        public void RefreshTokenGivesTokenObjectForIt()
+        {
+            string token = Run("refresh-7f3a");
+            Assert.Matches("\"access_token\":\"[0-9a-f]{32}\"", token);
+            Assert.Contains("\"refresh_token\":\"refresh-7f3a\"", token);
+        }
+
+        [Fact]
+        public void NoRefreshTokenSignsInAnewForANewRefreshToken()
+        {
+            Assert.Matches("\"access_token\":\"[0-9a-f]{32}\".*\"refresh_token\":\"[0-9a-f]{32}\"", Run(""));
+        }
+    }
+}
