@@ -8,6 +8,7 @@ namespace galvotor.Digipoort.SforceService {
     public partial class LoginScopeHeader {
         
         private string organizationIdField;
+        
         private string portalIdField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -38,6 +39,7 @@ namespace galvotor.Digipoort.SforceService {
     public partial class CallOptions {
         
         private string clientField;
+        
         private string defaultNamespaceField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -65,11 +67,14 @@ namespace galvotor.Digipoort.SforceService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:partner.soap.sforce.com")]
+    // Mono writes message headers with the DataContractSerializer, also under XmlSerializerFormat: the same names for it.
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="urn:partner.soap.sforce.com")]
     public partial class SessionHeader {
         
         private string sessionIdField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -87,6 +92,7 @@ namespace galvotor.Digipoort.SforceService {
     public partial class QueryOptions {
         
         private int batchSizeField;
+        
         private bool batchSizeSpecifiedField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -136,7 +142,9 @@ namespace galvotor.Digipoort.SforceService {
     public partial class PackageVersion {
         
         private int majorNumberField;
+        
         private int minorNumberField;
+        
         private string namespaceField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -177,7 +185,9 @@ namespace galvotor.Digipoort.SforceService {
     public partial class LimitInfo {
         
         private int currentField;
+        
         private int limitField;
+        
         private string typeField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -217,12 +227,31 @@ namespace galvotor.Digipoort.SforceService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public partial class LoginResult {
         
+        private string metadataServerUrlField;
+        
         private bool passwordExpiredField;
+        
+        private bool sandboxField;
+        
         private string serverUrlField;
+        
         private string sessionIdField;
+        
+        private string userIdField;
+        
         private GetUserInfoResult userInfoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string metadataServerUrl {
+            get {
+                return this.metadataServerUrlField;
+            }
+            set {
+                this.metadataServerUrlField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool passwordExpired {
             get {
                 return this.passwordExpiredField;
@@ -232,7 +261,17 @@ namespace galvotor.Digipoort.SforceService {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool sandbox {
+            get {
+                return this.sandboxField;
+            }
+            set {
+                this.sandboxField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public string serverUrl {
             get {
                 return this.serverUrlField;
@@ -242,7 +281,7 @@ namespace galvotor.Digipoort.SforceService {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -252,7 +291,17 @@ namespace galvotor.Digipoort.SforceService {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public string userId {
+            get {
+                return this.userIdField;
+            }
+            set {
+                this.userIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public GetUserInfoResult userInfo {
             get {
                 return this.userInfoField;
@@ -269,11 +318,205 @@ namespace galvotor.Digipoort.SforceService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public partial class GetUserInfoResult {
         
+        private bool accessibilityModeField;
+        
+        private bool chatterExternalField;
+        
+        private string currencySymbolField;
+        
+        private int orgAttachmentFileSizeLimitField;
+        
+        private string orgDefaultCurrencyIsoCodeField;
+        
+        private string orgDefaultCurrencyLocaleField;
+        
+        private bool orgDisallowHtmlAttachmentsField;
+        
+        private bool orgHasPersonAccountsField;
+        
+        private string organizationIdField;
+        
+        private bool organizationMultiCurrencyField;
+        
+        private string organizationNameField;
+        
+        private string profileIdField;
+        
+        private string roleIdField;
+        
+        private int sessionSecondsValidField;
+        
+        private string userDefaultCurrencyIsoCodeField;
+        
         private string userEmailField;
+        
         private string userFullNameField;
+        
         private string userIdField;
         
+        private string userLanguageField;
+        
+        private string userLocaleField;
+        
+        private string userNameField;
+        
+        private string userTimeZoneField;
+        
+        private string userTypeField;
+        
+        private string userUiSkinField;
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool accessibilityMode {
+            get {
+                return this.accessibilityModeField;
+            }
+            set {
+                this.accessibilityModeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool chatterExternal {
+            get {
+                return this.chatterExternalField;
+            }
+            set {
+                this.chatterExternalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string currencySymbol {
+            get {
+                return this.currencySymbolField;
+            }
+            set {
+                this.currencySymbolField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public int orgAttachmentFileSizeLimit {
+            get {
+                return this.orgAttachmentFileSizeLimitField;
+            }
+            set {
+                this.orgAttachmentFileSizeLimitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string orgDefaultCurrencyIsoCode {
+            get {
+                return this.orgDefaultCurrencyIsoCodeField;
+            }
+            set {
+                this.orgDefaultCurrencyIsoCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public string orgDefaultCurrencyLocale {
+            get {
+                return this.orgDefaultCurrencyLocaleField;
+            }
+            set {
+                this.orgDefaultCurrencyLocaleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public bool orgDisallowHtmlAttachments {
+            get {
+                return this.orgDisallowHtmlAttachmentsField;
+            }
+            set {
+                this.orgDisallowHtmlAttachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public bool orgHasPersonAccounts {
+            get {
+                return this.orgHasPersonAccountsField;
+            }
+            set {
+                this.orgHasPersonAccountsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string organizationId {
+            get {
+                return this.organizationIdField;
+            }
+            set {
+                this.organizationIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public bool organizationMultiCurrency {
+            get {
+                return this.organizationMultiCurrencyField;
+            }
+            set {
+                this.organizationMultiCurrencyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string organizationName {
+            get {
+                return this.organizationNameField;
+            }
+            set {
+                this.organizationNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string profileId {
+            get {
+                return this.profileIdField;
+            }
+            set {
+                this.profileIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
+        public string roleId {
+            get {
+                return this.roleIdField;
+            }
+            set {
+                this.roleIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public int sessionSecondsValid {
+            get {
+                return this.sessionSecondsValidField;
+            }
+            set {
+                this.sessionSecondsValidField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
+        public string userDefaultCurrencyIsoCode {
+            get {
+                return this.userDefaultCurrencyIsoCodeField;
+            }
+            set {
+                this.userDefaultCurrencyIsoCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public string userEmail {
             get {
                 return this.userEmailField;
@@ -283,7 +526,7 @@ namespace galvotor.Digipoort.SforceService {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public string userFullName {
             get {
                 return this.userFullNameField;
@@ -293,13 +536,73 @@ namespace galvotor.Digipoort.SforceService {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public string userId {
             get {
                 return this.userIdField;
             }
             set {
                 this.userIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public string userLanguage {
+            get {
+                return this.userLanguageField;
+            }
+            set {
+                this.userLanguageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public string userLocale {
+            get {
+                return this.userLocaleField;
+            }
+            set {
+                this.userLocaleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public string userName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public string userTimeZone {
+            get {
+                return this.userTimeZoneField;
+            }
+            set {
+                this.userTimeZoneField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public string userType {
+            get {
+                return this.userTypeField;
+            }
+            set {
+                this.userTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public string userUiSkin {
+            get {
+                return this.userUiSkinField;
+            }
+            set {
+                this.userUiSkinField = value;
             }
         }
     }
@@ -311,8 +614,11 @@ namespace galvotor.Digipoort.SforceService {
     public partial class QueryResult {
         
         private bool doneField;
+        
         private string queryLocatorField;
+        
         private sObject[] recordsField;
+        
         private int sizeField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -363,8 +669,11 @@ namespace galvotor.Digipoort.SforceService {
     public partial class sObject {
         
         private string typeField;
+        
         private string[] fieldsToNullField;
+        
         private string IdField;
+        
         private System.Xml.XmlElement[] AnyField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
