@@ -164,7 +164,7 @@ class Handler(BaseHTTPRequestHandler):
                 sessions.discard(session)
                 self.answer(200, "<logoutResponse/>")
             else:
-                raise Fault("UNSUPPORTED_API_VERSION", "The stand-in does not offer " + op)
+                raise Fault("INVALID_OPERATION", "The stand-in does not offer " + op)
         except Fault as f:
             # The API adds a <detail> (LoginFault, ...) that the client does not read; Mono's WCF reads any detail as
             # its own ExceptionDetail and fails, so the fault goes without it, as .NET shows it: code and text.
