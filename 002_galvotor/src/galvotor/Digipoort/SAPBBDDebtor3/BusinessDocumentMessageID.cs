@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace galvotor.Digipoort.SAPBBDDebtor2
+namespace galvotor.Digipoort.SAPBBDDebtor3
 {
     [GeneratedCode("System.Xml", "4.6.1586.0")]
     [Serializable]

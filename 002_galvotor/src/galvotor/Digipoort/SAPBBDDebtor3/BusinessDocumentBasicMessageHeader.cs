@@ -5,63 +5,21 @@ using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace galvotor.Digipoort.SAPBBDDebtor2
+namespace galvotor.Digipoort.SAPBBDDebtor3
 {
     [GeneratedCode("System.Xml", "4.6.1586.0")]
     [Serializable]
     [DebuggerStepThrough]
-    [XmlType(Namespace = "http://sap.com/xi/AP/Common/Global")]
-    public class ExchangeLogData : INotifyPropertyChanged
+    [XmlType(Namespace = "http://sap.com/xi/AP/Common/GDT")]
+    public class BusinessDocumentBasicMessageHeader : INotifyPropertyChanged
     {
-        private string severityField;
-        private string textField;
-        private string urlField;
-        private string idField;
+        private BusinessDocumentMessageID idField;
+        private UUID uUIDField;
+        private BusinessDocumentMessageID referenceIDField;
+        private UUID referenceUUIDField;
 
         [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 0)]
-        public string severity
-        {
-            get
-            {
-                return severityField;
-            }
-            set
-            {
-                severityField = value;
-                this.RaisePropertyChanged(StringLookup.Lookup(795582447));
-            }
-        }
-
-        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 1)]
-        public string text
-        {
-            get
-            {
-                return textField;
-            }
-            set
-            {
-                textField = value;
-                this.RaisePropertyChanged(StringLookup.Lookup(795582428));
-            }
-        }
-
-        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 2)]
-        public string url
-        {
-            get
-            {
-                return urlField;
-            }
-            set
-            {
-                urlField = value;
-                this.RaisePropertyChanged(StringLookup.Lookup(795582409));
-            }
-        }
-
-        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 3)]
-        public string id
+        public BusinessDocumentMessageID ID
         {
             get
             {
@@ -70,7 +28,49 @@ namespace galvotor.Digipoort.SAPBBDDebtor2
             set
             {
                 idField = value;
-                this.RaisePropertyChanged(StringLookup.Lookup(795585200));
+                this.RaisePropertyChanged(StringLookup.Lookup(795581632));
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 1)]
+        public UUID UUID
+        {
+            get
+            {
+                return uUIDField;
+            }
+            set
+            {
+                uUIDField = value;
+                this.RaisePropertyChanged(StringLookup.Lookup(795581643));
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 2)]
+        public BusinessDocumentMessageID ReferenceID
+        {
+            get
+            {
+                return referenceIDField;
+            }
+            set
+            {
+                referenceIDField = value;
+                this.RaisePropertyChanged(StringLookup.Lookup(795581620));
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 3)]
+        public UUID ReferenceUUID
+        {
+            get
+            {
+                return referenceUUIDField;
+            }
+            set
+            {
+                referenceUUIDField = value;
+                this.RaisePropertyChanged(StringLookup.Lookup(795581606));
             }
         }
 

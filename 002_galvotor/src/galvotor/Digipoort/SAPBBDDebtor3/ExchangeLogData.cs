@@ -5,57 +5,72 @@ using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace galvotor.Digipoort.SAPBBDDebtor2
+namespace galvotor.Digipoort.SAPBBDDebtor3
 {
     [GeneratedCode("System.Xml", "4.6.1586.0")]
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://sap.com/xi/AP/Common/Global")]
-    public class ExchangeFaultData : INotifyPropertyChanged
+    public class ExchangeLogData : INotifyPropertyChanged
     {
-        private string faultTextField;
-        private string faultUrlField;
-        private ExchangeLogData[] faultDetailField;
+        private string severityField;
+        private string textField;
+        private string urlField;
+        private string idField;
 
         [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 0)]
-        public string faultText
+        public string severity
         {
             get
             {
-                return faultTextField;
+                return severityField;
             }
             set
             {
-                faultTextField = value;
-                this.RaisePropertyChanged(StringLookup.Lookup(795582236));
+                severityField = value;
+                this.RaisePropertyChanged(StringLookup.Lookup(795582447));
             }
         }
 
         [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 1)]
-        public string faultUrl
+        public string text
         {
             get
             {
-                return faultUrlField;
+                return textField;
             }
             set
             {
-                faultUrlField = value;
-                this.RaisePropertyChanged(StringLookup.Lookup(795582220));
+                textField = value;
+                this.RaisePropertyChanged(StringLookup.Lookup(795582428));
             }
         }
 
-        [XmlElement("faultDetail", Form = XmlSchemaForm.Unqualified, Order = 2)]
-        public ExchangeLogData[] faultDetail
+        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 2)]
+        public string url
         {
             get
             {
-                return faultDetailField;
+                return urlField;
             }
             set
             {
-                faultDetailField = value;
-                this.RaisePropertyChanged(StringLookup.Lookup(795582461));
+                urlField = value;
+                this.RaisePropertyChanged(StringLookup.Lookup(795582409));
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 3)]
+        public string id
+        {
+            get
+            {
+                return idField;
+            }
+            set
+            {
+                idField = value;
+                this.RaisePropertyChanged(StringLookup.Lookup(795585200));
             }
         }
 
