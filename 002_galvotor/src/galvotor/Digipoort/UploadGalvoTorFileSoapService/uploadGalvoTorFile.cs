@@ -1,7 +1,7 @@
 namespace galvotor.Digipoort.UploadGalvoTorFileSoapService
 {
     // The service contract and the two message types that Reference.cs names; only the members
-    // the client and ServiceHelper use.
+    // the client and ServiceHelper use. Mono's WCF takes a message part's namespace from XmlRoot.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://schemas.ixribex.com/highfinance/galvotor/1.0", ConfigurationName="UploadGalvoTorFileSoapService.uploadGalvoTorFile")]
     public interface uploadGalvoTorFile {
@@ -18,6 +18,7 @@ namespace galvotor.Digipoort.UploadGalvoTorFileSoapService
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.ixribex.com/highfinance/galvotor/1.0")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.ixribex.com/highfinance/galvotor/1.0", IsNullable=false)]
     public partial class UploadGalvoTorFile {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -34,6 +35,7 @@ namespace galvotor.Digipoort.UploadGalvoTorFileSoapService
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.ixribex.com/highfinance/galvotor/1.0")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.ixribex.com/highfinance/galvotor/1.0", IsNullable=false)]
     public partial class UploadGalvoTorFileResponse {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -1,0 +1,58 @@
+"""Stand-in for the Rabo factoring upload services (the older SOAP service uploadGalvoTorFile and
+the Rabobank REST API) that galvotor.Webservices.RaboFactoring.UploadGalvoTorFile.ServiceHelper
+calls, over HTTPS. A client certificate, when given, must be signed by (or be) --client-ca.
+SOAP (a request with a SOAPAction header): needs the client certificate and the KeyId header,
+stores the file of the UploadGalvoTorFile element and answers Message "OK".
+REST: needs the x-ibm-client-id header, stores every file of the JSON array
+[{"fileName", "fileContentBase64"}] and answers 201. It does not insist on the client
+certificate: Mono 6.8's WebRequestHandler never presents its ClientCertificates.
+Files go to --out under their own name; each is logged with its route.
+usage: rabo_upload.py --port N --cert server.crt --key server.key --client-ca client.crt --out DIR"""
+import argparse, base64, json, os, ssl, xml.etree.ElementTree as ET
+from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+
+NS = "http://schemas.ixribex.com/highfinance/galvotor/1.0"
+a = argparse.ArgumentParser()
+for o in ("--port", "--cert", "--key", "--client-ca", "--out"):
+    a.add_argument(o, required=True)
+args = a.parse_args()
+
+
+def store(name, content, route):
+    print("stored", name, "via", route)
+    with open(os.path.join(args.out, os.path.basename(name)), "wb") as f:
+        f.write(base64.b64decode(content))
+
+
+class Handler(BaseHTTPRequestHandler):
+    def answer(self, code, body=b"", ctype="text/plain"):
+        self.send_response(code)
+        self.send_header("Content-Type", ctype)
+        self.send_header("Content-Length", str(len(body)))
+        self.end_headers()
+        self.wfile.write(body)
+
+    def do_POST(self):
+        body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
+        soap = "SOAPAction" in self.headers
+        if not self.headers.get("KeyId" if soap else "x-ibm-client-id") or soap and not self.connection.getpeercert():
+            return self.answer(401, b"Unauthorized")
+        if not soap:
+            for f in json.loads(body):
+                store(f["fileName"], f["fileContentBase64"], "REST")
+            return self.answer(201, b"{}", "application/json")
+        upload = next(e for e in ET.fromstring(body).iter() if e.tag.split("}")[-1] == "UploadGalvoTorFile")
+        value = {e.tag.split("}")[-1]: e.text or "" for e in upload}
+        store(value["FileName"], value["FileContentBase64"], "SOAP")
+        self.answer(200, ('<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body>'
+                          '<UploadGalvoTorFileResponse xmlns="%s"><Message>OK</Message></UploadGalvoTorFileResponse>'
+                          '</s:Body></s:Envelope>' % NS).encode(), "text/xml; charset=utf-8")
+
+
+ctx = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+ctx.load_cert_chain(args.cert, args.key)
+ctx.verify_mode = ssl.CERT_OPTIONAL
+ctx.load_verify_locations(args.client_ca)
+server = ThreadingHTTPServer(("127.0.0.1", int(args.port)), Handler)
+server.socket = ctx.wrap_socket(server.socket, server_side=True)
+server.serve_forever()

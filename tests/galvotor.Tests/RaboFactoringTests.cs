@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace galvotor.Tests
+{
+    /// <summary>RaboFactoring_UploadFiles against stubs/rabo_upload.py (client certificate required).</summary>
+    public sealed class RaboFactoringTests : IDisposable
+    {
+        readonly string folder = StandIns.NewFolder("rabo"), received;
+        readonly int port = StandIns.FreePort();
+        readonly StandIns.Server server;
+
+        public RaboFactoringTests()
+        {
+            // The stand-in trusts the client certificate embedded in the dispatcher.
+            string p12 = Path.Combine(StandIns.RepoRoot, "002_galvotor/src/galvotor/Webservices/RaboFactoring/UploadGalvoTorFile/cert/galvotor Collector_2021.03.30-2024.03.30.p12");
+            string clientCrt = Path.Combine(folder, "client.crt");
+            StandIns.Run("openssl", "pkcs12 -in \"" + p12 + "\" -nokeys -passin \"pass:<certificate-2021-2024-password>\" -out " + clientCrt);
+            received = Directory.CreateDirectory(Path.Combine(folder, "received")).FullName;
+            server = StandIns.StartPython("rabo_upload.py", string.Format("--port {0} --cert {1} --key {2} --client-ca {3} --out {4}",
+                port, StandIns.ServerCert, StandIns.ServerKey, clientCrt, received), port);
+            File.WriteAllText(Path.Combine(folder, "debtors.csv"), "1000;Acme BV;Utrecht\n");
+            File.WriteAllText(Path.Combine(folder, "openitems.csv"), "1000;F-17;250.00\n");
+        }
+
+        public void Dispose() => server.Dispose();
+
+        (int ExitCode, System.Xml.Linq.XElement Response) Upload(string endPoint, string debtorFile = "debtors.csv")
+        {
+            return Dispatch.Run(folder, "<invoke method=\"RaboFactoring_UploadFiles\"><RaboFactoring_UploadFilesRequest>"
+                + "<endPoint>" + endPoint + "</endPoint>"
+                + "<debtorFilePath>" + Path.Combine(folder, debtorFile) + "</debtorFilePath><debtorFileName>" + debtorFile + "</debtorFileName>"
+                + "<debtorOpenItemFilePath>" + Path.Combine(folder, "openitems.csv") + "</debtorOpenItemFilePath><debtorOpenItemFileName>openitems.csv</debtorOpenItemFileName>"
+                + "<certificateStore>0</certificateStore><temporaryCertificateLocation/></RaboFactoring_UploadFilesRequest></invoke>");
+        }
+
+        void AssertBothFilesArrived((int ExitCode, System.Xml.Linq.XElement Response) r, string route)
+        {
+            Assert.True(r.ExitCode == 0, r.Response.ToString());
+            Assert.Equal("Upload OK", (string)r.Response.Element("resultMessage"));
+            Assert.Equal("1000;Acme BV;Utrecht\n", File.ReadAllText(Path.Combine(received, "debtors.csv")));
+            Assert.Equal("1000;F-17;250.00\n", File.ReadAllText(Path.Combine(received, "openitems.csv")));
+            Assert.Contains("stored debtors.csv via " + route, server.Output());
+        }
+
+        [Fact]
+        public void SoapServiceReceivesBothFiles()
+        {
+            AssertBothFilesArrived(Upload("https://localhost:" + port + "/fs/factoring/uploadGalvoTorFile/v10"), "SOAP");
+        }
+
+        [Fact]
+        public void RabobankApiHostGoesTheRestRoute()
+        {
+            AssertBothFilesArrived(Upload("https://api.rabobank.nl:" + port + "/openapi/factoring/delivery/galvotor/uploads"), "REST");
+        }
+
+        [Fact]
+        public void MissingUploadFileIsAnError()
+        {
+            var r = Upload("https://api.rabobank.nl:" + port + "/openapi/factoring/delivery/galvotor/uploads", "absent.csv");
+            Assert.Equal("error", (string)r.Response.Attribute("result"));
+            Assert.Contains("Upload error", (string)r.Response.Element("resultMessage"));
+            Assert.Empty(Directory.GetFiles(received));
+        }
+    }
+}
