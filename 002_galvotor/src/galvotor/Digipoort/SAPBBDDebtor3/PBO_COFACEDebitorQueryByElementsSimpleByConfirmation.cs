@@ -1,11 +1,13 @@
 namespace galvotor.Digipoort.SAPBBDDebtor3
 {
     // The QueryByElements answer: the confirmation message and the debtor record with the
-    // members IM_SAPBBD reads, and the tax number type of the record.
+    // members IM_SAPBBD reads, and the tax number type of the record. Mono's WCF takes the message
+    // part's namespace from XmlRoot.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0023182896-one-off.sap.com/YKL5NORMETO2Y_")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://sap.com/xi/SAPGlobal20/Global")]
     public class PBO_COFACEDebitorQueryByElementsSimpleByConfirmationMessage_sync {
         
         [System.Xml.Serialization.XmlElementAttribute("PBO_COFACEDebitor", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]

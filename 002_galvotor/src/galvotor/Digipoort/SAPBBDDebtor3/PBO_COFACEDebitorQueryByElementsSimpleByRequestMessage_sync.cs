@@ -9,6 +9,7 @@ namespace galvotor.Digipoort.SAPBBDDebtor3
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0023182896-one-off.sap.com/YKL5NORMETO2Y_")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://sap.com/xi/SAPGlobal20/Global")]
     public class PBO_COFACEDebitorQueryByElementsSimpleByRequestMessage_sync : object, System.ComponentModel.INotifyPropertyChanged {
         
         private PBO_COFACEDebitorQueryByElementsSimpleByRequest pBO_COFACEDebitorSimpleSelectionByField;
