@@ -6,9 +6,9 @@ hands out a token. Export and ListAdministrations need that token. The data file
 exports return; Export "0101P" gives an administration's R0101 records, "311T" its R0311 records,
 anything else (or an unknown administration) a cash/errors element.
 usage: cashweb.py --port 443 --cert server.crt --key server.key --data cash.xml --relatie R --email E --password P"""
-import argparse, secrets, ssl, xml.etree.ElementTree as ET
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+import argparse, secrets, xml.etree.ElementTree as ET
 from xml.sax.saxutils import escape
+from https_standin import ReplyHandler, envelope, https_server
 
 API = "https://www.cashweb.nl/?api/3.0"
 a = argparse.ArgumentParser()
@@ -53,24 +53,14 @@ def call(op, p):
     return 0, "Unsupported operation " + op, []
 
 
-class Handler(BaseHTTPRequestHandler):
+class Handler(ReplyHandler):
     def do_POST(self):
         body = ET.fromstring(self.rfile.read(int(self.headers["Content-Length"])))
         request = next(e for e in body.iter() if local(e) == "Body")[0]
         code, message, parts = call(local(request), {local(e): e.text for e in request.iter()})
-        out = ('<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body><s:%sResponse>'
-               '<response xmlns:a="%s"><a:code>%d</a:code><a:message>%s</a:message></response>%s'
-               '</s:%sResponse></s:Body></s:Envelope>' % (local(request), API, code, escape(message),
-               "".join("<%s>%s</%s>" % (n, escape(v), n) for n, v in parts), local(request))).encode()
-        self.send_response(200)
-        self.send_header("Content-Type", "text/xml; charset=utf-8")
-        self.send_header("Content-Length", str(len(out)))
-        self.end_headers()
-        self.wfile.write(out)
+        self.reply(200, envelope('<s:%sResponse><response xmlns:a="%s"><a:code>%d</a:code><a:message>%s</a:message></response>'
+                                 '%s</s:%sResponse>' % (local(request), API, code, escape(message),
+                                 "".join("<%s>%s</%s>" % (n, escape(v), n) for n, v in parts), local(request))))
 
 
-ctx = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-ctx.load_cert_chain(args.cert, args.key)
-server = ThreadingHTTPServer(("127.0.0.1", int(args.port)), Handler)
-server.socket = ctx.wrap_socket(server.socket, server_side=True)
-server.serve_forever()
+https_server(args.port, args.cert, args.key, Handler).serve_forever()

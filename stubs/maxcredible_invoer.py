@@ -9,9 +9,10 @@
   python3 maxcredible_invoer.py --wsdl-port 80 --port 18444 --cert server.crt --key server.key \
       --client-ca client.crt --user u --password p --folder batches
 """
-import argparse, http.server, os, re, ssl, threading
+import argparse, http.server, os, re, threading
 import xml.etree.ElementTree as ET
 from xml.sax.saxutils import escape
+from https_standin import ReplyHandler, envelope, https_server
 
 NS = "{http://www.MaxCredible.com/}"
 WSDL = """<definitions xmlns="http://schemas.xmlsoap.org/wsdl/" xmlns:soap="http://schemas.xmlsoap.org/wsdl/soap/"
@@ -20,7 +21,7 @@ WSDL = """<definitions xmlns="http://schemas.xmlsoap.org/wsdl/" xmlns:soap="http
 </port></service></definitions>"""
 
 
-class Handler(http.server.BaseHTTPRequestHandler):
+class Handler(ReplyHandler):
     protocol_version = "HTTP/1.1"
 
     def do_GET(self):
@@ -45,27 +46,14 @@ class Handler(http.server.BaseHTTPRequestHandler):
 
     def soap(self, status, result):
         body = result if status != 200 else '<XMLBatchReceiveResponse xmlns="http://www.MaxCredible.com/"><XMLBatchReceiveResult><BatchResult xmlns="">%s</BatchResult></XMLBatchReceiveResult></XMLBatchReceiveResponse>' % result
-        self.reply(status, '<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body>%s</s:Body></s:Envelope>' % body)
-
-    def reply(self, status, text):
-        data = text.encode()
-        self.send_response(status)
-        self.send_header("Content-Type", "text/xml; charset=utf-8")
-        self.send_header("Content-Length", str(len(data)))
-        self.end_headers()
-        self.wfile.write(data)
+        self.reply(status, envelope(body))
 
 
 parser = argparse.ArgumentParser()
 for name in ("wsdl-port", "port", "cert", "key", "client-ca", "user", "password", "folder"):
     parser.add_argument("--" + name, required=True)
 args = parser.parse_args()
-soap = http.server.ThreadingHTTPServer(("127.0.0.1", int(args.port)), Handler)
-context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-context.load_cert_chain(args.cert, args.key)
-context.verify_mode = ssl.CERT_REQUIRED
-context.load_verify_locations(args.client_ca)
-soap.socket = context.wrap_socket(soap.socket, server_side=True)
+soap = https_server(args.port, args.cert, args.key, Handler, args.client_ca)
 wsdl = http.server.ThreadingHTTPServer(("127.0.0.1", int(args.wsdl_port)), Handler)
 threading.Thread(target=soap.serve_forever, daemon=True).start()
 wsdl.serve_forever()

@@ -5,41 +5,30 @@ Checks Username/Password against its own settings, stores Data as FOLDER/<Admini
 answers an empty UploadResponse, or a SOAP fault when the credentials are wrong.
   python3 quavarel_import.py --port 18443 --cert server.crt --key server.key --user u --password p --folder uploads
 """
-import argparse, http.server, os, ssl
+import argparse, os
 import xml.etree.ElementTree as ET
+from https_standin import ReplyHandler, envelope, https_server
 
 NS = "{http://trustit.quavarel.nl/services}"
 
 
-class Handler(http.server.BaseHTTPRequestHandler):
+class Handler(ReplyHandler):
     protocol_version = "HTTP/1.1"
 
     def do_POST(self):
         upload = ET.fromstring(self.rfile.read(int(self.headers["Content-Length"]))).find(".//" + NS + "Upload")
         field = lambda name: upload.findtext(NS + name) or ""
         if field("Username") != args.user or field("Password") != args.password:
-            return self.reply(500, "<s:Fault><faultcode>s:Client</faultcode><faultstring>Invalid user name or password</faultstring></s:Fault>")
+            return self.reply(500, envelope("<s:Fault><faultcode>s:Client</faultcode><faultstring>Invalid user name or password</faultstring></s:Fault>"))
         folder = os.path.join(args.folder, field("AdministrationCode"))
         os.makedirs(folder, exist_ok=True)
         with open(os.path.join(folder, "upload-%d.txt" % (len(os.listdir(folder)) + 1)), "w", encoding="utf-8", newline="") as f:
             f.write(field("Data"))
-        self.reply(200, '<UploadResponse xmlns="http://trustit.quavarel.nl/services"/>')
-
-    def reply(self, status, body):
-        data = ('<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body>%s</s:Body></s:Envelope>' % body).encode()
-        self.send_response(status)
-        self.send_header("Content-Type", "text/xml; charset=utf-8")
-        self.send_header("Content-Length", str(len(data)))
-        self.end_headers()
-        self.wfile.write(data)
+        self.reply(200, envelope('<UploadResponse xmlns="http://trustit.quavarel.nl/services"/>'))
 
 
 parser = argparse.ArgumentParser()
 for name in ("port", "cert", "key", "user", "password", "folder"):
     parser.add_argument("--" + name, required=True)
 args = parser.parse_args()
-server = http.server.ThreadingHTTPServer(("127.0.0.1", int(args.port)), Handler)
-context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-context.load_cert_chain(args.cert, args.key)
-server.socket = context.wrap_socket(server.socket, server_side=True)
-server.serve_forever()
+https_server(args.port, args.cert, args.key, Handler).serve_forever()

@@ -8,8 +8,8 @@ REST: needs the x-ibm-client-id header, stores every file of the JSON array
 certificate: Mono 6.8's WebRequestHandler never presents its ClientCertificates.
 Files go to --out under their own name; each is logged with its route.
 usage: rabo_upload.py --port N --cert server.crt --key server.key --client-ca client.crt --out DIR"""
-import argparse, base64, json, os, ssl, xml.etree.ElementTree as ET
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+import argparse, base64, json, os, xml.etree.ElementTree as ET
+from https_standin import ReplyHandler, envelope, https_server
 
 NS = "http://schemas.ixribex.com/highfinance/galvotor/1.0"
 a = argparse.ArgumentParser()
@@ -24,35 +24,20 @@ def store(name, content, route):
         f.write(base64.b64decode(content))
 
 
-class Handler(BaseHTTPRequestHandler):
-    def answer(self, code, body=b"", ctype="text/plain"):
-        self.send_response(code)
-        self.send_header("Content-Type", ctype)
-        self.send_header("Content-Length", str(len(body)))
-        self.end_headers()
-        self.wfile.write(body)
-
+class Handler(ReplyHandler):
     def do_POST(self):
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
         soap = "SOAPAction" in self.headers
         if not self.headers.get("KeyId" if soap else "x-ibm-client-id") or soap and not self.connection.getpeercert():
-            return self.answer(401, b"Unauthorized")
+            return self.reply(401, "Unauthorized", "text/plain")
         if not soap:
             for f in json.loads(body):
                 store(f["fileName"], f["fileContentBase64"], "REST")
-            return self.answer(201, b"{}", "application/json")
+            return self.reply(201, "{}", "application/json")
         upload = next(e for e in ET.fromstring(body).iter() if e.tag.split("}")[-1] == "UploadGalvoTorFile")
         value = {e.tag.split("}")[-1]: e.text or "" for e in upload}
         store(value["FileName"], value["FileContentBase64"], "SOAP")
-        self.answer(200, ('<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body>'
-                          '<UploadGalvoTorFileResponse xmlns="%s"><Message>OK</Message></UploadGalvoTorFileResponse>'
-                          '</s:Body></s:Envelope>' % NS).encode(), "text/xml; charset=utf-8")
+        self.reply(200, envelope('<UploadGalvoTorFileResponse xmlns="%s"><Message>OK</Message></UploadGalvoTorFileResponse>' % NS))
 
 
-ctx = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-ctx.load_cert_chain(args.cert, args.key)
-ctx.verify_mode = ssl.CERT_OPTIONAL
-ctx.load_verify_locations(args.client_ca)
-server = ThreadingHTTPServer(("127.0.0.1", int(args.port)), Handler)
-server.socket = ctx.wrap_socket(server.socket, server_side=True)
-server.serve_forever()
+https_server(args.port, args.cert, args.key, Handler, args.client_ca, client_cert_required=False).serve_forever()

@@ -10,13 +10,15 @@ query runs "SELECT f1, f2 FROM Object [WHERE cond]" over the records (cond: fiel
 joined by AND / OR; values 'text', numbers, true, false, null) and answers batchSize records at a time;
 queryMore answers the next batch by its query locator; logout ends the session.
 """
-import json, re, secrets, ssl, sys
+import json, re, secrets, sys
 import xml.etree.ElementTree as ET
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from xml.sax.saxutils import escape
+from https_standin import ReplyHandler, envelope, https_server
 
 SOAP = "{http://schemas.xmlsoap.org/soap/envelope/}"
 P = "{urn:partner.soap.sforce.com}"
+NAMESPACES = (' xmlns="urn:partner.soap.sforce.com" xmlns:sf="urn:sobject.partner.soap.sforce.com"'
+              ' xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"')
 port, cert, key, settings_file = int(sys.argv[1]), sys.argv[2], sys.argv[3], sys.argv[4]
 with open(settings_file, encoding="utf-8") as f:
     settings = json.load(f)
@@ -27,12 +29,6 @@ class Fault(Exception):
     def __init__(self, code, message):
         super().__init__(message)
         self.code = code
-
-
-def envelope(body):
-    return ('<?xml version="1.0" encoding="UTF-8"?><soapenv:Envelope xmlns:soapenv="http://schemas.xmlsoap.org/soap/envelope/"'
-            ' xmlns="urn:partner.soap.sforce.com" xmlns:sf="urn:sobject.partner.soap.sforce.com"'
-            ' xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><soapenv:Body>' + body + '</soapenv:Body></soapenv:Envelope>')
 
 
 def value(v):
@@ -131,7 +127,7 @@ def batch(cursor, start):
     return out + "<size>%d</size></result>" % len(rows)
 
 
-class Handler(BaseHTTPRequestHandler):
+class Handler(ReplyHandler):
     def do_POST(self):
         request = ET.fromstring(self.rfile.read(int(self.headers["Content-Length"])))
         call = request.find(SOAP + "Body")[0]
@@ -172,17 +168,9 @@ class Handler(BaseHTTPRequestHandler):
                              '<faultstring>%s: %s</faultstring></soapenv:Fault>' % (f.code, f.code, escape(str(f))))
 
     def answer(self, status, body):
-        data = envelope(body).encode("utf-8")
-        self.send_response(status)
-        self.send_header("Content-Type", "text/xml; charset=utf-8")
-        self.send_header("Content-Length", str(len(data)))
-        self.end_headers()
-        self.wfile.write(data)
+        self.reply(status, '<?xml version="1.0" encoding="UTF-8"?>' + envelope(body, "soapenv", NAMESPACES))
 
 
-server = ThreadingHTTPServer(("127.0.0.1", port), Handler)
-context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-context.load_cert_chain(cert, key)
-server.socket = context.wrap_socket(server.socket, server_side=True)
+server = https_server(port, cert, key, Handler)
 print("Salesforce stand-in on https://127.0.0.1:%d/services/Soap/u/40.0" % port, flush=True)
 server.serve_forever()

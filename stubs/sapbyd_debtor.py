@@ -5,9 +5,9 @@ data file (a list of records; a field is text, true/false, or {"Value": ..., att
 the DebitorID selections pick: InclusionExclusionCode I/E, IntervalBoundaryTypeCode 1 (equal, with
 * and ? wildcards), 2-5 (intervals), 6-9 (<, <=, >, >= the lower boundary).
 usage: sapbyd_debtor.py --port N --cert server.crt --key server.key --user U --password P --data debtors.json"""
-import argparse, base64, fnmatch, json, ssl, xml.etree.ElementTree as ET
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+import argparse, base64, fnmatch, json, xml.etree.ElementTree as ET
 from xml.sax.saxutils import escape, quoteattr
+from https_standin import ReplyHandler, envelope, https_server
 
 FIELDS = ("SAP_UUID DebitorID Name Address1 Address2 Address3 PostalCode CityName CountryCode CountryName "
           "PaymentTerms PaymentTermsName CurrencyCode CurrencyName LanguageCode LanguageName PhoneNumber "
@@ -37,21 +37,14 @@ def element(name, v):
     return "<%s>%s</%s>" % (name, escape(("true" if v else "false") if isinstance(v, bool) else str(v)), name)
 
 
-class Handler(BaseHTTPRequestHandler):
-    def answer(self, code, body, headers=()):
-        self.send_response(code)
-        for h in headers + (("Content-Type", "text/xml; charset=utf-8"), ("Content-Length", str(len(body)))):
-            self.send_header(*h)
-        self.end_headers()
-        self.wfile.write(body)
-
+class Handler(ReplyHandler):
     def do_POST(self):
         body = self.rfile.read(int(self.headers["Content-Length"]))
         if self.headers.get("Authorization") != "Basic " + base64.b64encode(("%s:%s" % (args.user, args.password)).encode()).decode():
-            return self.answer(401, b"Unauthorized", (("WWW-Authenticate", 'Basic realm="SAP"'),))
+            return self.reply(401, "Unauthorized", headers=(("WWW-Authenticate", 'Basic realm="SAP"'),))
         request = ET.fromstring(body)
         if not any(local(e) == "PBO_COFACEDebitorQueryByElementsSimpleByRequest_sync" for e in request.iter()):
-            return self.answer(500, b"only QueryByElements is served")
+            return self.reply(500, "only QueryByElements is served")
         selections = [{local(c): c.text for c in e} for e in request.iter() if local(e) == "SelectionByDebitorID"]
         inc = [s for s in selections if s.get("InclusionExclusionCode") != "E"]
         exc = [s for s in selections if s.get("InclusionExclusionCode") == "E"]
@@ -60,14 +53,8 @@ class Handler(BaseHTTPRequestHandler):
                       and not any(matches(d["DebitorID"], s) for s in exc)]
         records = "".join("<PBO_COFACEDebitor>%s</PBO_COFACEDebitor>" % "".join(element(n, d[n]) for n in FIELDS if n in d)
                           for d in picked)
-        self.answer(200, ('<soap-env:Envelope xmlns:soap-env="http://schemas.xmlsoap.org/soap/envelope/"><soap-env:Body>'
-                          '<n0:PBO_COFACEDebitorQueryByElementsSimpleByConfirmation_sync xmlns:n0="http://sap.com/xi/SAPGlobal20/Global">'
-                          '%s</n0:PBO_COFACEDebitorQueryByElementsSimpleByConfirmation_sync></soap-env:Body></soap-env:Envelope>'
-                          % records).encode())
+        self.reply(200, envelope('<n0:PBO_COFACEDebitorQueryByElementsSimpleByConfirmation_sync xmlns:n0="http://sap.com/xi/SAPGlobal20/Global">'
+                                 '%s</n0:PBO_COFACEDebitorQueryByElementsSimpleByConfirmation_sync>' % records, "soap-env"))
 
 
-ctx = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-ctx.load_cert_chain(args.cert, args.key)
-server = ThreadingHTTPServer(("127.0.0.1", int(args.port)), Handler)
-server.socket = ctx.wrap_socket(server.socket, server_side=True)
-server.serve_forever()
+https_server(args.port, args.cert, args.key, Handler).serve_forever()
