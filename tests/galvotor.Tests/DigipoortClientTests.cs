@@ -21,7 +21,7 @@ namespace galvotor.Tests
         [Fact]
         public void WithoutArgumentsItPrintsTheUsageLineAndEndsWith2()
         {
-            var (exitCode, output) = RunClient("", null, null);
+            var (exitCode, output, _) = RunClient("", null, null);
             Assert.Equal(2, exitCode);
             Assert.Equal(UsageLine, output.Trim());
         }
@@ -36,14 +36,14 @@ namespace galvotor.Tests
                 Assert.True(await Task.WhenAny(number, Task.Delay(20000)) == number, "Xvfb gives no display");
                 string display = ":" + (await number).Trim();
                 bool boxShown = false;
-                var (exitCode, output) = RunClient(KeySwitch + " 65,66,67", display, () =>
+                var (exitCode, output, error) = RunClient(KeySwitch + " 65,66,67", display, () =>
                 {
                     string window = Xdotool(display, "search --name ^" + KeyBoxCaption + "$");
                     if (window == "") return;
                     boxShown = true;
                     Xdotool(display, "key --window " + window + " Return");
                 });
-                Assert.True(boxShown);
+                Assert.True(boxShown, "no message box; exit code " + exitCode + ": " + output + error);
                 Assert.Equal(2, exitCode);
                 Assert.DoesNotContain(VersionLine, output);
                 Assert.EndsWith(ExitCodeLine + "2", output.Trim());
@@ -57,7 +57,7 @@ namespace galvotor.Tests
 
         /// <summary>Runs the client with stdin closed, calling whileRunning every 200 ms until it ends;
         /// kills it after 60 s.</summary>
-        static (int, string) RunClient(string args, string display, Action whileRunning)
+        static (int, string, string) RunClient(string args, string display, Action whileRunning)
         {
             var psi = new ProcessStartInfo("mono", "\"" + Exe + "\" " + args) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             if (display != null) psi.EnvironmentVariables["DISPLAY"] = display;
@@ -77,7 +77,7 @@ namespace galvotor.Tests
                     whileRunning?.Invoke();
                 }
                 p.WaitForExit();
-                return (p.ExitCode, output.Result);
+                return (p.ExitCode, output.Result, error.Result);
             }
         }
 
