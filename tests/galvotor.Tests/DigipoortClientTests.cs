@@ -50,7 +50,8 @@ namespace galvotor.Tests
             }
             finally
             {
-                if (!xvfb.HasExited) xvfb.Kill();
+                // SIGTERM, so that Xvfb removes its lock file and socket for the next one.
+                if (!xvfb.HasExited) StandIns.Run("kill", xvfb.Id.ToString());
                 xvfb.WaitForExit(5000);
             }
         }
