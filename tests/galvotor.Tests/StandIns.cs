@@ -101,9 +101,7 @@ namespace galvotor.Tests
         {
             string dir = Directory.CreateDirectory(Path.Combine(Root, "server-cert")).FullName;
             string crt = Path.Combine(dir, "server.crt"), key = Path.Combine(dir, "server.key");
-            // A subject of its own each run: cert-sync drops the trusted certificates that are not in its file, and its
-            // BTLS store names each by its subject's hash, so dropping the last run's would delete this one's file too.
-            Run("openssl", "req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=localhost-" + Guid.NewGuid().ToString("N") + " -keyout " + key + " -out " + crt
+            Run("openssl", "req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=localhost -keyout " + key + " -out " + crt
                 + " -addext subjectAltName=DNS:localhost,IP:127.0.0.1,DNS:www.maxcredible.com,DNS:www.cashweb.nl,DNS:api.rabobank.nl,DNS:api-sandbox.rabobank.nl");
             Run("cert-sync", "--quiet --user " + crt);
             return new[] { crt, key };
