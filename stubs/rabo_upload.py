@@ -3,17 +3,17 @@ the Rabobank REST API) that galvotor.Webservices.RaboFactoring.UploadGalvoTorFil
 calls, over HTTPS. A client certificate, when given, must be signed by (or be) --client-ca.
 SOAP (a request with a SOAPAction header): needs the client certificate and the KeyId header,
 stores the file of the UploadGalvoTorFile element and answers Message "OK".
-REST: needs the x-ibm-client-id header, stores every file of the JSON array
-[{"fileName", "fileContentBase64"}] and answers 201. It does not insist on the client
+REST: needs the x-ibm-client-id header to be --client-id (any other gets 401 Unauthorized),
+stores every file of the JSON array [{"fileName", "fileContentBase64"}] and answers 201. It does not insist on the client
 certificate: Mono 6.8's WebRequestHandler never presents its ClientCertificates.
 Files go to --out under their own name; each is logged with its route.
-usage: rabo_upload.py --port N --cert server.crt --key server.key --client-ca client.crt --out DIR"""
+usage: rabo_upload.py --port N --cert server.crt --key server.key --client-ca client.crt --client-id ID --out DIR"""
 import argparse, base64, json, os, xml.etree.ElementTree as ET
 from https_standin import ReplyHandler, envelope, https_server
 
 NS = "http://schemas.ixribex.com/highfinance/galvotor/1.0"
 a = argparse.ArgumentParser()
-for o in ("--port", "--cert", "--key", "--client-ca", "--out"):
+for o in ("--port", "--cert", "--key", "--client-ca", "--client-id", "--out"):
     a.add_argument(o, required=True)
 args = a.parse_args()
 
@@ -28,7 +28,8 @@ class Handler(ReplyHandler):
     def do_POST(self):
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
         soap = "SOAPAction" in self.headers
-        if not self.headers.get("KeyId" if soap else "x-ibm-client-id") or soap and not self.connection.getpeercert():
+        key = self.headers.get("KeyId" if soap else "x-ibm-client-id")
+        if not key or soap and not self.connection.getpeercert() or not soap and key != args.client_id:
             return self.reply(401, "Unauthorized", "text/plain")
         if not soap:
             for f in json.loads(body):

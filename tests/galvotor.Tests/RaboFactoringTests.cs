@@ -4,11 +4,12 @@ using Xunit;
 
 namespace galvotor.Tests
 {
-    /// <summary>RaboFactoring_UploadFiles against stubs/rabo_upload.py (client certificate required).</summary>
+    /// <summary>RaboFactoring_UploadFiles against stubs/rabo_upload.py on port 443, so that the addresses name no port
+    /// (client certificate required on the SOAP route; the REST route takes the production client id that the code
+    /// sends to api.rabobank.nl).</summary>
     public sealed class RaboFactoringTests : IDisposable
     {
         readonly string folder = StandIns.NewFolder("rabo"), received;
-        readonly int port = StandIns.FreePort();
         readonly StandIns.Server server;
 
         public RaboFactoringTests()
@@ -18,8 +19,8 @@ namespace galvotor.Tests
             string clientCrt = Path.Combine(folder, "client.crt");
             StandIns.Run("openssl", "pkcs12 -in \"" + p12 + "\" -nokeys -passin \"pass:<certificate-2021-2024-password>\" -out " + clientCrt);
             received = Directory.CreateDirectory(Path.Combine(folder, "received")).FullName;
-            server = StandIns.StartPython("rabo_upload.py", string.Format("--port {0} --cert {1} --key {2} --client-ca {3} --out {4}",
-                port, StandIns.ServerCert, StandIns.ServerKey, clientCrt, received), port);
+            server = StandIns.StartPython("rabo_upload.py", string.Format("--port {0} --cert {1} --key {2} --client-ca {3} --client-id \"<client-id-2021-2024-production>\" --out {4}",
+                443, StandIns.ServerCert, StandIns.ServerKey, clientCrt, received), 443);
             File.WriteAllText(Path.Combine(folder, "debtors.csv"), "1000;Acme BV;Utrecht\n");
             File.WriteAllText(Path.Combine(folder, "openitems.csv"), "1000;F-17;250.00\n");
         }
@@ -47,21 +48,35 @@ namespace galvotor.Tests
         [Fact]
         public void SoapServiceReceivesBothFiles()
         {
-            AssertBothFilesArrived(Upload("https://localhost:" + port + "/fs/factoring/uploadGalvoTorFile/v10"), "SOAP");
+            AssertBothFilesArrived(Upload("https://localhost/fs/factoring/uploadGalvoTorFile/v10"), "SOAP");
         }
 
         [Fact]
         public void RabobankApiHostGoesTheRestRoute()
         {
-            AssertBothFilesArrived(Upload("https://api.rabobank.nl:" + port + "/openapi/factoring/delivery/galvotor/uploads"), "REST");
+            AssertBothFilesArrived(Upload("https://api.rabobank.nl/openapi/factoring/delivery/galvotor/uploads"), "REST");
         }
 
         [Fact]
         public void MissingUploadFileIsAnError()
         {
-            var r = Upload("https://api.rabobank.nl:" + port + "/openapi/factoring/delivery/galvotor/uploads", "absent.csv");
+            var r = Upload("https://api.rabobank.nl/openapi/factoring/delivery/galvotor/uploads", "absent.csv");
             Assert.Equal("error", (string)r.Response.Attribute("result"));
             Assert.Contains("Upload error", (string)r.Response.Element("resultMessage"));
+            Assert.Empty(Directory.GetFiles(received));
+        }
+
+        [Fact]
+        public void UnauthorizedUploadIsAnErrorWithoutRetries()
+        {
+            // The sandbox host gets the sandbox client id, which this production API refuses with 401.
+            var r = Upload("https://api-sandbox.rabobank.nl/openapi/sandbox/factoring/delivery/galvotor/uploads");
+            Assert.Equal(1, r.ExitCode);
+            Assert.Equal("error", (string)r.Response.Attribute("result"));
+            string message = (string)r.Response.Element("resultMessage");
+            Assert.Contains("- file: debtors.csv [21 bytes] failed. Try 1. Status code: 401 Unauthorized.", message);
+            Assert.Contains("- file: openitems.csv [17 bytes] failed. Try 1. Status code: 401 Unauthorized.", message);
+            Assert.DoesNotContain("Try 2", message);
             Assert.Empty(Directory.GetFiles(received));
         }
     }

@@ -113,11 +113,11 @@ namespace galvotor.Digipoort.Export.RaboFactoring
                                 errorMessage += string.Format("- file: {0} [{1} bytes] failed. Try {2}. Status code: {3}. Message: {4}", fileName, fileSize, tryCount, uploadResult.HttpStatusCode, uploadResult.Message) + Environment.NewLine;
                                 _Log.WriteLog("INFO", string.Format("Upload try {0} failed. File '{1}' [{2} bytes]. Status code: {3}. Message: {4}", tryCount, fileName, fileSize, uploadResult.HttpStatusCode, uploadResult.Message));
                                 // Unauthorized is final: retrying will not help. The loop stops
-                                // without counting an error, so the overall result can still be
-                                // "Upload OK".
+                                // and the failure is counted, so the result is an error.
                                 if (uploadResult.Message.ToUpper().Contains("UNAUTHORIZED"))
                                 {
                                     succes = true;
+                                    errors++;
                                 }
                                 else
                                 {
