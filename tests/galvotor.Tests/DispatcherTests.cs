@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -20,6 +21,21 @@ namespace galvotor.Tests
             Assert.Equal("CBF43926", (string)response.Attribute("user"));
             Assert.Equal("CRC for file " + file + " calculated CBF43926", (string)response.Element("resultMessage"));
             Assert.True(File.Exists(Path.Combine(folder, "request.xml.log")));
+        }
+
+        [Fact]
+        public void StartWithoutAResponseFilePrintsItsUsage()
+        {
+            string folder = StandIns.NewFolder("usage"), request = Path.Combine(folder, "request.xml");
+            File.WriteAllText(request, "<invoke method=\"SignPdfDocument\"/>");
+            var psi = new ProcessStartInfo("mono", "\"" + Dispatch.Exe + "\" \"" + request + "\"") { UseShellExecute = false, RedirectStandardError = true };
+            using (var p = Process.Start(psi))
+            {
+                Assert.Equal("usage: galvotor.Digipoort.exe request.xml response.xml", p.StandardError.ReadToEnd().Trim());
+                p.WaitForExit();
+                Assert.Equal(1, p.ExitCode);
+            }
+            Assert.False(File.Exists(request + ".log"));
         }
 
         [Theory]
