@@ -208,10 +208,10 @@ public sealed partial class DigipoortUploader
             case UploadProtocol.Test:
                 result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
                 break;
-            // Upload and Factoring are both sent as JSON over REST, while Test and Unknown go
-            // through SOAP.
+            // Upload goes to the upload file SOAP service like Test and Unknown; only Factoring is
+            // sent as JSON over REST.
             case UploadProtocol.Upload:
-                result = UploadWithRestApi(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
                 break;
             case UploadProtocol.Factoring:
                 result = UploadWithRestApi(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
