@@ -85,8 +85,8 @@ public sealed partial class DigipoortUploader
                     reader.BaseStream.CopyTo(memorystream);
                     memorystream.Position = 0;
                     if (retrievedObject == null)
-                        retrievedObject = new Byte[memorystream.Capacity];
-                    memorystream.GetBuffer().CopyTo(retrievedObject, 0);
+                        retrievedObject = new Byte[memorystream.Length];
+                    Array.Copy(memorystream.GetBuffer(), retrievedObject, retrievedObject.Length);
                 }
             }
         }
