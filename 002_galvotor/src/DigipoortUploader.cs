@@ -275,7 +275,7 @@ public sealed partial class DigipoortUploader
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Secret", StringLookup.Lookup(795543287));
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Id", StringLookup.Lookup(795543287));
                 request.Headers.TryAddWithoutValidation("PSD2-correctietoken", retrievedObject.ka());
-                request.Content = new StringContent(jsonString);
+                request.Content = new StringContent(jsonString, System.Text.Encoding.UTF8, "application/json");
 
                 // .Result blocks the calling thread, and a failed send surfaces as
                 // AggregateException because there is no catch here.
