@@ -504,14 +504,15 @@ public sealed partial class DigipoortUploader
 
                 UploadGalvoTorFileResponse retVal = proxy.uploadGalvoTorFile(body);
 
-                // Success means the service message equals exactly "Success"; any exception is
-                // swallowed, which leaves the default "no response" result.
+                // Success means the service message equals exactly "Success"; an exception's
+                // message becomes the result's log, beside the default "no response" status.
                 result.ke(retVal.Message == "Success");
                 result.ke(retVal.Message);
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            result.ke(ex.Message);
         }
         finally
         {
