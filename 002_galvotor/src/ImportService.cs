@@ -538,7 +538,7 @@ internal sealed class ImportService
                 var v_Loc = this.GetBatchServiceUrl(p_ProxyPort);
                 var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 v_OBB.Name = StringLookup.Lookup(795580764);
-                v_OBB.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
+                v_OBB.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 v_OBB.SendTimeout = new TimeSpan(1, 0, 0);
                 var v_Adr = new EndpointAddress(v_Loc);
 
