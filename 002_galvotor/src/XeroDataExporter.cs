@@ -183,7 +183,7 @@ internal sealed class XeroDataExporter
 			{
 				Console.WriteLine(StringLookup.Lookup(795585989));
 				Console.WriteLine(ex.ToString());
-				if (Marshal.GetHRForException(ex) == -2146233088)
+				if (Marshal.GetHRForException(ex) == -2146233088 && attempt < 4)
 				{
 					Thread.Sleep(1000);
 				}
