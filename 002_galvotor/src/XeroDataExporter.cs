@@ -662,7 +662,7 @@ internal sealed class XeroDataExporter
 
 	private static string Quote(object input)
 	{
-		string value = (input ?? string.Empty).ToString();
+		string value = Convert.ToString(input ?? string.Empty, CultureInfo.InvariantCulture);
 		return string.Format(StringLookup.Lookup(795588829), value.Replace(StringLookup.Lookup(795588809), StringLookup.Lookup(795588785)).ToString(CultureInfo.InvariantCulture));
 	}
 
