@@ -657,7 +657,7 @@ public sealed class DigipoortClient
     private static Aanleveren.aanleverenRequest CreateDeliveryRequest()
     {
         String content = File.ReadAllText(xmlDataFolder + fileName);
-        var toConvert = System.Text.Encoding.ASCII.GetBytes(content);
+        var toConvert = System.Text.Encoding.UTF8.GetBytes(content);
 
         Aanleveren.aanleverenRequest aanleveren = new Aanleveren.aanleverenRequest();
         aanleveren.aanleverRequest = new Aanleveren.aanleverRequest();
