@@ -215,7 +215,10 @@ internal sealed class DebtorExporter : IDisposable
         }
         finally
         {
-            ((IDisposable)qryclient).Dispose();
+            if (qryclient.State == CommunicationState.Faulted)
+                qryclient.Abort();
+            else
+                ((IDisposable)qryclient).Dispose();
         }
 
 
