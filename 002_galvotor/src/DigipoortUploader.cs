@@ -85,8 +85,8 @@ public sealed partial class DigipoortUploader
                     reader.BaseStream.CopyTo(memorystream);
                     memorystream.Position = 0;
                     if (retrievedObject == null)
-                        retrievedObject = new Byte[memorystream.Capacity];
-                    memorystream.GetBuffer().CopyTo(retrievedObject, 0);
+                        retrievedObject = new Byte[memorystream.Length];
+                    Array.Copy(memorystream.GetBuffer(), retrievedObject, retrievedObject.Length);
                 }
             }
         }
@@ -208,10 +208,10 @@ public sealed partial class DigipoortUploader
             case UploadProtocol.Test:
                 result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
                 break;
-            // Upload and Factoring are both sent as JSON over REST, while Test and Unknown go
-            // through SOAP.
+            // Upload goes to the upload file SOAP service like Test and Unknown; only Factoring is
+            // sent as JSON over REST.
             case UploadProtocol.Upload:
-                result = UploadWithRestApi(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
                 break;
             case UploadProtocol.Factoring:
                 result = UploadWithRestApi(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
@@ -275,7 +275,7 @@ public sealed partial class DigipoortUploader
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Secret", StringLookup.Lookup(795543287));
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Id", StringLookup.Lookup(795543287));
                 request.Headers.TryAddWithoutValidation("PSD2-correctietoken", retrievedObject.ka());
-                request.Content = new StringContent(jsonString);
+                request.Content = new StringContent(jsonString, System.Text.Encoding.UTF8, "application/json");
 
                 // .Result blocks the calling thread, and a failed send surfaces as
                 // AggregateException because there is no catch here.
@@ -504,14 +504,15 @@ public sealed partial class DigipoortUploader
 
                 UploadGalvoTorFileResponse retVal = proxy.uploadGalvoTorFile(body);
 
-                // Success means the service message equals exactly "Success"; any exception is
-                // swallowed, which leaves the default "no response" result.
+                // Success means the service message equals exactly "Success"; an exception's
+                // message becomes the result's log, beside the default "no response" status.
                 result.ke(retVal.Message == "Success");
                 result.ke(retVal.Message);
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            result.ke(ex.Message);
         }
         finally
         {

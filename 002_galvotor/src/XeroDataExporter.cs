@@ -183,7 +183,7 @@ internal sealed class XeroDataExporter
 			{
 				Console.WriteLine(StringLookup.Lookup(795585989));
 				Console.WriteLine(ex.ToString());
-				if (Marshal.GetHRForException(ex) == -2146233088)
+				if (Marshal.GetHRForException(ex) == -2146233088 && attempt < 4)
 				{
 					Thread.Sleep(1000);
 				}
@@ -513,7 +513,7 @@ internal sealed class XeroDataExporter
 				StringLookup.Lookup(795555164),
 				item3.HasAttachments,
 				StringLookup.Lookup(795555157),
-				Quote(Convert.ToInt32(item3.CurrencyRate)),
+				Quote(item3.CurrencyRate),
 				StringLookup.Lookup(795590507),
 				Quote(item3.Contact.ContactID),
 				StringLookup.Lookup(795590507),
@@ -579,7 +579,7 @@ internal sealed class XeroDataExporter
 				StringLookup.Lookup(795590507),
 				Quote(StringLookup.Lookup(795556774)),
 				StringLookup.Lookup(795590507),
-				Quote(Convert.ToInt32(item4.CurrencyRate)),
+				Quote(item4.CurrencyRate),
 				StringLookup.Lookup(795590507),
 				Quote(item4.Contact.ContactID),
 				StringLookup.Lookup(795590507),
@@ -662,7 +662,7 @@ internal sealed class XeroDataExporter
 
 	private static string Quote(object input)
 	{
-		string value = (input ?? string.Empty).ToString();
+		string value = Convert.ToString(input ?? string.Empty, CultureInfo.InvariantCulture);
 		return string.Format(StringLookup.Lookup(795588829), value.Replace(StringLookup.Lookup(795588809), StringLookup.Lookup(795588785)).ToString(CultureInfo.InvariantCulture));
 	}
 
