@@ -76,6 +76,19 @@ namespace galvotor.Tests
         }
 
         [Fact]
+        public void FtpsUpload_KeepsTheBytesOfABinaryFile()
+        {
+            string folder = StandIns.NewFolder("ftpsBinary");
+            byte[] bytes = Enumerable.Range(0, 256).Select(b => (byte)b).ToArray();
+            File.WriteAllBytes(Path.Combine(folder, "data.bin"), bytes);
+
+            var (exitCode, response) = Dispatch.Run(folder, UploadRequest(folder, ftp.HostKey, "data.bin"));
+
+            Assert.Equal("ok", (string)response.Attribute("result"));
+            Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(ftp.Home, "data.bin")));
+        }
+
+        [Fact]
         public void FtpsUpload_WithAWrongHostKey_RefusesTheServerAndUploadsNothing()
         {
             string folder = StandIns.NewFolder("ftpsWrongKey");

@@ -238,11 +238,7 @@ namespace galvotor.Core.Net.Ftps
                 log.WriteLog("FTP Status", "Uploading file " + sourceFileName);
 
                 // Read the file
-                StreamReader sr = new StreamReader(sourceFileName);
-
-                // Get all charecters and then store them in a byte array. Get length of bytes.
-                byte[] fileContents = Encoding.UTF8.GetBytes(sr.ReadToEnd());
-                sr.Close();
+                byte[] fileContents = File.ReadAllBytes(sourceFileName);
                 request.ContentLength = fileContents.Length;
 
                 // Start the upload process.
