@@ -246,13 +246,13 @@ namespace galvotor.Core.Net.Ftps
                 requestStream.Write(fileContents, 0, fileContents.Length);
                 requestStream.Close();
 
-                result = true;
-
                 // Get response
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
                 ResponseStatus = response.StatusDescription;
+                result = true;
 
                 log.WriteLog("FTP Status", String.Format("Response status: {0}", response.StatusDescription));
+                response.Close();
             }
             catch (Exception ex)
             {
