@@ -365,10 +365,10 @@ namespace galvotor.Core.Net.Ftps
 
                 // Start the download process.
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                StreamReader reader = new StreamReader(response.GetResponseStream());
+                Stream reader = response.GetResponseStream();
 
-                // Show status
-                Console.WriteLine(reader.ReadToEnd());
+                // Write the file
+                using (FileStream fileStream = File.Create(localFileName)) reader.CopyTo(fileStream);
                 log.WriteLog("FTP Status", String.Format("Download status {0}", response.StatusDescription));
 
                 Log += String.Format("Download Complete, status {0}", response.StatusDescription);
@@ -380,6 +380,7 @@ namespace galvotor.Core.Net.Ftps
             catch (Exception ex)
             {
                 ErrorLog += ex.ToString();
+                return false;
             }
 
             return true;
