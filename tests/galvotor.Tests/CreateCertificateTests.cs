@@ -35,6 +35,17 @@ namespace galvotor.Tests
         }
 
         [Fact]
+        public void UppercasePfxExtensionKeepsThePfxBesideTheCer()
+        {
+            string folder = StandIns.NewFolder("cert");
+            var (exitCode, response) = Dispatch.Run(folder, Request(Path.Combine(folder, "galvotor.PFX")));
+
+            Assert.Equal("ok", (string)response.Attribute("result"));
+            Assert.True(new X509Certificate2(Path.Combine(folder, "galvotor.PFX"), "s3cret").HasPrivateKey);
+            Assert.True(File.Exists(Path.Combine(folder, "galvotor.cer")));
+        }
+
+        [Fact]
         public void UnwritableTargetGivesError()
         {
             string folder = StandIns.NewFolder("cert");

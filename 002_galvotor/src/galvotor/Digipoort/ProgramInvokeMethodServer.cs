@@ -582,9 +582,8 @@ namespace galvotor.Digipoort
                     try
                     {
                         log.WriteLog("INFO", "Create certificate file (.cer) from self-signed certificate...");
-                        // The .cer path is made by replacing ".pfx" in the path. If the path lacks
-                        // ".pfx", the .cer write overwrites the .pfx itself.
-                        string cerFilePath = filepath.Replace(".pfx", ".cer");
+                        // The .cer path is the path with its extension changed to ".cer".
+                        string cerFilePath = System.IO.Path.ChangeExtension(filepath, ".cer");
                         System.IO.File.WriteAllBytes(cerFilePath, x509Certificate2.Export(System.Security.Cryptography.X509Certificates.X509ContentType.Cert));
                         log.WriteLog("INFO", string.Format("Certificate file created: {0}.", cerFilePath));
 
