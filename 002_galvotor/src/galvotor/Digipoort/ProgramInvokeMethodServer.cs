@@ -433,7 +433,7 @@ namespace galvotor.Digipoort
                     string Webserviceadres = GetWebserviceAdress(serverid);     //bepaal naam server van de Maxcredible server
                     System.ServiceModel.BasicHttpBinding myBinding = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport);
                     myBinding.Name = "Invoer_mcSoap";
-                    myBinding.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.Certificate;
+                    myBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Certificate;
                     myBinding.SendTimeout = new TimeSpan(1, 0, 0);
 
                     System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(Webserviceadres);
