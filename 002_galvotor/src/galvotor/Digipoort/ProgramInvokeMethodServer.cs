@@ -47,6 +47,7 @@ namespace galvotor.Digipoort
                 // fetched.
                 reader.XmlResolver = null;
                 request.Load(reader);
+                reader.Close();
 
                 string invokeXPath = @"invoke";
 
