@@ -24,7 +24,7 @@ namespace galvotor.Core.Diagostics.Logging
                 mwriter = new StreamWriter(new FileStream(mfileName, FileMode.Append));
                 mbLogging = bLogging;
                 mwriter.WriteLine("=========================================================================================================");
-                mwriter.WriteLine("==== Start Logging: {0} ======Version: {1} =================================", DateTime.Now.ToString("yyyy.MM.dd hh:mm:ss"), Assembly.GetExecutingAssembly().GetName().Version.ToString());
+                mwriter.WriteLine("==== Start Logging: {0} ======Version: {1} =================================", DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss"), Assembly.GetExecutingAssembly().GetName().Version.ToString());
                 mwriter.WriteLine("=========================================================================================================");
                 mwriter.WriteLine("");
             }
@@ -37,7 +37,7 @@ namespace galvotor.Core.Diagostics.Logging
                 string strDisplayText = "";
                 mSequenceNumber++;
                 strDisplayText = String.Format("<{0:00000}> {1} || {2} : {3}",
-                    mSequenceNumber, DateTime.Now.ToString("yyyy.MM.dd hh:mm:ss"), strCategory, strMessage);
+                    mSequenceNumber, DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss"), strCategory, strMessage);
 
                 // Display in the log window. Will be picked up by the application
                 Console.WriteLine(strDisplayText);
@@ -53,7 +53,7 @@ namespace galvotor.Core.Diagostics.Logging
             {
                 mwriter.WriteLine("");
                 mwriter.WriteLine("=========================================================================================================");
-                mwriter.WriteLine("============================== End Logging: {0} =========================================", DateTime.Now.ToString("yyyy.MM.dd hh:mm:ss"));
+                mwriter.WriteLine("============================== End Logging: {0} =========================================", DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss"));
                 mwriter.WriteLine("=========================================================================================================");
             }
         }
