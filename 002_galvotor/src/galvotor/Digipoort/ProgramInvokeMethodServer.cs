@@ -47,6 +47,7 @@ namespace galvotor.Digipoort
                 // fetched.
                 reader.XmlResolver = null;
                 request.Load(reader);
+                reader.Close();
 
                 string invokeXPath = @"invoke";
 
@@ -433,7 +434,7 @@ namespace galvotor.Digipoort
                     string Webserviceadres = GetWebserviceAdress(serverid);     //bepaal naam server van de Maxcredible server
                     System.ServiceModel.BasicHttpBinding myBinding = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport);
                     myBinding.Name = "Invoer_mcSoap";
-                    myBinding.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.Certificate;
+                    myBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Certificate;
                     myBinding.SendTimeout = new TimeSpan(1, 0, 0);
 
                     System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(Webserviceadres);
@@ -582,9 +583,8 @@ namespace galvotor.Digipoort
                     try
                     {
                         log.WriteLog("INFO", "Create certificate file (.cer) from self-signed certificate...");
-                        // The .cer path is made by replacing ".pfx" in the path. If the path lacks
-                        // ".pfx", the .cer write overwrites the .pfx itself.
-                        string cerFilePath = filepath.Replace(".pfx", ".cer");
+                        // The .cer path is the path with its extension changed to ".cer".
+                        string cerFilePath = System.IO.Path.ChangeExtension(filepath, ".cer");
                         System.IO.File.WriteAllBytes(cerFilePath, x509Certificate2.Export(System.Security.Cryptography.X509Certificates.X509ContentType.Cert));
                         log.WriteLog("INFO", string.Format("Certificate file created: {0}.", cerFilePath));
 

@@ -238,11 +238,7 @@ namespace galvotor.Core.Net.Ftps
                 log.WriteLog("FTP Status", "Uploading file " + sourceFileName);
 
                 // Read the file
-                StreamReader sr = new StreamReader(sourceFileName);
-
-                // Get all charecters and then store them in a byte array. Get length of bytes.
-                byte[] fileContents = Encoding.UTF8.GetBytes(sr.ReadToEnd());
-                sr.Close();
+                byte[] fileContents = File.ReadAllBytes(sourceFileName);
                 request.ContentLength = fileContents.Length;
 
                 // Start the upload process.
@@ -250,13 +246,13 @@ namespace galvotor.Core.Net.Ftps
                 requestStream.Write(fileContents, 0, fileContents.Length);
                 requestStream.Close();
 
-                result = true;
-
                 // Get response
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
                 ResponseStatus = response.StatusDescription;
+                result = true;
 
                 log.WriteLog("FTP Status", String.Format("Response status: {0}", response.StatusDescription));
+                response.Close();
             }
             catch (Exception ex)
             {
@@ -369,10 +365,10 @@ namespace galvotor.Core.Net.Ftps
 
                 // Start the download process.
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                StreamReader reader = new StreamReader(response.GetResponseStream());
+                Stream reader = response.GetResponseStream();
 
-                // Show status
-                Console.WriteLine(reader.ReadToEnd());
+                // Write the file
+                using (FileStream fileStream = File.Create(localFileName)) reader.CopyTo(fileStream);
                 log.WriteLog("FTP Status", String.Format("Download status {0}", response.StatusDescription));
 
                 Log += String.Format("Download Complete, status {0}", response.StatusDescription);
@@ -384,6 +380,7 @@ namespace galvotor.Core.Net.Ftps
             catch (Exception ex)
             {
                 ErrorLog += ex.ToString();
+                return false;
             }
 
             return true;
