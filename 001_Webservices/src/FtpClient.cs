@@ -197,8 +197,8 @@ public sealed class FtpClient
     public string DownloadFile(string targetdirectory)
     {
         Connect(targetdirectory);
-        m_ftpWebRequest.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
-        Logger.WriteEntry("Info", "ListDirectoryDetails: " + m_ftpWebRequest.Method);
+        m_ftpWebRequest.Method = WebRequestMethods.Ftp.DownloadFile;
+        Logger.WriteEntry("Info", "DownloadFile: " + m_ftpWebRequest.Method);
         //Execute and get responses
         FtpWebResponse ftpWebResponse = (FtpWebResponse)m_ftpWebRequest.GetResponse();
         StreamReader reader = new StreamReader(ftpWebResponse.GetResponseStream());
