@@ -246,17 +246,16 @@ public sealed class FtpClient
         {
             m_ftpWebRequest.Method = WebRequestMethods.Ftp.UploadFile;
             Logger.WriteEntry("Info", "UploadFile: " + sourcefile);
-            StreamReader sourceStream = new StreamReader(sourcefile);
-            byte[] fileContents = System.Text.Encoding.UTF8.GetBytes(sourceStream.ReadToEnd());
-            sourceStream.Close();
+            byte[] fileContents = File.ReadAllBytes(sourcefile);
             m_ftpWebRequest.ContentLength = fileContents.Length;
             Stream requestStream = m_ftpWebRequest.GetRequestStream();
             requestStream.Write(fileContents, 0, fileContents.Length);
             requestStream.Close();
-            state = true;
             FtpWebResponse response = (FtpWebResponse)m_ftpWebRequest.GetResponse();
             LastStatus(response.StatusDescription);
             Logger.WriteEntry("Info", string.Format("Upload File Complete, status:  {0}", response.StatusDescription));
+            response.Close();
+            state = true;
         }
         catch (Exception e)
         {
