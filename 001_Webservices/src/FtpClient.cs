@@ -348,6 +348,11 @@ public sealed class FtpClient
             Connect(targetfile);
             m_ftpWebRequest.Method = WebRequestMethods.Ftp.AppendFile;
             Logger.WriteEntry("Info", "Append: " + targetfile + "  " + sourcefile);
+            byte[] fileContents = File.ReadAllBytes(sourcefile);
+            m_ftpWebRequest.ContentLength = fileContents.Length;
+            Stream requestStream = m_ftpWebRequest.GetRequestStream();
+            requestStream.Write(fileContents, 0, fileContents.Length);
+            requestStream.Close();
             FtpWebResponse ftpWebResponse = (FtpWebResponse)m_ftpWebRequest.GetResponse();
             StreamReader CRLinuxReader = new StreamReader(ftpWebResponse.GetResponseStream());
             Console.WriteLine(CRLinuxReader.ReadToEnd());
@@ -361,6 +366,7 @@ public sealed class FtpClient
         catch (Exception e)
         {
             ErrorLog(ErrorLog() + e.ToString());
+            return false;
         }
         return true;
     }
