@@ -129,6 +129,7 @@ public sealed class FtpClient
         if (this.AutoAccept()) // let .net do the work and prompt windows
         {
             Logger.WriteEntry("Debug", "Manual verify: " + Environment.NewLine + certificate.ToString());
+            this.m_accepted = sslPolicyErrors == SslPolicyErrors.None;
         }
         else
         {
