@@ -24,7 +24,7 @@ namespace galvotor.Webservices.Logius.Digipoort.KoppelvlakServices.StatusInforma
             "rocesRequest", ReplyAction="http://logius.nl/digipoort/wus/2.0/statusinformatieservice/1.2/StatusinformatieService/getStatussenProc" +
             "esResponse")]
         [XmlSerializerFormat(SupportFaults=true)]
-        [FaultContractAttribute(typeof(Aanleveren.foutType), Action="http://logius.nl/digipoort/wus/2.0/statusinformatieservice/1.2/StatusinformatieService" +
+        [FaultContractAttribute(typeof(foutType), Action="http://logius.nl/digipoort/wus/2.0/statusinformatieservice/1.2/StatusinformatieService" +
             "/getStatussenProces/Fault/", Name="statusinformatieFault", Namespace="http://logius.nl/digipoort/koppelvlakservices/1.2/")]
         getStatussenProcesResponse1 getStatussenProces(getStatussenProcesRequest1 request);
         
