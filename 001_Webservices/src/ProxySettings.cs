@@ -62,11 +62,11 @@ public sealed class ProxySettings
 
     public NetworkCredential CreateCredential()
     {
-        return new NetworkCredential(Host(), Username());
+        return new NetworkCredential(Username(), Password());
     }
 
     public WebProxy CreateProxy()
     {
-        return new WebProxy(Password(), Port());
+        return new WebProxy(Host(), Port());
     }
 }
