@@ -11,7 +11,7 @@ public sealed class SessionMode : NativeHandleHolder
 	/// Always reports a duplex channel for this holder.
 	/// </summary>
 	[SpecialName]
-	public override ChannelKind __n60e94efce38a9fcdf5e562ed()
+	public override ChannelKind GetKind()
 	{
 		return ChannelKind.Duplex;
 	}
