@@ -21,10 +21,9 @@ internal sealed class SqlCommandRunner
 		}
 		catch (SqlException sqlException)
 		{
-			// SqlException.ErrorCode is the same HRESULT for almost every SQL error, so this
-			// filter skips logging and rethrowing only in rare cases; otherwise the error is
-			// swallowed.
-			if (sqlException.ErrorCode != -2146232060)
+			// Only this error code is silently ignored, as in ExecuteNonQueryOnConnection; every
+			// other SqlException is logged and rethrown.
+			if (sqlException.ErrorCode != -2147217900)
 			{
 				Console.WriteLine(sqlException.ErrorCode);
 				Console.WriteLine(sqlException.Message);
