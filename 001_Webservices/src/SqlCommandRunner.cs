@@ -6,9 +6,10 @@ internal sealed class SqlCommandRunner
 {
 	public static void ExecuteNonQueryWithLogging(string connectionString, string commandText)
 	{
+		SqlConnection connection = null;
 		try
 		{
-			SqlConnection connection = new SqlConnection(connectionString);
+			connection = new SqlConnection(connectionString);
 			connection.Open();
 			SqlCommand command = new SqlCommand
 			{
@@ -50,6 +51,10 @@ internal sealed class SqlCommandRunner
 			logger.WriteEntry(StringTable.GetString(-1103055615), "SQL: " + commandText);
 			logger.Close();
 			throw;
+		}
+		finally
+		{
+			connection?.Dispose();
 		}
 	}
 
