@@ -511,7 +511,7 @@ internal sealed class XeroDataExporter
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.ExternalLinkProviderName)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.SentToContact)
                 + StringTable.GetString(-1103065202) + invoice.HasAttachments
-                + StringTable.GetString(-1103065199) + GetDBValForSQLSERVER(Convert.ToInt32(invoice.CurrencyRate))
+                + StringTable.GetString(-1103065199) + GetDBValForSQLSERVER(invoice.CurrencyRate)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.Contact.ContactID)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.Contact.Name)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.Date)
@@ -550,7 +550,7 @@ internal sealed class XeroDataExporter
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(string.Empty)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.SentToContact)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(StringTable.GetString(-1103067944))
-                + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(Convert.ToInt32(creditNote.CurrencyRate))
+                + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.CurrencyRate)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.Contact.ContactID)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.Contact.Name)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.Date)
