@@ -629,7 +629,7 @@ internal sealed class XeroDataExporter
 
     static string GetDBValForSQLSERVER(object val)
     {
-        string s = (val ?? string.Empty).ToString();
+        string s = Convert.ToString(val ?? string.Empty, CultureInfo.InvariantCulture);
         return string.Format("'{0}'", s.Replace("'", "''").ToString(CultureInfo.InvariantCulture));
     }
 
