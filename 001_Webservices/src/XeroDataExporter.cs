@@ -289,6 +289,7 @@ internal sealed class XeroDataExporter
                 if (strUnexpected.Length > 0)
                 {
                     logger.WriteEntry(StringTable.GetString(-1103066542), StringTable.GetString(-1103066521) + strUnexpected);
+                    logger.Close();
                     throw new InvalidOperationException(StringTable.GetString(-1103066624) + strUnexpected);
                 }
 
@@ -345,6 +346,7 @@ internal sealed class XeroDataExporter
                             else
                             {
                                 logger.WriteEntry(StringTable.GetString(-1103066542), StringTable.GetString(-1103065699) + cellCount);
+                                logger.Close();
                                 throw new InvalidOperationException(StringTable.GetString(-1103065699) + cellCount);
                             }
 
