@@ -374,7 +374,7 @@ internal sealed class XmlBatchProcessor
 
                 BasicHttpBinding uploadBinding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 uploadBinding.Name = "Invoer_mcSoap";
-                uploadBinding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
+                uploadBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 uploadBinding.SendTimeout = new TimeSpan(1, 0, 0);
 
                 EndpointAddress uploadEndpointAddress = new EndpointAddress(url);
