@@ -508,7 +508,7 @@ internal sealed class XmlBatchProcessor
                 try
                 {
                     logger.WriteEntry("CreateCertificateFile", "Export cert");
-                    cerFile = certFile.Replace(".pfx", ".cer");
+                    cerFile = Path.ChangeExtension(certFile, ".cer");
                     File.WriteAllBytes(cerFile, cert.Export(X509ContentType.Cert));
                     logger.WriteEntry("CreateCertificateFile", string.Format("File {0} created", cerFile));
                     result.Text = string.Format("File {0} created\r\nFilename:{1}", certFile, cerFile);
