@@ -211,7 +211,7 @@ internal sealed class XeroDataExporter
                 Console.WriteLine(StringTable.GetString(-1103066159));
                 Console.WriteLine(ex.ToString());
 
-                if (Marshal.GetHRForException(ex) == -2146233088)
+                if (Marshal.GetHRForException(ex) == -2146233088 && attempt < 4)
                 {
                     Thread.Sleep(1000);
                 }
