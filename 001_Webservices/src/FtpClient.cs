@@ -129,6 +129,7 @@ public sealed class FtpClient
         if (this.AutoAccept()) // let .net do the work and prompt windows
         {
             Logger.WriteEntry("Debug", "Manual verify: " + Environment.NewLine + certificate.ToString());
+            this.m_accepted = sslPolicyErrors == SslPolicyErrors.None;
         }
         else
         {
@@ -197,8 +198,8 @@ public sealed class FtpClient
     public string DownloadFile(string targetdirectory)
     {
         Connect(targetdirectory);
-        m_ftpWebRequest.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
-        Logger.WriteEntry("Info", "ListDirectoryDetails: " + m_ftpWebRequest.Method);
+        m_ftpWebRequest.Method = WebRequestMethods.Ftp.DownloadFile;
+        Logger.WriteEntry("Info", "DownloadFile: " + m_ftpWebRequest.Method);
         //Execute and get responses
         FtpWebResponse ftpWebResponse = (FtpWebResponse)m_ftpWebRequest.GetResponse();
         StreamReader reader = new StreamReader(ftpWebResponse.GetResponseStream());
@@ -246,17 +247,16 @@ public sealed class FtpClient
         {
             m_ftpWebRequest.Method = WebRequestMethods.Ftp.UploadFile;
             Logger.WriteEntry("Info", "UploadFile: " + sourcefile);
-            StreamReader sourceStream = new StreamReader(sourcefile);
-            byte[] fileContents = System.Text.Encoding.UTF8.GetBytes(sourceStream.ReadToEnd());
-            sourceStream.Close();
+            byte[] fileContents = File.ReadAllBytes(sourcefile);
             m_ftpWebRequest.ContentLength = fileContents.Length;
             Stream requestStream = m_ftpWebRequest.GetRequestStream();
             requestStream.Write(fileContents, 0, fileContents.Length);
             requestStream.Close();
-            state = true;
             FtpWebResponse response = (FtpWebResponse)m_ftpWebRequest.GetResponse();
             LastStatus(response.StatusDescription);
             Logger.WriteEntry("Info", string.Format("Upload File Complete, status:  {0}", response.StatusDescription));
+            response.Close();
+            state = true;
         }
         catch (Exception e)
         {
@@ -349,6 +349,11 @@ public sealed class FtpClient
             Connect(targetfile);
             m_ftpWebRequest.Method = WebRequestMethods.Ftp.AppendFile;
             Logger.WriteEntry("Info", "Append: " + targetfile + "  " + sourcefile);
+            byte[] fileContents = File.ReadAllBytes(sourcefile);
+            m_ftpWebRequest.ContentLength = fileContents.Length;
+            Stream requestStream = m_ftpWebRequest.GetRequestStream();
+            requestStream.Write(fileContents, 0, fileContents.Length);
+            requestStream.Close();
             FtpWebResponse ftpWebResponse = (FtpWebResponse)m_ftpWebRequest.GetResponse();
             StreamReader CRLinuxReader = new StreamReader(ftpWebResponse.GetResponseStream());
             Console.WriteLine(CRLinuxReader.ReadToEnd());
@@ -362,6 +367,7 @@ public sealed class FtpClient
         catch (Exception e)
         {
             ErrorLog(ErrorLog() + e.ToString());
+            return false;
         }
         return true;
     }

@@ -6,9 +6,10 @@ internal sealed class SqlCommandRunner
 {
 	public static void ExecuteNonQueryWithLogging(string connectionString, string commandText)
 	{
+		SqlConnection connection = null;
 		try
 		{
-			SqlConnection connection = new SqlConnection(connectionString);
+			connection = new SqlConnection(connectionString);
 			connection.Open();
 			SqlCommand command = new SqlCommand
 			{
@@ -21,10 +22,9 @@ internal sealed class SqlCommandRunner
 		}
 		catch (SqlException sqlException)
 		{
-			// SqlException.ErrorCode is the same HRESULT for almost every SQL error, so this
-			// filter skips logging and rethrowing only in rare cases; otherwise the error is
-			// swallowed.
-			if (sqlException.ErrorCode != -2146232060)
+			// Only this error code is silently ignored, as in ExecuteNonQueryOnConnection; every
+			// other SqlException is logged and rethrown.
+			if (sqlException.ErrorCode != -2147217900)
 			{
 				Console.WriteLine(sqlException.ErrorCode);
 				Console.WriteLine(sqlException.Message);
@@ -51,6 +51,10 @@ internal sealed class SqlCommandRunner
 			logger.WriteEntry(StringTable.GetString(-1103055615), "SQL: " + commandText);
 			logger.Close();
 			throw;
+		}
+		finally
+		{
+			connection?.Dispose();
 		}
 	}
 

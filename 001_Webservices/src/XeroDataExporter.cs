@@ -211,7 +211,7 @@ internal sealed class XeroDataExporter
                 Console.WriteLine(StringTable.GetString(-1103066159));
                 Console.WriteLine(ex.ToString());
 
-                if (Marshal.GetHRForException(ex) == -2146233088)
+                if (Marshal.GetHRForException(ex) == -2146233088 && attempt < 4)
                 {
                     Thread.Sleep(1000);
                 }
@@ -289,6 +289,7 @@ internal sealed class XeroDataExporter
                 if (strUnexpected.Length > 0)
                 {
                     logger.WriteEntry(StringTable.GetString(-1103066542), StringTable.GetString(-1103066521) + strUnexpected);
+                    logger.Close();
                     throw new InvalidOperationException(StringTable.GetString(-1103066624) + strUnexpected);
                 }
 
@@ -345,6 +346,7 @@ internal sealed class XeroDataExporter
                             else
                             {
                                 logger.WriteEntry(StringTable.GetString(-1103066542), StringTable.GetString(-1103065699) + cellCount);
+                                logger.Close();
                                 throw new InvalidOperationException(StringTable.GetString(-1103065699) + cellCount);
                             }
 
@@ -511,7 +513,7 @@ internal sealed class XeroDataExporter
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.ExternalLinkProviderName)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.SentToContact)
                 + StringTable.GetString(-1103065202) + invoice.HasAttachments
-                + StringTable.GetString(-1103065199) + GetDBValForSQLSERVER(Convert.ToInt32(invoice.CurrencyRate))
+                + StringTable.GetString(-1103065199) + GetDBValForSQLSERVER(invoice.CurrencyRate)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.Contact.ContactID)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.Contact.Name)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(invoice.Date)
@@ -550,7 +552,7 @@ internal sealed class XeroDataExporter
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(string.Empty)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.SentToContact)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(StringTable.GetString(-1103067944))
-                + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(Convert.ToInt32(creditNote.CurrencyRate))
+                + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.CurrencyRate)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.Contact.ContactID)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.Contact.Name)
                 + StringTable.GetString(-1103065627) + GetDBValForSQLSERVER(creditNote.Date)
@@ -629,7 +631,7 @@ internal sealed class XeroDataExporter
 
     static string GetDBValForSQLSERVER(object val)
     {
-        string s = (val ?? string.Empty).ToString();
+        string s = Convert.ToString(val ?? string.Empty, CultureInfo.InvariantCulture);
         return string.Format("'{0}'", s.Replace("'", "''").ToString(CultureInfo.InvariantCulture));
     }
 

@@ -374,7 +374,7 @@ internal sealed class XmlBatchProcessor
 
                 BasicHttpBinding uploadBinding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 uploadBinding.Name = "Invoer_mcSoap";
-                uploadBinding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
+                uploadBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 uploadBinding.SendTimeout = new TimeSpan(1, 0, 0);
 
                 EndpointAddress uploadEndpointAddress = new EndpointAddress(url);
@@ -508,7 +508,7 @@ internal sealed class XmlBatchProcessor
                 try
                 {
                     logger.WriteEntry("CreateCertificateFile", "Export cert");
-                    cerFile = certFile.Replace(".pfx", ".cer");
+                    cerFile = Path.ChangeExtension(certFile, ".cer");
                     File.WriteAllBytes(cerFile, cert.Export(X509ContentType.Cert));
                     logger.WriteEntry("CreateCertificateFile", string.Format("File {0} created", cerFile));
                     result.Text = string.Format("File {0} created\r\nFilename:{1}", certFile, cerFile);
