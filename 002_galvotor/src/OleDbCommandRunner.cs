@@ -17,11 +17,10 @@ internal sealed class OleDbCommandRunner
         // make connection
         try
         {
-            // The connection and command are not in using blocks, so on an error the connection is
-            // left open.
-            OleDbConnection conn = new OleDbConnection(strConnection);
+            // The using declarations close the connection on an error too.
+            using OleDbConnection conn = new OleDbConnection(strConnection);
             conn.Open();
-            OleDbCommand oCmd = new OleDbCommand();
+            using OleDbCommand oCmd = new OleDbCommand();
             oCmd.Connection = conn;
             oCmd.CommandText = strSQL;
             oCmd.ExecuteNonQuery();

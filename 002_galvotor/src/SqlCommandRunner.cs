@@ -16,18 +16,18 @@ internal sealed class SqlCommandRunner
     {
         try
         {
-            SqlConnection connection = new SqlConnection(connectionString);
+            using SqlConnection connection = new SqlConnection(connectionString);
             connection.Open();
-            SqlCommand command = new SqlCommand() { Connection = connection, CommandText = commandText };
+            using SqlCommand command = new SqlCommand() { Connection = connection, CommandText = commandText };
             command.ExecuteNonQuery();
             command.Connection.Close();
             connection.Close();
         }
         catch (SqlException ex)
         {
-            // Any SqlException with this code is swallowed and the method returns normally. The
-            // connection is not closed on that path.
-            if (ex.ErrorCode != -2146232060)
+            // ErrorCode is the same HRESULT for every SQL error; like Execute(DbConnection) this
+            // tests the OLE DB table-missing code, so SQL errors are logged and rethrown.
+            if (ex.ErrorCode != -2147217900)
             {
                 Console.WriteLine(ex.ErrorCode);
                 Console.WriteLine(ex.Message);
