@@ -69,6 +69,10 @@ internal sealed class SforceQueryExporter
 			{
 				new SforceQueryExporter().ExportRecords(connectionString, password, userName, development, loginURL, destinationTable);
 			}
+			else
+			{
+				throw new ArgumentException(syncType);
+			}
 			reporter.Report(StringLookup.Lookup(795597237));
 			reporter.Report(Outcome.Ok);
 		}
@@ -590,7 +594,7 @@ internal sealed class SforceQueryExporter
 		if (loginResult.passwordExpired)
 		{
 			Console.WriteLine(StringLookup.Lookup(795551771));
-			return false;
+			throw new Exception(StringLookup.Lookup(795551771));
 		}
 		serverEndpoint = new EndpointAddress(loginResult.serverUrl);
 		sessionHeader = new SessionHeader();
