@@ -93,7 +93,7 @@ internal sealed class ConfigWriter
         }
         catch(Exception)
         {
-            return false;
+            throw;
         }
 
         return true;
