@@ -65,9 +65,10 @@ internal sealed class SapQueryExporter : IDisposable
     {
         IStatusReporter script = new AlertMessage(Outcome.error, "Transfer aborted");
 
-        // The string built here is passed as TransferData's strSQL, so it is the text executed
-        // against the source, while fields.Third() becomes the table name.
-        string staVal = "INSERT INTO " + fields.Fourth() + " (" + fields.Second() + StringLookup.Lookup(795575157) + fields.Fifth() + ") VALUES ";
+        // The string built here is passed as TransferData's strSQL, so it is the query run
+        // against the source, while fields.Third() becomes the table name. An empty filter adds
+        // no where clause.
+        string staVal = "SELECT " + fields.Fourth() + " FROM " + fields.Second() + (string.IsNullOrWhiteSpace(fields.Fifth()) ? string.Empty : StringLookup.Lookup(795575157) + fields.Fifth());
 
         string strSQL = fields.Third();
         if (TransferData(staVal, strSQL))
@@ -122,18 +123,18 @@ internal sealed class SapQueryExporter : IDisposable
         string sep = String.Empty;
 
         // Column names come from the source reader, so the destination column list always mirrors
-        // the query result.
-        placeholders = "(" + Prefix + "(";
-        strSQLInsert = "INSERT INTO " + Prefix + " VALUES (";
+        // the query result, after the galvotorID column that holds the row number.
+        placeholders = "INSERT INTO " + Prefix + " (galvotorID";
+        strSQLInsert = "CREATE TABLE " + Prefix + " (galvotorID INT NULL";
         int i;
         sep = ",";
         for (i = 0; i < idr.FieldCount; i++)
         {
             placeholders = placeholders + sep + idr.GetName(i);
-            strSQLInsert = strSQLInsert + sep + idr.GetName(i) + "=";
+            strSQLInsert = strSQLInsert + sep + idr.GetName(i) + " VARCHAR(255) NULL";
             sep = ",";
         }
-        placeholders += "))";
+        placeholders += ") VALUES ";
         strSQLInsert += ")";
 
         var sw = new Stopwatch();
@@ -163,9 +164,8 @@ internal sealed class SapQueryExporter : IDisposable
                 var staVal = String.Empty;
                 strRecords++;
                 staVal = "(";
-                // Each row starts with a running number from 1, so the inserted row holds one more
-                // value than the reader has fields.
-                staVal += String.Format(" '{0}', ", strRecords);
+                // Each row starts with a running number from 1, for the galvotorID column.
+                staVal += String.Format("{0}", strRecords);
 
                 sep = ",";
                 for (i = 0; i < idr.FieldCount; i++)
@@ -174,9 +174,9 @@ internal sealed class SapQueryExporter : IDisposable
                     {
                         if (!idr.IsDBNull(i))
                         {
-                            var strFieldVal = idr.GetString(i);
-                            // Every value is read with GetString, so a non-string column throws
-                            // and is rethrown with the field index.
+                            var strFieldVal = idr.GetValue(i).ToString();
+                            // Every value is stored as its text; an error is rethrown with the
+                            // field index.
                             strFieldVal = strFieldVal.Replace(StringLookup.Lookup(795574968), string.Empty);
                             staVal = staVal + sep + session.ib(strFieldVal);
                         }
