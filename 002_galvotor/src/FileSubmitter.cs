@@ -79,11 +79,10 @@ internal sealed class FileSubmitter : IDisposable
             foreach (string file in files)
             {
                 _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586577) + file + StringLookup.Lookup(795586460));
-                using (StreamReader reader = new StreamReader(file))
+                using (BinaryReader reader = new BinaryReader(File.OpenRead(file)))
                 {
-                    // Reads the file as text, then Base64-encodes its UTF-8 bytes. Bytes that are
-                    // not valid UTF-8 will not round-trip.
-                    content = Convert.ToBase64String(Encoding.UTF8.GetBytes(reader.ReadToEnd()));
+                    // Base64-encodes the file's bytes as they are, so binary files are sent unchanged.
+                    content = Convert.ToBase64String(reader.ReadBytes((int)reader.BaseStream.Length));
                 }
                 fileSize = new FileInfo(file).Length;
                 fileName = Path.GetFileName(file);
