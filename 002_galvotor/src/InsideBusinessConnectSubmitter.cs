@@ -79,8 +79,8 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
 
         ClientCertificate = null;
         ConnectEnvironment ACProductionActiveSwitch = ACProductionActive;
-        // The embedded certificate resource picks the recipient. With Default, ClientCertificate
-        // stays null and the Subject log below throws outside the try.
+        // The embedded certificate resource picks the recipient. With Default there is none, so an
+        // error report is returned.
         switch (ACProductionActiveSwitch)
         {
             case ConnectEnvironment.InsideBusinessConnectProduction:
@@ -91,7 +91,7 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
                 break;
             default:
                 _log.Log(StringLookup.Lookup(795585989), StringLookup.Lookup(795586354));
-                break;
+                return new AlertMessage(Outcome.error, StringLookup.Lookup(795586354));
         }
 
         _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586326));
