@@ -76,8 +76,8 @@ internal sealed class TableRecordReader : IDisposable, IMessageReader
     }
 
     /// <summary>
-    /// The first call opens the data and sits on row 0 without checking for rows. After the last
-    /// row it closes and returns false.
+    /// The first call opens the data and sits on row 0, or closes and returns false when there are
+    /// no rows. After the last row it closes and returns false.
     /// </summary>
     public bool Read()
     {
@@ -85,7 +85,10 @@ internal sealed class TableRecordReader : IDisposable, IMessageReader
         {
             Open();
             position = 0;
-            return true;
+            if (dataTable.Rows.Count > 0)
+            {
+                return true;
+            }
         }
         if (position < dataTable.Rows.Count - 1)
         {
