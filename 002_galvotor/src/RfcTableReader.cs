@@ -72,13 +72,13 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
                 // The table is cached, so later calls return it without calling SAP again until
                 // CloseSqlWriter clears it.
                 _cachedDataTable = FillTable(_rfcMetadata, _options.Database());
-                // This line is reached only when no exception occurs; an exception is rethrown
-                // unchanged.
+                // On an exception the catch ends the context and rethrows it unchanged.
                 RfcSessionManager.EndContext(_rfcDestination);
 
             }
             catch (Exception)
             {
+                RfcSessionManager.EndContext(_rfcDestination);
                 throw;
             }
         }
@@ -106,31 +106,40 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
     {
         RfcSessionManager.BeginContext(_rfcDestination);
 
-        _rfcRespository = _rfcDestination.Repository;
-        _destinationFunction = _rfcDestination.Repository.CreateFunction(_options.Label());
+        try
+        {
+            _rfcRespository = _rfcDestination.Repository;
+            _destinationFunction = _rfcDestination.Repository.CreateFunction(_options.Label());
 
-        _destinationFunction.SetValue(StringLookup.Lookup(795557249), _options.Database().ToUpper());
-        _destinationFunction.SetValue(StringLookup.Lookup(795556979), String.Format(StringLookup.Lookup(795574979), _options.Timeout()));
-        _destinationFunction.SetValue(StringLookup.Lookup(795556960), String.Format(StringLookup.Lookup(795574979), _options.RetryCount()));
-        _destinationFunction.SetValue(StringLookup.Lookup(795556945), String.Empty);
+            _destinationFunction.SetValue(StringLookup.Lookup(795557249), _options.Database().ToUpper());
+            _destinationFunction.SetValue(StringLookup.Lookup(795556979), String.Format(StringLookup.Lookup(795574979), _options.Timeout()));
+            _destinationFunction.SetValue(StringLookup.Lookup(795556960), String.Format(StringLookup.Lookup(795574979), _options.RetryCount()));
+            _destinationFunction.SetValue(StringLookup.Lookup(795556945), String.Empty);
 
-        _destinationFunction.SetValue(StringLookup.Lookup(795556935), _options.Server());
+            _destinationFunction.SetValue(StringLookup.Lookup(795556935), _options.Server());
 
-        FillSegments(ref _destinationFunction, _options);
-        FillParameters(ref _destinationFunction, _options);
-        // The index is reset so the first NextDataTableRow call moves to row 0.
-        _dataTableReadingIndex = -1;
+            FillSegments(ref _destinationFunction, _options);
+            FillParameters(ref _destinationFunction, _options);
+            // The index is reset so the first NextDataTableRow call moves to row 0.
+            _dataTableReadingIndex = -1;
 
-        _destinationFunction.Invoke(_rfcDestination);
+            _destinationFunction.Invoke(_rfcDestination);
 
-        // Two tables come back: the raw IDoc rows and the field metadata (name, start, length,
-        // type, formatting).
-        _rfcDataE71Result = _destinationFunction.GetTable(StringLookup.Lookup(795556898));
-        _rfcMetadata = _destinationFunction.GetTable(StringLookup.Lookup(795556919));
-        // This replaces any table cached earlier by GetDataTable.
-        _cachedDataTable = FillTable(_rfcMetadata, _options.Database());
+            // Two tables come back: the raw IDoc rows and the field metadata (name, start, length,
+            // type, formatting).
+            _rfcDataE71Result = _destinationFunction.GetTable(StringLookup.Lookup(795556898));
+            _rfcMetadata = _destinationFunction.GetTable(StringLookup.Lookup(795556919));
+            // This replaces any table cached earlier by GetDataTable.
+            _cachedDataTable = FillTable(_rfcMetadata, _options.Database());
 
-        _isDataTableReading = true;
+            _isDataTableReading = true;
+        }
+        catch (Exception)
+        {
+            // The context is ended here, as the reading flag that Dispose checks is not yet set.
+            RfcSessionManager.EndContext(_rfcDestination);
+            throw;
+        }
     }
 
     public void CloseSqlWriter()
@@ -389,8 +398,8 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
     {
         Int32 paramCount = 0;
         String currentSapWhere = currentConfig.Secret().Trim();
-        // Each AND starts a new line so that no single row of the parameter table grows too wide.
-        String missingSapWhere = currentSapWhere.Replace("AND", Environment.NewLine + "AND"); // op 1 lijn kan te breed worden
+        // Each word AND starts a new line so that no single row of the parameter table grows too wide.
+        String missingSapWhere = System.Text.RegularExpressions.Regex.Replace(currentSapWhere, @"\bAND\b", Environment.NewLine + "AND"); // op 1 lijn kan te breed worden
         if (missingSapWhere.StartsWith(StringLookup.Lookup(795557833)))
         {
             // Removes the first six characters when the prefix checked above is present.
