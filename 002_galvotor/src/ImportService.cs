@@ -712,8 +712,8 @@ internal sealed class ImportService
                 {
                     this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581050));
 
-                    // Replace changes every occurrence in the full path, not only the extension.
-                    string v_strCerFilePath = v_strPFXFile.Replace(StringLookup.Lookup(795580961), StringLookup.Lookup(795580970));
+                    // The .cer file takes the PFX file's name with its extension changed.
+                    string v_strCerFilePath = Path.ChangeExtension(v_strPFXFile, StringLookup.Lookup(795580970));
 
                     File.WriteAllBytes(v_strCerFilePath, cert.Export(X509ContentType.Cert));
 
