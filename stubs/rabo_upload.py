@@ -3,8 +3,9 @@ the Rabobank REST API) that galvotor.Webservices.RaboFactoring.UploadGalvoTorFil
 calls, over HTTPS. A client certificate, when given, must be signed by (or be) --client-ca.
 SOAP (a request with a SOAPAction header): needs the client certificate and the KeyId header,
 stores the file of the UploadGalvoTorFile element and answers Message "OK".
-REST: needs the x-ibm-client-id header to be --client-id (any other gets 401 Unauthorized),
-stores every file of the JSON array [{"fileName", "fileContentBase64"}] and answers 201. It does not insist on the client
+REST: needs the x-ibm-client-id header to be --client-id (any other gets 401 Unauthorized) and, as the JSON API
+does, a Content-Type of application/json (any other gets 415 Unsupported Media Type); stores every file of the JSON
+array [{"fileName", "fileContentBase64"}] and answers 201. It does not insist on the client
 certificate: Mono 6.8's WebRequestHandler never presents its ClientCertificates.
 Files go to --out under their own name; each is logged with its route.
 usage: rabo_upload.py --port N --cert server.crt --key server.key --client-ca client.crt --client-id ID --out DIR"""
@@ -31,6 +32,8 @@ class Handler(ReplyHandler):
         key = self.headers.get("KeyId" if soap else "x-ibm-client-id")
         if not key or soap and not self.connection.getpeercert() or not soap and key != args.client_id:
             return self.reply(401, "Unauthorized", "text/plain")
+        if not soap and self.headers.get_content_type() != "application/json":
+            return self.reply(415, "Unsupported Media Type", "text/plain")
         if not soap:
             for f in json.loads(body):
                 store(f["fileName"], f["fileContentBase64"], "REST")

@@ -509,13 +509,10 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
                 {
                     vUploadResult.Message += ", Request created";
                     request.Headers.TryAddWithoutValidation("accept", "application/json");
-                    // Added without validation because content-type is a content header; whether
-                    // HttpClient sends it this way is not guaranteed, and StringContent sets its
-                    // own type.
-                    request.Headers.TryAddWithoutValidation("content-type", "application/json");
                     request.Headers.TryAddWithoutValidation("x-ibm-client-id", certAndKeyHolder.KeyOrClientId);
 
-                    request.Content = new StringContent(jsonBody);
+                    // content-type is a content header, so the content carries it.
+                    request.Content = new StringContent(jsonBody, System.Text.Encoding.UTF8, "application/json");
 
                     // Blocks on the asynchronous call; network errors and timeouts surface as an
                     // AggregateException to the caller.
