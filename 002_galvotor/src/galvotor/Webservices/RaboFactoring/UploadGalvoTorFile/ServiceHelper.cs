@@ -72,11 +72,9 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
                         ms.Position = 0;
                         if (ret == null)
                         {
-                            // The array is sized from the buffer capacity, not the length, so it
-                            // can end in trailing zero bytes beyond the stream data.
-                            ret = new byte[ms.Capacity];
+                            ret = new byte[ms.Length];
                         }
-                        ms.GetBuffer().CopyTo(ret, 0);
+                        Array.Copy(ms.GetBuffer(), ret, ret.Length);
                     }
                 }
             }
