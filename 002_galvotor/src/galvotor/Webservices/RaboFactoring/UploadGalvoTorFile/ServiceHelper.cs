@@ -222,7 +222,7 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
 
         /// <summary>
         /// SOAP upload. Returns OK only when the service answers with the exact text "OK"; any
-        /// exception leaves the default "Unknown error" result.
+        /// exception gives a failed result with the exception's message.
         /// </summary>
         public UploadResult Upload1(string endPoint, string fileName, string fileContentBase64, string certificateStore, string temporaryCertificateLocation, bool useProxyServer, string proxyAddressAndPort, string proxyUserName, string proxyPassword)
         {
@@ -278,8 +278,9 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
                     vUploadResult.Message = vResponse.Message;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                vUploadResult.Message = ex.Message;
             }
             finally
             {
