@@ -24,10 +24,13 @@ namespace galvotor.Import.Twinfield {
                     = request.SelectSingleNode(xpathMessageRoot + "_resultFilename").FirstChild?.Value;
 
                 var twinfield = new Twinfield();
-                // The result of WriteResult is ignored and WriteResultToXMLFile swallows its own
-                // exceptions, so a failed file write still reports ok here; only errors from
-                // reading the request or fetching the token reach the catch.
+                // WriteResultToXMLFile swallows its own exceptions; a failed file write comes back
+                // as Error from WriteResult and is reported as an error here.
                 int processResult = WriteResult(twinfield.GetSerializedObjectForRefreshToken(_openIdCode), _resultFilename);
+                if (processResult != (int) eExitCode.Succes) {
+                    retVal.resultMessage = "Token could not be written to " + _resultFilename;
+                    return retVal;
+                }
 
                 retVal.resultMessage = "Token generated succesfully";
                 retVal.result = ProgramInvokeResultType.ok;
@@ -40,13 +43,14 @@ namespace galvotor.Import.Twinfield {
             return retVal;
         }
         private static int WriteResult(string strSerializedObject, string _resultFilename) {
-            // Always returns Succes, whatever the write outcome.
+            // Returns Error when the result file could not be written.
             int retVal = (int) eExitCode.Succes;
             string VersionNumber = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             string ApplicationName = Assembly.GetExecutingAssembly().GetName().Name.ToString();
 
             // Write results to file
-            WriteResultToXMLFile(_resultFilename, VersionNumber, ApplicationName, strSerializedObject);
+            if (!WriteResultToXMLFile(_resultFilename, VersionNumber, ApplicationName, strSerializedObject))
+                retVal = (int) eExitCode.Error;
             return retVal;
         }
         private static bool WriteResultToXMLFile(string _resultFilename,
