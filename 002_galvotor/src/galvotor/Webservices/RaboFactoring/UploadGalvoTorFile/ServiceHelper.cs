@@ -72,11 +72,9 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
                         ms.Position = 0;
                         if (ret == null)
                         {
-                            // The array is sized from the buffer capacity, not the length, so it
-                            // can end in trailing zero bytes beyond the stream data.
-                            ret = new byte[ms.Capacity];
+                            ret = new byte[ms.Length];
                         }
-                        ms.GetBuffer().CopyTo(ret, 0);
+                        Array.Copy(ms.GetBuffer(), ret, ret.Length);
                     }
                 }
             }
@@ -224,7 +222,7 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
 
         /// <summary>
         /// SOAP upload. Returns OK only when the service answers with the exact text "OK"; any
-        /// exception leaves the default "Unknown error" result.
+        /// exception gives a failed result with the exception's message.
         /// </summary>
         public UploadResult Upload1(string endPoint, string fileName, string fileContentBase64, string certificateStore, string temporaryCertificateLocation, bool useProxyServer, string proxyAddressAndPort, string proxyUserName, string proxyPassword)
         {
@@ -280,8 +278,9 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
                     vUploadResult.Message = vResponse.Message;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                vUploadResult.Message = ex.Message;
             }
             finally
             {
@@ -509,13 +508,10 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
                 {
                     vUploadResult.Message += ", Request created";
                     request.Headers.TryAddWithoutValidation("accept", "application/json");
-                    // Added without validation because content-type is a content header; whether
-                    // HttpClient sends it this way is not guaranteed, and StringContent sets its
-                    // own type.
-                    request.Headers.TryAddWithoutValidation("content-type", "application/json");
                     request.Headers.TryAddWithoutValidation("x-ibm-client-id", certAndKeyHolder.KeyOrClientId);
 
-                    request.Content = new StringContent(jsonBody);
+                    // content-type is a content header, so the content carries it.
+                    request.Content = new StringContent(jsonBody, System.Text.Encoding.UTF8, "application/json");
 
                     // Blocks on the asynchronous call; network errors and timeouts surface as an
                     // AggregateException to the caller.
