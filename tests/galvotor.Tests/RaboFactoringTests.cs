@@ -58,6 +58,16 @@ namespace galvotor.Tests
         }
 
         [Fact]
+        public void FileArrivesByteForByte()
+        {
+            byte[] latin1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes("1001;Café Noël;Zürich\n");
+            File.WriteAllBytes(Path.Combine(folder, "latin1.csv"), latin1);
+            var r = Upload("https://localhost/fs/factoring/uploadGalvoTorFile/v10", "latin1.csv");
+            Assert.True(r.ExitCode == 0, r.Response.ToString());
+            Assert.Equal(latin1, File.ReadAllBytes(Path.Combine(received, "latin1.csv")));
+        }
+
+        [Fact]
         public void MissingUploadFileIsAnError()
         {
             var r = Upload("https://api.rabobank.nl/openapi/factoring/delivery/galvotor/uploads", "absent.csv");

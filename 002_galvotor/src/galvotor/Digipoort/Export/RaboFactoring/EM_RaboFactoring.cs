@@ -87,12 +87,11 @@ namespace galvotor.Digipoort.Export.RaboFactoring
                     foreach (string file in files)
                     {
                         _Log.WriteLog("INFO", "Uploading file:  " + file + "...");
-                        using (var reader = new StreamReader(file))
+                        using (var reader = new BinaryReader(File.OpenRead(file)))
                         {
-                            // The content is read as text and re-encoded as UTF-8 before Base64,
-                            // so a non-UTF-8 file is not sent byte for byte. fileSize is the size
-                            // on disk, not the size sent.
-                            base64File = Convert.ToBase64String(Encoding.UTF8.GetBytes(reader.ReadToEnd()));
+                            // The file's bytes are Base64-encoded as they are, so it is sent byte
+                            // for byte and fileSize is the size sent.
+                            base64File = Convert.ToBase64String(reader.ReadBytes((int)reader.BaseStream.Length));
                         }
                         fileSize = new FileInfo(file).Length;
                         fileName = Path.GetFileName(file);
