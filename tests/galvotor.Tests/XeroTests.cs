@@ -40,14 +40,19 @@ namespace galvotor.Tests
         });
 
         /// <summary>Writes the data files into a new folder, names it in XERO_DATA and runs the job there.</summary>
-        static void Import(SqlServerStandIn db, string importidx, params (string File, string Xml)[] data)
+        static (int ExitCode, System.Xml.Linq.XElement Response) Run(string connection, string importidx, params (string File, string Xml)[] data)
         {
             string folder = StandIns.NewFolder("xero");
             foreach (var file in data) File.WriteAllText(Path.Combine(folder, file.File), file.Xml);
             Environment.SetEnvironmentVariable("XERO_DATA", folder);
-            var (exitCode, response) = Dispatch.Run(folder, "<invoke method=\"ImportData_Xero\"><ImportData_XeroRequest><connection>" + SecurityElement.Escape(db.ConnectionString)
+            return Dispatch.Run(folder, "<invoke method=\"ImportData_Xero\"><ImportData_XeroRequest><connection>" + SecurityElement.Escape(connection)
                 + "</connection><consumerkey>KEY</consumerkey><certificatkey>" + certificate.Value + "</certificatkey><certificatekeypassword>pw</certificatekeypassword><importidx>"
                 + importidx + "</importidx><databasetype>1</databasetype></ImportData_XeroRequest></invoke>");
+        }
+
+        static void Import(SqlServerStandIn db, string importidx, params (string File, string Xml)[] data)
+        {
+            var (exitCode, response) = Run(db.ConnectionString, importidx, data);
             Assert.True(exitCode == 0, response.ToString());
         }
 
@@ -102,6 +107,15 @@ namespace galvotor.Tests
                     "CN-1|ACCRECCREDIT|-20.00|0.00|-30.00|-25.00|" + Customer,
                     "INV-1|ACCREC|100.00|50.00|150.00|0|" + Customer), Lines(db, "SELECT InvoiceNumber, Type, AmountDue, AmountPaid, Total, SubTotal, ContactID FROM TMP_Invoices ORDER BY InvoiceNumber"));
             }
+        }
+
+        [Fact]
+        public void CurrenciesJobIsAnErrorWhenTheDatabaseCannotBeReached()
+        {
+            var (exitCode, response) = Run("Server=127.0.0.1," + StandIns.FreePort() + ";Database=customer;User Id=galvotor;Password=galvotor;Pooling=false;Connect Timeout=2", "2",
+                ("Currencies.xml", "<Currencies><Currency><Code>EUR</Code><Description>Euro</Description></Currency></Currencies>"));
+            Assert.Equal("error", (string)response.Attribute("result"));
+            Assert.Equal(1, exitCode);
         }
 
         // The contact is also a supplier with an open bill, but with nothing outstanding as one: no payables report.

@@ -23,8 +23,8 @@ namespace galvotor.Import.Common
       }
       catch (SqlException ex)
       {
-        // This single error code is swallowed without logging.
-        if (ex.ErrorCode != -2146232060)
+        // A CREATE TABLE of a table that already exists (error 2714) is swallowed without logging.
+        if (ex.Number != 2714)
         {
           Console.WriteLine(ex.ErrorCode);
           Console.WriteLine(ex.Message);
