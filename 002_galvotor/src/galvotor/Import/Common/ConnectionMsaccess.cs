@@ -14,12 +14,14 @@ namespace galvotor.Import.Common
     {
       try
       {
-        OleDbConnection connection = new OleDbConnection(connectionString);
-        connection.Open();
-        OleDbCommand command = new OleDbCommand() { Connection = connection, CommandText = sqlsel };
-        command.ExecuteNonQuery();
-        command.Connection.Close();
-        connection.Close();
+        using (OleDbConnection connection = new OleDbConnection(connectionString))
+        {
+          connection.Open();
+          OleDbCommand command = new OleDbCommand() { Connection = connection, CommandText = sqlsel };
+          command.ExecuteNonQuery();
+          command.Connection.Close();
+          connection.Close();
+        }
       }
       catch (OleDbException ex)
       {

@@ -14,12 +14,14 @@ namespace galvotor.Import.Common
     {
       try
       {
-        SqlConnection sqlConnection = new SqlConnection(connection);
-        sqlConnection.Open();
-        SqlCommand command = new SqlCommand() { Connection = sqlConnection, CommandText = sqlsel };
-        command.ExecuteNonQuery();
-        command.Connection.Close();
-        sqlConnection.Close();
+        using (SqlConnection sqlConnection = new SqlConnection(connection))
+        {
+          sqlConnection.Open();
+          SqlCommand command = new SqlCommand() { Connection = sqlConnection, CommandText = sqlsel };
+          command.ExecuteNonQuery();
+          command.Connection.Close();
+          sqlConnection.Close();
+        }
       }
       catch (SqlException ex)
       {
