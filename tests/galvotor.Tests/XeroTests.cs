@@ -22,7 +22,7 @@ namespace galvotor.Tests
         const string Invoices = @"<Invoices>
   <Invoice><InvoiceID>" + Invoice1 + @"</InvoiceID><InvoiceNumber>INV-1</InvoiceNumber><Type>ACCREC</Type>
     <Contact><ContactID>" + Customer + @"</ContactID><Name>Acme BV</Name></Contact><Date>2026-10-01</Date><DueDate>2026-10-31</DueDate>
-    <Total>150.00</Total><AmountPaid>50.00</AmountPaid><AmountDue>100.00</AmountDue></Invoice>
+    <CurrencyCode>USD</CurrencyCode><CurrencyRate>1.0837</CurrencyRate><Total>150.00</Total><AmountPaid>50.00</AmountPaid><AmountDue>100.00</AmountDue></Invoice>
   <Invoice><InvoiceID>0b6f3c1e-0000-4000-8000-000000000002</InvoiceID><InvoiceNumber>INV-2</InvoiceNumber><Type>ACCREC</Type>
     <Contact><ContactID>" + Customer + @"</ContactID><Name>Acme BV</Name></Contact><Date>2026-09-01</Date>
     <Total>80.00</Total><AmountPaid>80.00</AmountPaid><AmountDue>0.00</AmountDue></Invoice>
@@ -97,15 +97,16 @@ namespace galvotor.Tests
                 Import(db, "8", ("Invoices.xml", Invoices), ("CreditNotes.xml", @"<CreditNotes>
   <CreditNote><CreditNoteID>c7a00000-0000-4000-8000-000000000001</CreditNoteID><CreditNoteNumber>CN-1</CreditNoteNumber><Type>ACCRECCREDIT</Type>
     <Contact><ContactID>" + Customer + @"</ContactID><Name>Acme BV</Name></Contact><Date>2026-10-05</Date>
-    <SubTotal>25.00</SubTotal><TotalTax>5.00</TotalTax><Total>30.00</Total><RemainingCredit>20.00</RemainingCredit></CreditNote>
+    <SubTotal>25.00</SubTotal><TotalTax>5.00</TotalTax><Total>30.00</Total><RemainingCredit>20.00</RemainingCredit>
+    <CurrencyCode>USD</CurrencyCode><CurrencyRate>0.8523</CurrencyRate></CreditNote>
   <CreditNote><CreditNoteID>c7a00000-0000-4000-8000-000000000002</CreditNoteID><CreditNoteNumber>CN-2</CreditNoteNumber><Type>ACCRECCREDIT</Type>
     <Contact><ContactID>" + Customer + @"</ContactID><Name>Acme BV</Name></Contact><Date>2026-10-06</Date><Total>10.00</Total><RemainingCredit>0.00</RemainingCredit></CreditNote>
 </CreditNotes>"));
 
                 Assert.Equal(string.Join("\n",
-                    "BILL-1|ACCPAY|40.00|0|40.00|0|" + Customer,
-                    "CN-1|ACCRECCREDIT|-20.00|0.00|-30.00|-25.00|" + Customer,
-                    "INV-1|ACCREC|100.00|50.00|150.00|0|" + Customer), Lines(db, "SELECT InvoiceNumber, Type, AmountDue, AmountPaid, Total, SubTotal, ContactID FROM TMP_Invoices ORDER BY InvoiceNumber"));
+                    "BILL-1|ACCPAY|40.00|0|40.00|0|" + Customer + "|0",
+                    "CN-1|ACCRECCREDIT|-20.00|0.00|-30.00|-25.00|" + Customer + "|0.8523",
+                    "INV-1|ACCREC|100.00|50.00|150.00|0|" + Customer + "|1.0837"), Lines(db, "SELECT InvoiceNumber, Type, AmountDue, AmountPaid, Total, SubTotal, ContactID, CurrencyRate FROM TMP_Invoices ORDER BY InvoiceNumber"));
             }
         }
 

@@ -688,7 +688,7 @@ namespace galvotor.Import.Xero
                                                         + SQLQuote(invoice.InvoiceNumber) + "," + SQLQuote(invoice.Type) + "," + SQLQuote(invoice.Reference)
                                                         + "," + SQLQuote(invoice.AmountDue) + "," + SQLQuote(invoice.AmountPaid) + "," + SQLQuote(invoice.AmountCredited) + "," + SQLQuote(invoice.Url)
                                                         + "," + SQLQuote(invoice.ExternalLinkProviderName) + "," + SQLQuote(invoice.SentToContact) + ",'" + invoice.HasAttachments.ToString() + "'"
-                                                        + "," + SQLQuote(Convert.ToInt32(invoice.CurrencyRate))
+                                                        + "," + SQLQuote(invoice.CurrencyRate)
                                                         + "," + SQLQuote(invoice.Contact.ContactID)
                                                         + "," + SQLQuote(invoice.Contact.Name)
                                                         + "," + SQLQuote(invoice.Date)
@@ -746,7 +746,7 @@ namespace galvotor.Import.Xero
                                                         + "," + SQLQuote("")
                                                         + "," + SQLQuote(creditnote.SentToContact)
                                                         + "," + SQLQuote("False")
-                                                        + "," + SQLQuote(Convert.ToInt32(creditnote.CurrencyRate))
+                                                        + "," + SQLQuote(creditnote.CurrencyRate)
                                                         + "," + SQLQuote(creditnote.Contact.ContactID)
                                                         + "," + SQLQuote(creditnote.Contact.Name)
                                                         + "," + SQLQuote(creditnote.Date)
