@@ -283,9 +283,8 @@ namespace galvotor.Import.Xero
                     Console.WriteLine("ERROR");
                     Console.WriteLine(exc.ToString());
                     // Only exceptions with this HRESULT are retried, after a one-second pause. Any
-                    // other exception is rethrown at once. After five failed attempts the method
-                    // returns without an error and without rows.
-                    if (System.Runtime.InteropServices.Marshal.GetHRForException(exc) == -2146233088)
+                    // other exception is rethrown at once, and so is the fifth failed attempt.
+                    if (System.Runtime.InteropServices.Marshal.GetHRForException(exc) == -2146233088 && retriesLeft > 1)
                     {
                         System.Threading.Thread.Sleep(1000);
                     }
