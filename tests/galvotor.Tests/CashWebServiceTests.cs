@@ -42,13 +42,19 @@ namespace galvotor.Tests
         static string Message((int ExitCode, System.Xml.Linq.XElement Response) r) => (string)r.Response.Element("resultMessage");
 
         [Fact]
-        public void RelationsFillTempRelations()
+        public void RelationsFillTempRelationsOrReportTheApiErrors()
         {
             var r = Import(9);
             Assert.True(r.ExitCode == 0, r.Response.ToString());
             Assert.Equal("Import relations succesfully", Message(r));
             var rows = database.Rows("SELECT F0101, F0102 FROM TEMP_Relations ORDER BY F0101");
             Assert.Equal(new[] { "1000|Acme B.V.", "1001|O'Brien Ltd" }, rows.Select(x => x["F0101"] + "|" + x["F0102"]));
+
+            // The export's errors are the answer, and the relations of the last import stay.
+            r = Import(9, "ADM9");
+            Assert.Equal("error", (string)r.Response.Attribute("result"));
+            Assert.Contains("The error is. Unknown administration ADM9", Message(r));
+            Assert.Equal(2, database.Rows("SELECT F0101 FROM TEMP_Relations").Count);
         }
 
         [Fact]

@@ -88,8 +88,8 @@ namespace galvotor.Digipoort.Import.CashWebService
                 string exportIDx = "0101P";
                 int result = 0;
                 string exportData = "";
-                // "0101P" is the relations export. The returned text is checked only for null
-                // here; an errors element in the XML is not checked in this method.
+                // "0101P" is the relations export. Like the open-balance export, it can return an
+                // errors element instead of data; only the first error's text is reported.
                 response = _client.Export(sessionId, relatie, email, pass, exportIDx, administration, result, out exportData);
                 if (exportData == null)
                 {
@@ -100,6 +100,11 @@ namespace galvotor.Digipoort.Import.CashWebService
                 // can be parsed as XML.
                 exportData = exportData.Replace("Content-type: text/xml ", "");
                 doc.LoadXml(exportData);
+                if (doc.SelectNodes("cash/errors").Count > 0)
+                {
+                    SetAPIResponseError(response, "Failed to import relations via '0101P'-Export. The error is. " + doc.SelectSingleNode("cash/errors/error").InnerText);
+                    return false;
+                }
                 // Debtors
                 using (DbConnection connection = GetConnection())
                 {
