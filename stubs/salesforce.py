@@ -4,8 +4,9 @@
     python3 salesforce.py PORT CERT.pem KEY.pem SETTINGS.json
 
 SETTINGS.json: {"username": "...", "password": "...", "securityToken": "...", "batchSize": 2,
-                "records": {"Account": [{"Id": "001...", "Name": "...", ...}, ...]}}
-login takes username and password+securityToken and answers a session id and a serverUrl back at this server.
+                "records": {"Account": [{"Id": "001...", "Name": "...", ...}, ...]}, "passwordExpired": false}
+login takes username and password+securityToken and answers a session id and a serverUrl back at this server,
+with passwordExpired true when the settings say the user's password has expired.
 query runs "SELECT f1, f2 FROM Object [WHERE cond]" over the records (cond: field = != <> < <= > >= LIKE value,
 joined by AND / OR; values 'text', numbers, true, false, null) and answers batchSize records at a time;
 queryMore answers the next batch by its query locator; logout ends the session.
@@ -142,9 +143,10 @@ class Handler(ReplyHandler):
                 url = "https://%s/services/Soap/u/40.0/00D000000000001" % self.headers["Host"]
                 user = ("<organizationId>00D000000000001</organizationId><userEmail>%s</userEmail><userFullName>%s</userFullName>"
                         "<userId>005000000000001</userId><userName>%s</userName>" % ((escape(settings["username"]),) * 3))
-                self.answer(200, "<loginResponse><result><passwordExpired>false</passwordExpired><sandbox>false</sandbox>"
+                self.answer(200, "<loginResponse><result><passwordExpired>%s</passwordExpired><sandbox>false</sandbox>"
                                  "<serverUrl>%s</serverUrl><sessionId>%s</sessionId><userId>005000000000001</userId>"
-                                 "<userInfo>%s</userInfo></result></loginResponse>" % (escape(url), session, user))
+                                 "<userInfo>%s</userInfo></result></loginResponse>"
+                                 % (value(bool(settings.get("passwordExpired"))), escape(url), session, user))
                 return
             session = request.findtext(SOAP + "Header/" + P + "SessionHeader/" + P + "sessionId")
             if session not in sessions:

@@ -12,14 +12,16 @@ namespace galvotor.Tests
         public readonly int Port = StandIns.FreePort();
         readonly StandIns.Server server;
 
-        public SalesforceServer()
+        public SalesforceServer() : this(false) { }
+
+        internal SalesforceServer(bool passwordExpired)
         {
             string settings = Path.Combine(StandIns.NewFolder("salesforce"), "settings.json");
             File.WriteAllText(settings, @"{""username"": """ + User + @""", ""password"": """ + Password + @""", ""securityToken"": """ + Token + @""",
  ""batchSize"": 2, ""records"": {""Account"": [
   {""Id"": ""001A"", ""Name"": ""Alpha B.V."", ""BillingCity"": ""Utrecht"", ""BillingCountry"": ""NL"", ""Phone"": ""030-1234567"", ""Site"": ""HQ""},
   {""Id"": ""001B"", ""Name"": ""Beta's Bakery"", ""BillingCity"": ""Gent"", ""BillingCountry"": ""BE"", ""CurrencyIsoCode"": ""EUR"", ""Site"": null},
-  {""Id"": ""001C"", ""Name"": ""Gamma Ltd"", ""BillingCity"": ""Delft"", ""BillingCountry"": ""NL"", ""Website"": ""gamma.example""}]}}");
+  {""Id"": ""001C"", ""Name"": ""Gamma Ltd"", ""BillingCity"": ""Delft"", ""BillingCountry"": ""NL"", ""Website"": ""gamma.example""}]}, ""passwordExpired"": " + (passwordExpired ? "true" : "false") + "}");
             server = StandIns.StartPython("salesforce.py", Port + " " + StandIns.ServerCert + " " + StandIns.ServerKey + " " + settings, Port);
         }
 
@@ -31,13 +33,13 @@ namespace galvotor.Tests
         readonly SalesforceServer salesforce;
         public FinancialForceTests(SalesforceServer salesforce) { this.salesforce = salesforce; }
 
-        (int ExitCode, System.Xml.Linq.XElement Response) Import(SqlServerStandIn sql, string password, string where)
+        (int ExitCode, System.Xml.Linq.XElement Response) Import(SqlServerStandIn sql, string password, string where, SalesforceServer server = null)
         {
             // localhost, not 127.0.0.1: Mono checks the certificate's host names, not its IP addresses.
             return Dispatch.Run(StandIns.NewFolder("financialforce"), $@"<invoke method=""ImportData_FinancialForce""><ImportData_FinancialForceRequest>
 <connection>{sql.ConnectionString}</connection><importidx>9</importidx><databasetype>1</databasetype>
 <_username>{SalesforceServer.User}</_username><_password>{password}</_password><_securityToken>{SalesforceServer.Token}</_securityToken>
-<endPoint>https://localhost:{salesforce.Port}/services/Soap/u/40.0</endPoint>{where}</ImportData_FinancialForceRequest></invoke>");
+<endPoint>https://localhost:{(server ?? salesforce).Port}/services/Soap/u/40.0</endPoint>{where}</ImportData_FinancialForceRequest></invoke>");
         }
 
         static string Accounts(SqlServerStandIn sql)
@@ -79,6 +81,19 @@ namespace galvotor.Tests
                 Assert.Contains("INVALID_LOGIN", (string)response.Element("resultMessage"));
                 Assert.Equal(1, exit);
                 Assert.Equal("", Accounts(sql));
+            }
+        }
+
+        [Fact]
+        public void AnExpiredPasswordIsAnError()
+        {
+            using (var expired = new SalesforceServer(passwordExpired: true))
+            using (var sql = new SqlServerStandIn())
+            {
+                var (exit, response) = Import(sql, SalesforceServer.Password, "<ImportWhereCondition/>", expired);
+                Assert.Equal("error", (string)response.Attribute("result"));
+                Assert.Contains("password has expired", (string)response.Element("resultMessage"));
+                Assert.Equal(1, exit);
             }
         }
     }

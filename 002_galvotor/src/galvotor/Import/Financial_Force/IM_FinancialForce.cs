@@ -816,7 +816,7 @@ namespace galvotor.Import.Financial_Force
             if (lr.passwordExpired == true)
             {
                 Console.WriteLine("An error has occurred. Your password has expired.");
-                return false;
+                throw new InvalidOperationException("Salesforce login: your password has expired.");
             }
 
             // Setup session management
