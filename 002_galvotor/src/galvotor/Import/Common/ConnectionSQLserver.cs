@@ -14,17 +14,19 @@ namespace galvotor.Import.Common
     {
       try
       {
-        SqlConnection sqlConnection = new SqlConnection(connection);
-        sqlConnection.Open();
-        SqlCommand command = new SqlCommand() { Connection = sqlConnection, CommandText = sqlsel };
-        command.ExecuteNonQuery();
-        command.Connection.Close();
-        sqlConnection.Close();
+        using (SqlConnection sqlConnection = new SqlConnection(connection))
+        {
+          sqlConnection.Open();
+          SqlCommand command = new SqlCommand() { Connection = sqlConnection, CommandText = sqlsel };
+          command.ExecuteNonQuery();
+          command.Connection.Close();
+          sqlConnection.Close();
+        }
       }
       catch (SqlException ex)
       {
-        // This single error code is swallowed without logging.
-        if (ex.ErrorCode != -2146232060)
+        // A CREATE TABLE of a table that already exists (error 2714) is swallowed without logging.
+        if (ex.Number != 2714)
         {
           Console.WriteLine(ex.ErrorCode);
           Console.WriteLine(ex.Message);

@@ -283,9 +283,8 @@ namespace galvotor.Import.Xero
                     Console.WriteLine("ERROR");
                     Console.WriteLine(exc.ToString());
                     // Only exceptions with this HRESULT are retried, after a one-second pause. Any
-                    // other exception is rethrown at once. After five failed attempts the method
-                    // returns without an error and without rows.
-                    if (System.Runtime.InteropServices.Marshal.GetHRForException(exc) == -2146233088)
+                    // other exception is rethrown at once, and so is the fifth failed attempt.
+                    if (System.Runtime.InteropServices.Marshal.GetHRForException(exc) == -2146233088 && retriesLeft > 1)
                     {
                         System.Threading.Thread.Sleep(1000);
                     }
@@ -688,7 +687,7 @@ namespace galvotor.Import.Xero
                                                         + SQLQuote(invoice.InvoiceNumber) + "," + SQLQuote(invoice.Type) + "," + SQLQuote(invoice.Reference)
                                                         + "," + SQLQuote(invoice.AmountDue) + "," + SQLQuote(invoice.AmountPaid) + "," + SQLQuote(invoice.AmountCredited) + "," + SQLQuote(invoice.Url)
                                                         + "," + SQLQuote(invoice.ExternalLinkProviderName) + "," + SQLQuote(invoice.SentToContact) + ",'" + invoice.HasAttachments.ToString() + "'"
-                                                        + "," + SQLQuote(Convert.ToInt32(invoice.CurrencyRate))
+                                                        + "," + SQLQuote(invoice.CurrencyRate)
                                                         + "," + SQLQuote(invoice.Contact.ContactID)
                                                         + "," + SQLQuote(invoice.Contact.Name)
                                                         + "," + SQLQuote(invoice.Date)
@@ -746,7 +745,7 @@ namespace galvotor.Import.Xero
                                                         + "," + SQLQuote("")
                                                         + "," + SQLQuote(creditnote.SentToContact)
                                                         + "," + SQLQuote("False")
-                                                        + "," + SQLQuote(Convert.ToInt32(creditnote.CurrencyRate))
+                                                        + "," + SQLQuote(creditnote.CurrencyRate)
                                                         + "," + SQLQuote(creditnote.Contact.ContactID)
                                                         + "," + SQLQuote(creditnote.Contact.Name)
                                                         + "," + SQLQuote(creditnote.Date)
