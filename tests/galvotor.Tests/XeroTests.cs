@@ -92,16 +92,20 @@ namespace galvotor.Tests
         [Fact]
         public void InvoicesJobStoresOpenInvoicesAndOpenCreditNotesNegated()
         {
+            // Under a culture with a decimal comma the amounts and rates are still stored with a point.
+            string lang = Environment.GetEnvironmentVariable("LANG");
+            Environment.SetEnvironmentVariable("LANG", "nl_NL.UTF-8");
             using (var db = new SqlServerStandIn())
             {
-                Import(db, "8", ("Invoices.xml", Invoices), ("CreditNotes.xml", @"<CreditNotes>
+                try { Import(db, "8", ("Invoices.xml", Invoices), ("CreditNotes.xml", @"<CreditNotes>
   <CreditNote><CreditNoteID>c7a00000-0000-4000-8000-000000000001</CreditNoteID><CreditNoteNumber>CN-1</CreditNoteNumber><Type>ACCRECCREDIT</Type>
     <Contact><ContactID>" + Customer + @"</ContactID><Name>Acme BV</Name></Contact><Date>2026-10-05</Date>
     <SubTotal>25.00</SubTotal><TotalTax>5.00</TotalTax><Total>30.00</Total><RemainingCredit>20.00</RemainingCredit>
     <CurrencyCode>USD</CurrencyCode><CurrencyRate>0.8523</CurrencyRate></CreditNote>
   <CreditNote><CreditNoteID>c7a00000-0000-4000-8000-000000000002</CreditNoteID><CreditNoteNumber>CN-2</CreditNoteNumber><Type>ACCRECCREDIT</Type>
     <Contact><ContactID>" + Customer + @"</ContactID><Name>Acme BV</Name></Contact><Date>2026-10-06</Date><Total>10.00</Total><RemainingCredit>0.00</RemainingCredit></CreditNote>
-</CreditNotes>"));
+</CreditNotes>")); }
+                finally { Environment.SetEnvironmentVariable("LANG", lang); }
 
                 Assert.Equal(string.Join("\n",
                     "BILL-1|ACCPAY|40.00|0|40.00|0|" + Customer + "|0",

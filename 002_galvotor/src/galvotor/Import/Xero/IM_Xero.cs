@@ -852,13 +852,12 @@ namespace galvotor.Import.Xero
         #region Common functions
         /// <summary>
         /// Turns any value into a quoted SQL text literal. null becomes ''. Single quotes are
-        /// doubled, so O'Neil becomes 'O''Neil'. Numbers and dates are formatted by ToString in the
-        /// current culture before quoting. For example, 1.5 may come out as '1,5' under a culture
-        /// that uses a decimal comma.
+        /// doubled, so O'Neil becomes 'O''Neil'. Numbers and dates are formatted in the invariant
+        /// culture before quoting, so 1.5 comes out as '1.5' under any culture.
         /// </summary>
         private static string SQLQuote(object obj)
         {
-            string strRet = ((obj ?? "")).ToString();
+            string strRet = Convert.ToString(obj ?? "", System.Globalization.CultureInfo.InvariantCulture);
             return string.Format("'{0}'", ((strRet).Replace("'", "''")).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
         /// <summary>
