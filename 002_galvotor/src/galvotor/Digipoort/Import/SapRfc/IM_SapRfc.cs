@@ -95,7 +95,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
                 SqlConnection cnnSqlServer = new SqlConnection();
                 string conn = _CustDB.GetConnection().ConnectionString;
                 cnnSqlServer.ConnectionString = "SERVER=" + _rfcConfig.SYSID + ";UID=" + _rfcConfig.USER + ";PWD=" + _rfcConfig.PASSWD
-                        + ";Trusted_Connection=Yes;DATABASE=" + _rfcConfig.SYSNR + ";";
+                        + (string.IsNullOrEmpty(_rfcConfig.USER) ? ";Trusted_Connection=Yes" : "") + ";DATABASE=" + _rfcConfig.SYSNR + ";";
 
                 cnnSqlServer.Open();
                 SqlCommand cmd = new SqlCommand {
