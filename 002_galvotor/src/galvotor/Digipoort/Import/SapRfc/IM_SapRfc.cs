@@ -102,7 +102,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
                     CommandText = command,
                     Connection = cnnSqlServer
                 };
-                dataReader = cmd.ExecuteReader();
+                dataReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
             } else {
                 Console.WriteLine("Connecting to SAP System...");
                 SAPSystemConnect serverCon = new SAPSystemConnect(_rfcConfig);
@@ -132,6 +132,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
             Stopwatch sw = new Stopwatch();
             sw.Start();
+            using (dataReader)
             using (DbConnection dstConn = _CustDB.GetConnection()) {
                 dstConn.Open();
 
