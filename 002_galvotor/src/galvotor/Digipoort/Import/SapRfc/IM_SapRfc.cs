@@ -157,7 +157,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
                             if (dataReader.IsDBNull(i)) {
                                 insertValues += (prefix + " NULL ");
                             } else {
-                                string sVal = dataReader.GetString(i);
+                                string sVal = Convert.ToString(dataReader.GetValue(i), System.Globalization.CultureInfo.InvariantCulture);
                                 // XML legacy zitten soms nog HEX-waarden in, ook buiten ascii-176,
                                 // zoals bv. 0x07. Als je dit in  XML zet dan verslikt de XML-parser zich
                                 if (sVal.Contains("\0")) {
