@@ -74,7 +74,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
         public IProgramInvokeResponse Import() {
             IProgramInvokeResponse result = new ProgramInvokeResponse(ProgramInvokeResultType.error, "Unexpected error");
-            string command = "SELECT " + _ReadRfcArguments.Fields + " FROM  " + _ReadRfcArguments.SourceTable + " WHERE " + _ReadRfcArguments.Filters + " ";
+            string command = "SELECT " + _ReadRfcArguments.Fields + " FROM  " + _ReadRfcArguments.SourceTable + (string.IsNullOrWhiteSpace(_ReadRfcArguments.Filters) ? " " : " WHERE " + _ReadRfcArguments.Filters + " ");
             string table = _ReadRfcArguments.DestinationTable;
             if (TestImport(command, table)) {
                 result.resultMessage = "Import succesfully";
