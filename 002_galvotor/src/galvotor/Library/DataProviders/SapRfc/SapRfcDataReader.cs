@@ -41,8 +41,7 @@ namespace galvotor.Library.DataProviders.SapRfc
     #region IDataReader Members
 
     /// <summary>
-    /// Errors come back as the exception text and a closed reader returns the text NULL, so this
-    /// indexer never throws from the read itself.
+    /// A failed read throws; a closed reader returns the text NULL.
     /// </summary>
     public object this[int i]
     {
@@ -54,9 +53,9 @@ namespace galvotor.Library.DataProviders.SapRfc
         {
           return _SapRfcReadTable.GetString(i);
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-          return ex.ToString();
+          throw;
         }
       }
     }
@@ -64,8 +63,7 @@ namespace galvotor.Library.DataProviders.SapRfc
     {
       get
       {
-        // An unknown name gives ordinal -1, which goes to the table read and comes back as
-        // exception text, not as an error.
+        // An unknown name gives ordinal -1, which the table read rejects with an exception.
         return this[GetOrdinal(name)];
       }
     }
