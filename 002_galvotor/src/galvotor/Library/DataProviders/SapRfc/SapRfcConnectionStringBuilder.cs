@@ -19,6 +19,7 @@ namespace galvotor.Library.DataProviders.SapRfc
     private const string _PropNameUSER = "USER";
     private const string _PropNamePASSWD = "PASSWD";
     private const string _PropNameLANG = "LANG";
+    private const string _PropNameSAPROUTER = "SAPROUTER";
 
     private const string _DefaultCharValue = "";
 
@@ -37,12 +38,13 @@ namespace galvotor.Library.DataProviders.SapRfc
       FillProperty(instance, _PropNameUSER);
       FillProperty(instance, _PropNamePASSWD);
       FillProperty(instance, _PropNameLANG);
+      FillProperty(instance, _PropNameSAPROUTER);
       return instance;
     }
 
     /// <summary>
     /// Every key is written even when the property is null or empty, so the resulting connection
-    /// string lists all eight keys.
+    /// string lists all nine keys.
     /// </summary>
     public void SetSapRfcConnectionObject(SapRfcConnectionObject SapRfcConnectionObject)
     {
@@ -54,6 +56,7 @@ namespace galvotor.Library.DataProviders.SapRfc
       this[_PropNameUSER] = SapRfcConnectionObject.USER;
       this[_PropNamePASSWD] = SapRfcConnectionObject.PASSWD;
       this[_PropNameLANG] = SapRfcConnectionObject.LANG;
+      this[_PropNameSAPROUTER] = SapRfcConnectionObject.SAPROUTER;
     }
 
     private void FillProperty(SapRfcConnectionObject subject, string propName)
