@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
+using System.Text.RegularExpressions;
 using galvotor.Library.DataProviders.SapRfc.RfcFunctions;
 using galvotor.Digipoort.Core.ExtensionMethods;
 
@@ -78,9 +79,9 @@ namespace galvotor.Library.DataProviders.SapRfc
         #region Extract RfcReadTablePrameters from CommandText
 
         /// <summary>
-        /// Splits the text at the first SELECT, FROM and WHERE found anywhere, case-insensitively,
-        /// so a field or table name containing one of these words breaks the split. For "SELECT A
-        /// FROM T WHERE X = 1" fields is " A ", table is " T " and the clause is " X = 1".
+        /// Splits the text at the first SELECT, FROM and WHERE that stand as words between white
+        /// space, case-insensitively. For "SELECT A FROM T WHERE X = 1" fields is " A ", table is
+        /// " T " and the clause is " X = 1".
         /// </summary>
         private static RfcReadTableParameters GetReadTableParameterFromCommandText(string commandText)
         {
@@ -101,10 +102,10 @@ namespace galvotor.Library.DataProviders.SapRfc
             string wClause = "";
 
             text = text.Trim();
-            selectPos = text.ToUpperInvariant().IndexOf("SELECT");
-            fromPos = text.ToUpperInvariant().IndexOf("FROM");
+            selectPos = KeywordPos(text, "SELECT");
+            fromPos = KeywordPos(text, "FROM");
             // A WHERE that comes before FROM gives a negative length and Substring throws.
-            wherePos = text.ToUpperInvariant().IndexOf("WHERE");
+            wherePos = KeywordPos(text, "WHERE");
 
             if (selectPos >= 0)
             {
@@ -140,6 +141,12 @@ namespace galvotor.Library.DataProviders.SapRfc
             parameters.WhereClause = wClause.TrimNewLines();
             return parameters;
 
+        }
+
+        private static int KeywordPos(string text, string keyword)
+        {
+            Match match = Regex.Match(text, @"(?<!\S)" + keyword + @"(?!\S)", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            return match.Success ? match.Index : -1;
         }
 
         #endregion
