@@ -12,8 +12,9 @@ namespace galvotor.Tests
     /// </summary>
     public class SapRfcTests
     {
-        const string Kna1 = "KUNNR\tNAME1\tLAND1\tORT01\n0000001000\tJansen BV\tNL\tUtrecht\n0000001001\tSchmidt GmbH\tDE\tBerlin\n"
-            + "0000001002\tDe Vries & Zn\tNL\tDelft\n0000001003\tO'Brien Ltd\tNL\tAmsterdam\n";
+        const string Kna1 = "KUNNR\tNAME1\tLAND1\tORT01\tVALID_FROM\n0000001000\tJansen BV\tNL\tUtrecht\t20200101\n"
+            + "0000001001\tSchmidt GmbH\tDE\tBerlin\t20210101\n0000001002\tDe Vries & Zn\tNL\tDelft\t20220101\n"
+            + "0000001003\tO'Brien Ltd\tNL\tAmsterdam\t20230101\n";
 
         static (int ExitCode, XElement Response) Import(SqlServerStandIn db, string fields, string maxRows = "",
             string filter = "LAND1 = 'NL' AND ORT01 <> 'Delft'", bool fromSqlServer = false)
@@ -70,6 +71,17 @@ namespace galvotor.Tests
                 Assert.Equal("error", (string)response.Attribute("result"));
                 Assert.Equal(1, exitCode);
                 Assert.Contains("FIELD_NOT_VALID: STRAS", (string)response.Element("resultMessage"));
+            }
+        }
+
+        [Fact]
+        public void FieldNameHoldingFromIsRead()
+        {
+            using (var db = new SqlServerStandIn())
+            {
+                Assert.Equal("ok", (string)Import(db, "KUNNR,VALID_FROM", "1").Response.Attribute("result"));
+                Assert.Equal(new[] { new Dictionary<string, object> { { "galvotorID", 1 }, { "KUNNR", "0000001000" }, { "VALID_FROM", "20200101" } } },
+                    db.Rows("SELECT * FROM TMP_KNA1"));
             }
         }
 
