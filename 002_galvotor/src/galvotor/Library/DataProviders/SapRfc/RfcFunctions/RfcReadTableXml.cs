@@ -51,6 +51,8 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
                 {
                     _SchemaTable = new DataTable(_Parameters.Table);
                     _SchemaTable.ReadXmlSchema(_Directory + _Parameters.Table + ".xml.schema.xml");
+                    // One row per column, as the reader and RfcReadTable expect of a schema table.
+                    _SchemaTable = _SchemaTable.CreateDataReader().GetSchemaTable();
                 }
                 catch (Exception ex)
                 {
@@ -63,7 +65,7 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
 
         public int FieldCount
         {
-            get { return _SchemaTable.Rows.Count; }
+            get { return GetSchemaTable().Rows.Count; }
         }
 
 
