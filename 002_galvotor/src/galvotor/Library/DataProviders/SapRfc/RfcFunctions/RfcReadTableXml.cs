@@ -86,7 +86,7 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
             _DataRfcTable.ReadXml(_Directory + _Parameters.Table + ".xml");
 
             // Cursor in der Tabelle auf Anfang setzen
-            _internalIndex = 0;
+            _internalIndex = -1;
 
             _IsOpen = true;
         }
