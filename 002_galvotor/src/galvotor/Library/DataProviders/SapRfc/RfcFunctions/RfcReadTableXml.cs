@@ -147,7 +147,7 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
 
         public string GetString(int i)
         {
-            return (string)GetValue(i);
+            return Convert.ToString(GetValue(i), System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public object GetValue(int i)
