@@ -71,6 +71,7 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
                 }
                 catch (Exception ex)
                 {
+                    RfcSessionManager.EndContext(_Destination);
                     throw;
                 }
             }
@@ -101,24 +102,32 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
             // Hiermit wird bestätigt, das die Verbindung aufrecht erhalten wird (Serverstatefull) bis Begin/EndContext
             RfcSessionManager.BeginContext(_Destination);
 
-            _Repo = _Destination.Repository;
-            _Function = _Destination.Repository.CreateFunction(_Parameters.FunctionName);
+            try
+            {
+                _Repo = _Destination.Repository;
+                _Function = _Destination.Repository.CreateFunction(_Parameters.FunctionName);
 
-            _Function.SetValue("QUERY_TABLE", _Parameters.Table.ToUpper());
-            _Function.SetValue("ROWCOUNT", string.Format("{0}", _Parameters.RowCount));
-            _Function.SetValue("ROWSKIPS", string.Format("{0}", _Parameters.RowSkips));
-            _Function.SetValue("NO_DATA", "");
-            _Function.SetValue("DELIMITER", _Parameters.Delimiter);
-            RfcReadTableSetTableFIELDS(ref _Function, _Parameters);
-            RfcReadTableSetTableOPTIONS(ref _Function, _Parameters);
+                _Function.SetValue("QUERY_TABLE", _Parameters.Table.ToUpper());
+                _Function.SetValue("ROWCOUNT", string.Format("{0}", _Parameters.RowCount));
+                _Function.SetValue("ROWSKIPS", string.Format("{0}", _Parameters.RowSkips));
+                _Function.SetValue("NO_DATA", "");
+                _Function.SetValue("DELIMITER", _Parameters.Delimiter);
+                RfcReadTableSetTableFIELDS(ref _Function, _Parameters);
+                RfcReadTableSetTableOPTIONS(ref _Function, _Parameters);
 
-            // Cursor in der Tabelle auf Anfang setzen
-            _internalIndex = -1;
-            _Function.Invoke(_Destination);
-            _DataRfcTable = _Function.GetTable("DATA");
-            _FieldsRfcTable = _Function.GetTable("FIELDS");
+                // Cursor in der Tabelle auf Anfang setzen
+                _internalIndex = -1;
+                _Function.Invoke(_Destination);
+                _DataRfcTable = _Function.GetTable("DATA");
+                _FieldsRfcTable = _Function.GetTable("FIELDS");
 
-            _SchemaTable = GetSchemaTableFromRfcTable(_FieldsRfcTable, _Parameters.Table);
+                _SchemaTable = GetSchemaTableFromRfcTable(_FieldsRfcTable, _Parameters.Table);
+            }
+            catch (Exception)
+            {
+                RfcSessionManager.EndContext(_Destination);
+                throw;
+            }
             _IsOpen = true;
         }
 
