@@ -74,7 +74,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
         public IProgramInvokeResponse Import() {
             IProgramInvokeResponse result = new ProgramInvokeResponse(ProgramInvokeResultType.error, "Unexpected error");
-            string command = "SELECT " + _ReadRfcArguments.Fields + " FROM  " + _ReadRfcArguments.SourceTable + " WHERE " + _ReadRfcArguments.Filters + " ";
+            string command = "SELECT " + _ReadRfcArguments.Fields + " FROM  " + _ReadRfcArguments.SourceTable + (string.IsNullOrWhiteSpace(_ReadRfcArguments.Filters) ? " " : " WHERE " + _ReadRfcArguments.Filters + " ");
             string table = _ReadRfcArguments.DestinationTable;
             if (TestImport(command, table)) {
                 result.resultMessage = "Import succesfully";
@@ -95,14 +95,14 @@ namespace galvotor.Digipoort.Import.SapRfc {
                 SqlConnection cnnSqlServer = new SqlConnection();
                 string conn = _CustDB.GetConnection().ConnectionString;
                 cnnSqlServer.ConnectionString = "SERVER=" + _rfcConfig.SYSID + ";UID=" + _rfcConfig.USER + ";PWD=" + _rfcConfig.PASSWD
-                        + ";Trusted_Connection=Yes;DATABASE=" + _rfcConfig.SYSNR + ";";
+                        + (string.IsNullOrEmpty(_rfcConfig.USER) ? ";Trusted_Connection=Yes" : "") + ";DATABASE=" + _rfcConfig.SYSNR + ";";
 
                 cnnSqlServer.Open();
                 SqlCommand cmd = new SqlCommand {
                     CommandText = command,
                     Connection = cnnSqlServer
                 };
-                dataReader = cmd.ExecuteReader();
+                dataReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
             } else {
                 Console.WriteLine("Connecting to SAP System...");
                 SAPSystemConnect serverCon = new SAPSystemConnect(_rfcConfig);
@@ -132,6 +132,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
             Stopwatch sw = new Stopwatch();
             sw.Start();
+            using (dataReader)
             using (DbConnection dstConn = _CustDB.GetConnection()) {
                 dstConn.Open();
 
@@ -156,7 +157,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
                             if (dataReader.IsDBNull(i)) {
                                 insertValues += (prefix + " NULL ");
                             } else {
-                                string sVal = dataReader.GetString(i);
+                                string sVal = Convert.ToString(dataReader.GetValue(i), System.Globalization.CultureInfo.InvariantCulture);
                                 // XML legacy zitten soms nog HEX-waarden in, ook buiten ascii-176,
                                 // zoals bv. 0x07. Als je dit in  XML zet dan verslikt de XML-parser zich
                                 if (sVal.Contains("\0")) {
