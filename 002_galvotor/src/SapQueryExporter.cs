@@ -103,7 +103,7 @@ internal sealed class SapQueryExporter : IDisposable
             string conne = session.ia().ConnectionString;
             objConn.ConnectionString = @"Server=" + sapConnection.SYSID + @";Database=" + sapConnection.USER + @";Uid=" + sapConnection.PASSWD + @";Pwd=" + sapConnection.SYSNR + @";";
             objConn.Open();
-            idr = new System.Data.SqlClient.SqlCommand(strSQL, objConn).ExecuteReader();
+            idr = new System.Data.SqlClient.SqlCommand(strSQL, objConn).ExecuteReader(CommandBehavior.CloseConnection);
         }
         else
         {
@@ -141,6 +141,7 @@ internal sealed class SapQueryExporter : IDisposable
         sw.Start();
 
         // open database connection
+        using (idr)
         using (var conn = session.ia())
         {
             conn.Open();
