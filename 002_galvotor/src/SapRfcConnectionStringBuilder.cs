@@ -45,6 +45,7 @@ public sealed class SapRfcConnectionStringBuilder : DbConnectionStringBuilder
         TrySetObjectProperty(result, StringLookup.Lookup(795557486));
 
         TrySetObjectProperty(result, StringLookup.Lookup(795557448));
+        TrySetObjectProperty(result, "SAPROUTER");
 
         return result;
     }
@@ -66,6 +67,7 @@ public sealed class SapRfcConnectionStringBuilder : DbConnectionStringBuilder
         this[StringLookup.Lookup(795557486)] = p_Object.PASSWD;
 
         this[StringLookup.Lookup(795557448)] = p_Object.LANG;
+        this["SAPROUTER"] = p_Object.SAPROUTER;
     }
     #endregion
 
