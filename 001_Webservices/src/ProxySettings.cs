@@ -2,52 +2,52 @@ using System.Net;
 
 public sealed class ProxySettings
 {
-    private bool m_secure;
+    private bool m_useProxy;
+    private string m_proxyHost;
     private string m_proxyUser;
     private string m_proxyPassword;
-    private string m_proxyHost;
     private int m_proxyPort;
 
     public ProxySettings() { }
 
     public bool UseProxy()
     {
-        return this.m_secure;
+        return this.m_useProxy;
     }
 
     public void UseProxy(bool value)
     {
-        this.m_secure = value;
+        this.m_useProxy = value;
     }
 
     public string Host()
     {
-        return this.m_proxyUser;
+        return this.m_proxyHost;
     }
 
     public void Host(string value)
     {
-        this.m_proxyUser = value;
+        this.m_proxyHost = value;
     }
 
     public string Username()
     {
-        return this.m_proxyPassword;
+        return this.m_proxyUser;
     }
 
     public void Username(string value)
     {
-        this.m_proxyPassword = value;
+        this.m_proxyUser = value;
     }
 
     public string Password()
     {
-        return this.m_proxyHost;
+        return this.m_proxyPassword;
     }
 
     public void Password(string value)
     {
-        this.m_proxyHost = value;
+        this.m_proxyPassword = value;
     }
 
     public int Port()
