@@ -4,7 +4,7 @@ internal sealed class Fnv1aHasher
 	{
 		// Null text hashes to 0, while empty text hashes to the offset basis, so the two stay
 		// distinct.
-		uint hash = default(uint);
+		uint hash = 0;
 		if (text != null)
 		{
 			hash = 2166136261u;

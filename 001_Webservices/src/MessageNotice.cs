@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 internal sealed class MessageNotice : IReport
 {
@@ -35,41 +34,31 @@ internal sealed class MessageNotice : IReport
 
     #region Caption property implementation
 
-    [SpecialName]
     public string Caption() { return this.m_caption; }
-    [SpecialName]
     public void Caption(string value) { this.m_caption = value; }
     #endregion
 
     #region Text property implementation
 
-    [SpecialName]
     public string Text() { return this.m_text; }
-    [SpecialName]
     public void Text(string value) { this.m_text = value; }
     #endregion
 
     #region Date property implementation
 
-    [SpecialName]
     public DateTime CreatedAt() { return this.m_date; }
-    [SpecialName]
     public void CreatedAt(DateTime value) { this.m_date = value; }
     #endregion
 
     #region Details property implementation
 
-    [SpecialName]
     public string Details() { return this.m_source; }
-    [SpecialName]
     public void Details(string value) { this.m_source = value; }
     #endregion
 
     #region Severity property implementation
 
-    [SpecialName]
     public NoticeKind Severity() { return this.m_level; }
-    [SpecialName]
     public void Severity(NoticeKind value) { this.m_level = value; }
     #endregion
 

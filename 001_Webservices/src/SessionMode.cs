@@ -1,8 +1,8 @@
-using System.Runtime.CompilerServices;
+using System;
 
 public sealed class SessionMode : NativeHandleHolder
 {
-	internal SessionMode(ChannelContext context, nint handle)
+	internal SessionMode(ChannelContext context, IntPtr handle)
 		: base(context, handle)
 	{
 	}
@@ -10,7 +10,6 @@ public sealed class SessionMode : NativeHandleHolder
 	/// <summary>
 	/// Always reports a duplex channel for this holder.
 	/// </summary>
-	[SpecialName]
 	public override ChannelKind GetKind()
 	{
 		return ChannelKind.Duplex;
