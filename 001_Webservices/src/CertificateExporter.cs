@@ -1,16 +1,16 @@
 using System;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
+using Pluralsight.Crypto;
 
 public sealed class CertificateExporter
 {
 	public static void CreateSelfSignedPfx(string pfxPath, string password, string commonName)
 	{
-		ChannelContext context = new ChannelContext();
+		CryptContext context = new CryptContext();
 		try
 		{
-			context.ii();
-			ChannelContext generator = context;
+			context.Open();
 			CertificateRequestOptions options = new CertificateRequestOptions();
 			options.SetExportable(true);
 			options.SetKeySize(4096);
@@ -19,12 +19,12 @@ public sealed class CertificateExporter
 			// offset.
 			options.SetValidFrom(DateTime.Today.AddDays(-1.0));
 			options.SetValidTo(DateTime.Today.AddYears(100));
-			// A null certificate from the generator writes no file at all.
-			WritePfx(generator.bz(options), pfxPath, password);
+			// A null certificate from CreateSelfSignedCertificate writes no file at all.
+			WritePfx(context.CreateSelfSignedCertificate(options), pfxPath, password);
 		}
 		finally
 		{
-			((IDisposable)context).Dispose();
+			context.Dispose();
 		}
 	}
 

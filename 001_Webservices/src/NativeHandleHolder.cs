@@ -1,14 +1,15 @@
 using System;
+using Pluralsight.Crypto;
 
 // ReSharper disable once CheckNamespace
 public abstract class NativeHandleHolder : DisposableBase
 {
-    private readonly ChannelContext _ownerContext;
+    private readonly CryptContext _ownerContext;
     private readonly IntPtr _handle;
 
-    public abstract ChannelKind GetKind();
+    public abstract KeyType GetKind();
 
-    internal NativeHandleHolder(ChannelContext owner, IntPtr handle)
+    internal NativeHandleHolder(CryptContext owner, IntPtr handle)
     {
         _ownerContext = owner;
         _handle = handle;
@@ -23,7 +24,7 @@ public abstract class NativeHandleHolder : DisposableBase
     {
         if(disposing)
         {
-            _ownerContext.Remove(this);
+            _ownerContext.DestroyKey(this);
         }
     }
 }

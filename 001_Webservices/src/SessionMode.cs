@@ -1,17 +1,18 @@
 using System;
+using Pluralsight.Crypto;
 
 public sealed class SessionMode : NativeHandleHolder
 {
-	internal SessionMode(ChannelContext context, IntPtr handle)
+	internal SessionMode(CryptContext context, IntPtr handle)
 		: base(context, handle)
 	{
 	}
 
 	/// <summary>
-	/// Always reports a duplex channel for this holder.
+	/// Always reports an exchange key for this holder.
 	/// </summary>
-	public override ChannelKind GetKind()
+	public override KeyType GetKind()
 	{
-		return ChannelKind.Duplex;
+		return KeyType.Exchange;
 	}
 }
