@@ -1,7 +1,6 @@
 using System.Security.Cryptography.X509Certificates;
 
 using DevDefined.OAuth.Logging;
-using DevDefined.OAuth.Consumer;
 using XeroApi;
 using XeroApi.OAuth;
 
@@ -16,7 +15,7 @@ namespace galvotor.Webservices.Xero
         {
             X509Certificate2 cert = new X509Certificate2(certificatePath, certificatePassword);
             XeroApiPrivateSession session = new XeroApiPrivateSession("https://api.xero.com", key, cert);
-            ((IOAuthSession)session).MessageLogger = new DebugMessageLogger();
+            session.MessageLogger = new DebugMessageLogger();
             return new Repository(session);
         }
     }
