@@ -38,11 +38,11 @@ public abstract class DisposableBase : IDisposable
 		ThrowIfDisposedWithName(GetType().FullName);
 	}
 
-	protected void ThrowIfDisposedWithName(string message)
+	protected void ThrowIfDisposedWithName(string objectName)
 	{
 		if (_disposed)
 		{
-			throw new ObjectDisposedException(message);
+			throw new ObjectDisposedException(objectName);
 		}
 	}
 }
