@@ -35,7 +35,7 @@ internal sealed class XmlBatchProcessor
         {
             XmlDocument xml = new XmlDocument();
             SetLogPath(file + "_results.log");
-            string ns = string.Empty;
+            string serviceCode = string.Empty;
 
             result.Severity = NoticeKind.error;
             result.Text = "Start bestand:";
@@ -50,10 +50,10 @@ internal sealed class XmlBatchProcessor
             reader.XmlResolver = null;
             xml.Load(reader);
 
-            ns = xml.SelectSingleNode("*[local-name() = 'sending_message']").Attributes.GetNamedItem("service_code").Value;
-            logger.WriteEntry("Digipoort Factuur Server", "XML Letter Result:" + ns);
+            serviceCode = xml.SelectSingleNode("*[local-name() = 'sending_message']").Attributes.GetNamedItem("service_code").Value;
+            logger.WriteEntry("Digipoort Factuur Server", "XML Letter Result:" + serviceCode);
 
-            switch (ns)
+            switch (serviceCode)
             {
                 case "dp_ihb_wso0101":
                     result = ProcessDocument(xml);
@@ -75,7 +75,7 @@ internal sealed class XmlBatchProcessor
                     break;
                 default:
                     result.Severity = NoticeKind.error;
-                    result.Text = string.Format("Onbekende service ({0})", ns);
+                    result.Text = string.Format("Onbekende service ({0})", serviceCode);
                     break;
             }
 
