@@ -1,4 +1,4 @@
-// Stand-in for the DevDefined.OAuth library: the session interface and message logger that
+// Stand-in for the DevDefined.OAuth library: the message logger that
 // galvotor.Webservices.Xero.PrivateApplicationRunner uses.
 namespace DevDefined.OAuth.Logging
 {
@@ -14,13 +14,5 @@ namespace DevDefined.OAuth.Logging
         {
             System.Diagnostics.Debug.WriteLine(request + " => " + response);
         }
-    }
-}
-
-namespace DevDefined.OAuth.Consumer
-{
-    public interface IOAuthSession
-    {
-        DevDefined.OAuth.Logging.IMessageLogger MessageLogger { get; set; }
     }
 }

@@ -7,12 +7,11 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Serialization;
-using DevDefined.OAuth.Consumer;
 using DevDefined.OAuth.Logging;
 
 namespace XeroApi.OAuth
 {
-    public class XeroApiPrivateSession : IOAuthSession
+    public class XeroApiPrivateSession
     {
         readonly string baseUrl;
         readonly string dataFolder;
