@@ -75,7 +75,6 @@ namespace galvotor.Digipoort.Import.CashWebService
             string pass = _pass;
             string sessionId = "";
             BasicHttpBinding binding = GetBinding();
-            _endPoint = _endPoint;
             EndpointAddress address = new EndpointAddress(new Uri(_endPoint));
             using (CASHWebPortClient _client = new CASHWebPortClient(binding, address))
             {
@@ -148,7 +147,6 @@ namespace galvotor.Digipoort.Import.CashWebService
             string pass = _pass;
             string sessionId = "";
             BasicHttpBinding binding = GetBinding();
-            _endPoint = _endPoint;
             EndpointAddress address = new EndpointAddress(new Uri(_endPoint));
             using (CASHWebPortClient _client = new CASHWebPortClient(binding, address))
             {
@@ -241,7 +239,6 @@ namespace galvotor.Digipoort.Import.CashWebService
             string sessionId = "";
             string administrationList = "";
             BasicHttpBinding binding = GetBinding();
-            _endPoint = _endPoint;
             EndpointAddress address = new EndpointAddress(new Uri(_endPoint));
             using (CASHWebPortClient _client = new CASHWebPortClient(binding, address))
             {
@@ -423,7 +420,7 @@ namespace galvotor.Digipoort.Import.CashWebService
             switch (_dataBaseType)
             {
                 case "1":
-                    result = new SqlCommand(); ;
+                    result = new SqlCommand();
                     break;
                 case "2":
                     result = new OleDbCommand();
