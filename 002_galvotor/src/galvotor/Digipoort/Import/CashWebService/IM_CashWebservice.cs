@@ -85,11 +85,11 @@ namespace galvotor.Digipoort.Import.CashWebService
                 administration.admCode = _admCode;
                 administration.admMap = "";
                 string exportIDx = "0101P";
-                int result = 0;
+                int formaat = 0;
                 string exportData = "";
                 // "0101P" is the relations export. Like the open-balance export, it can return an
                 // errors element instead of data; only the first error's text is reported.
-                response = _client.Export(sessionId, relatie, email, pass, exportIDx, administration, result, out exportData);
+                response = _client.Export(sessionId, relatie, email, pass, exportIDx, administration, formaat, out exportData);
                 if (exportData == null)
                 {
                     SetAPIResponseError(response, "Failed to import relations via '0101P'-Export. Export result is null.");
@@ -158,9 +158,9 @@ namespace galvotor.Digipoort.Import.CashWebService
                 administration.admMap = "";
                 // "311T" is the open-balance export; its records come back as R0311 elements.
                 string exportIDx = "311T";
-                int result = 0;
+                int formaat = 0;
                 string exportData = "";
-                response = _client.Export(sessionId, relatie, email, pass, exportIDx, administration, result, out exportData);
+                response = _client.Export(sessionId, relatie, email, pass, exportIDx, administration, formaat, out exportData);
                 if (exportData == null)
                 {
                     SetAPIResponseError(response, "Failed to import opensaldi via '311T'-Export. Export result is null. ");
@@ -307,9 +307,9 @@ namespace galvotor.Digipoort.Import.CashWebService
                 administration.admCode = doc.SelectSingleNode("Dirs/Dir/Adms/Adm/Code").InnerText;
                 administration.admMap = "";
                 string exportIdx = "0101P";
-                int result = 0;
+                int formaat = 0;
                 string exportData = "";
-                _client.Export(sessionId, mRelatie, mEmail, mPass, exportIdx, administration, result, out exportData);
+                _client.Export(sessionId, mRelatie, mEmail, mPass, exportIdx, administration, formaat, out exportData);
                 exportData = exportData.Replace("Content-type: text/xml ", "");
                 doc.LoadXml(exportData);
                 foreach(XmlNode recordNode in doc.SelectNodes("cash/R0101"))
