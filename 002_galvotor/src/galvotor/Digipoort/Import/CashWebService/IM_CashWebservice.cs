@@ -373,8 +373,8 @@ namespace galvotor.Digipoort.Import.CashWebService
         private System.ServiceModel.BasicHttpBinding GetBinding()
         {
             BasicHttpBinding binding = new BasicHttpBinding();
-            binding.MaxReceivedMessageSize = 2147483647;
-            binding.MaxBufferPoolSize = 2147483647;
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferPoolSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.Security.Mode = BasicHttpSecurityMode.Transport;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;

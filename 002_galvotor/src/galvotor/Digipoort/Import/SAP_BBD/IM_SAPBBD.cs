@@ -58,8 +58,8 @@ namespace galvotor.Digipoort.Import.SAP_BBD {
 
         private BasicHttpBinding GetBinding() {
             BasicHttpBinding binding = new BasicHttpBinding() {
-                MaxReceivedMessageSize = 2147483647L,
-                MaxBufferPoolSize = 2147483647L,
+                MaxReceivedMessageSize = System.Int32.MaxValue,
+                MaxBufferPoolSize = System.Int32.MaxValue,
                 MaxBufferSize = System.Int32.MaxValue,
                 Security = {
                     Mode = System.ServiceModel.BasicHttpSecurityMode.Transport,
