@@ -24,15 +24,15 @@ namespace galvotor.Digipoort.Import.SAP_BBD {
         private const string _tempDebtorTableName = "TEMP_Debtors";
 
         public IM_SAPBBD(XmlDocument request) {
-            string baseURL = "invoke/ImportData_SAPBBDRequest";
-            _connection = request.SelectSingleNode(baseURL + "/connection").FirstChild.Value;
-            _importIdx = request.SelectSingleNode(baseURL + "/importidx").FirstChild.Value;
-            _dataBaseType = request.SelectSingleNode(baseURL + "/databasetype").FirstChild.Value;
+            string invokeXPath = "invoke/ImportData_SAPBBDRequest";
+            _connection = request.SelectSingleNode(invokeXPath + "/connection").FirstChild.Value;
+            _importIdx = request.SelectSingleNode(invokeXPath + "/importidx").FirstChild.Value;
+            _dataBaseType = request.SelectSingleNode(invokeXPath + "/databasetype").FirstChild.Value;
 
-            _endPoint = request.SelectSingleNode(baseURL + "/endpoint").FirstChild.Value;
-            _userName = request.SelectSingleNode(baseURL + "/username").FirstChild.Value;
-            _passWord = request.SelectSingleNode(baseURL + "/password").FirstChild.Value;
-            _receiveTimeout = Int32.Parse(request.SelectSingleNode(baseURL + "/receivetimeout").FirstChild.Value);
+            _endPoint = request.SelectSingleNode(invokeXPath + "/endpoint").FirstChild.Value;
+            _userName = request.SelectSingleNode(invokeXPath + "/username").FirstChild.Value;
+            _passWord = request.SelectSingleNode(invokeXPath + "/password").FirstChild.Value;
+            _receiveTimeout = Int32.Parse(request.SelectSingleNode(invokeXPath + "/receivetimeout").FirstChild.Value);
         }
 
         public IProgramInvokeResponse Import() {

@@ -41,29 +41,29 @@ namespace galvotor.Digipoort.Import.SapRfc {
     
         public IM_SapRfc(XmlDocument request) {
             try {
-                string baseURL = "invoke/ImportData_SapRfcRequest";
-                string connection = request.SelectSingleNode(baseURL + "/connection").FirstChild.Value;
-                string dataBaseType = request.SelectSingleNode(baseURL + "/databasetype").FirstChild.Value;
+                string invokeXPath = "invoke/ImportData_SapRfcRequest";
+                string connection = request.SelectSingleNode(invokeXPath + "/connection").FirstChild.Value;
+                string dataBaseType = request.SelectSingleNode(invokeXPath + "/databasetype").FirstChild.Value;
                 _CustDB = new CustomerDatabase(dataBaseType, connection);
 
                 _rfcConfig = new SapRfcConnectionObject();
-                _rfcConfig.ASHOST = request.SelectSingleNode(baseURL + "/RFC/ASHOST").FirstChild.Value;
+                _rfcConfig.ASHOST = request.SelectSingleNode(invokeXPath + "/RFC/ASHOST").FirstChild.Value;
                 _rfcConfig.NAME = "GALVOTOR";
                 _rfcConfig.LANG = "EN";
-                _rfcConfig.PASSWD = request.SelectSingleNode(baseURL + "/RFC/PASSWD").FirstChild?.Value;
-                _rfcConfig.USER = request.SelectSingleNode(baseURL + "/RFC/USER").FirstChild?.Value;
-                _rfcConfig.SYSID = request.SelectSingleNode(baseURL + "/RFC/SYSID").FirstChild?.Value;
-                _rfcConfig.SYSNR = request.SelectSingleNode(baseURL + "/RFC/SYSNR").FirstChild?.Value;
-                _rfcConfig.CLIENT = request.SelectSingleNode(baseURL + "/RFC/CLIENT").FirstChild?.Value;
-                _rfcConfig.SAPROUTER = request.SelectSingleNode(baseURL + "/RFC/SAPROUTER").FirstChild?.Value;
+                _rfcConfig.PASSWD = request.SelectSingleNode(invokeXPath + "/RFC/PASSWD").FirstChild?.Value;
+                _rfcConfig.USER = request.SelectSingleNode(invokeXPath + "/RFC/USER").FirstChild?.Value;
+                _rfcConfig.SYSID = request.SelectSingleNode(invokeXPath + "/RFC/SYSID").FirstChild?.Value;
+                _rfcConfig.SYSNR = request.SelectSingleNode(invokeXPath + "/RFC/SYSNR").FirstChild?.Value;
+                _rfcConfig.CLIENT = request.SelectSingleNode(invokeXPath + "/RFC/CLIENT").FirstChild?.Value;
+                _rfcConfig.SAPROUTER = request.SelectSingleNode(invokeXPath + "/RFC/SAPROUTER").FirstChild?.Value;
 
                 _ReadRfcArguments = new ReadRfcArguments();
-                _ReadRfcArguments.ReadRfcTable = request.SelectSingleNode(baseURL + "/READ_TABLE/RFC_READ_TABLE").FirstChild.Value;
-                _ReadRfcArguments.SourceTable = request.SelectSingleNode(baseURL + "/READ_TABLE/SOURCETABLE").FirstChild.Value;
-                _ReadRfcArguments.Fields = request.SelectSingleNode(baseURL + "/READ_TABLE/FIELDS").FirstChild.Value;
-                _ReadRfcArguments.Filters = request.SelectSingleNode(baseURL + "/READ_TABLE/FILTER").FirstChild?.Value;
-                _ReadRfcArguments.DestinationTable = request.SelectSingleNode(baseURL + "/READ_TABLE/DESTINATIONTABLE").FirstChild.Value;
-                string s = request.SelectSingleNode(baseURL + "/READ_TABLE/MAX_ROWS").FirstChild?.Value;
+                _ReadRfcArguments.ReadRfcTable = request.SelectSingleNode(invokeXPath + "/READ_TABLE/RFC_READ_TABLE").FirstChild.Value;
+                _ReadRfcArguments.SourceTable = request.SelectSingleNode(invokeXPath + "/READ_TABLE/SOURCETABLE").FirstChild.Value;
+                _ReadRfcArguments.Fields = request.SelectSingleNode(invokeXPath + "/READ_TABLE/FIELDS").FirstChild.Value;
+                _ReadRfcArguments.Filters = request.SelectSingleNode(invokeXPath + "/READ_TABLE/FILTER").FirstChild?.Value;
+                _ReadRfcArguments.DestinationTable = request.SelectSingleNode(invokeXPath + "/READ_TABLE/DESTINATIONTABLE").FirstChild.Value;
+                string s = request.SelectSingleNode(invokeXPath + "/READ_TABLE/MAX_ROWS").FirstChild?.Value;
                 if (!string.IsNullOrWhiteSpace(s)) {
                     _MaxRows = Int32.Parse(s);
                 }
