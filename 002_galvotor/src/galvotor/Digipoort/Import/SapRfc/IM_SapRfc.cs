@@ -76,7 +76,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
             IProgramInvokeResponse result = new ProgramInvokeResponse(ProgramInvokeResultType.error, "Unexpected error");
             string command = "SELECT " + _ReadRfcArguments.Fields + " FROM  " + _ReadRfcArguments.SourceTable + (string.IsNullOrWhiteSpace(_ReadRfcArguments.Filters) ? " " : " WHERE " + _ReadRfcArguments.Filters + " ");
             string table = _ReadRfcArguments.DestinationTable;
-            if (TestImport(command, table)) {
+            if (ImportTable(command, table)) {
                 result.resultMessage = "Import succesfully";
                 result.result = ProgramInvokeResultType.ok;
             } else {
@@ -86,7 +86,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
             return result;
         }
 
-        private bool TestImport(string command, string table) {
+        private bool ImportTable(string command, string table) {
             SapRfcDataProvider dataProvider = new SapRfcDataProvider();
             bool dbSqlServer = _rfcConfig.ASHOST.StartsWith("SQLSERVER");
             IDataReader dataReader = null;
