@@ -110,18 +110,18 @@ namespace galvotor.Digipoort.Import.SapRfc {
                 dataProvider.Set(_rfcConfig);
                 dataReader = dataProvider.GetReader(command);
             }
-            int noFields = 0;
+            int fieldCount = 0;
             string insertQuery = "";
             string createQuery = "";
             string query = "";
-            long iGSuccess = 0;
+            long rowCount = 0;
             
             insertQuery = "INSERT INTO " + table + " (galvotorID ";
             createQuery = "CREATE TABLE " + table + " (galvotorID INT NULL ";
-            noFields = dataReader.FieldCount;
+            fieldCount = dataReader.FieldCount;
 
             string prefix = ",";
-            for (int i = 0; i < noFields; i++) {
+            for (int i = 0; i < fieldCount; i++) {
                 insertQuery += prefix + dataReader.GetName(i);
                 createQuery += prefix + dataReader.GetName(i) + " VARCHAR(255) NULL ";
                 prefix = ",";
@@ -146,13 +146,13 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
                 while (dataReader.Read()) {
                     
-                    iGSuccess++;
+                    rowCount++;
                     
                     string insertValues = "";
                     insertValues = "(";
-                    insertValues += string.Format("{0}", iGSuccess);
+                    insertValues += string.Format("{0}", rowCount);
                     prefix = ",";
-                    for (int i = 0; i < noFields; i++) {
+                    for (int i = 0; i < fieldCount; i++) {
                         try {
                             if (dataReader.IsDBNull(i)) {
                                 insertValues += (prefix + " NULL ");
@@ -176,17 +176,17 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
                     _CustDB.ExecuteNonQuery(dstConn, query);
 
-                    if (_MaxRows>0 && iGSuccess >= _MaxRows) {
+                    if (_MaxRows>0 && rowCount >= _MaxRows) {
                         break;
                     }
                     
-                    if (sw.Elapsed.Seconds >1 || iGSuccess % 1000 == 0) {
-                        Console.WriteLine( string.Format("Importing data {0}: row {1}...", table, iGSuccess));
+                    if (sw.Elapsed.Seconds >1 || rowCount % 1000 == 0) {
+                        Console.WriteLine( string.Format("Importing data {0}: row {1}...", table, rowCount));
                         sw.Restart();
                     }
                 }
             }
-            Console.WriteLine(string.Format("Imported data to {0}: {1} rows.", table, iGSuccess));
+            Console.WriteLine(string.Format("Imported data to {0}: {1} rows.", table, rowCount));
 
             return true;
         }
