@@ -162,7 +162,7 @@ namespace galvotor.Digipoort
         {
             string invokeXPath = @"invoke/quavarelUploadRequest";
 
-            string endPiont = request.SelectSingleNode(invokeXPath + "/endPoint").FirstChild.Value;
+            string endPoint = request.SelectSingleNode(invokeXPath + "/endPoint").FirstChild.Value;
             string userName = request.SelectSingleNode(invokeXPath + "/userName").FirstChild.Value;
             string password = request.SelectSingleNode(invokeXPath + "/password").FirstChild.Value;
             string administrationCode = request.SelectSingleNode(invokeXPath + "/administrationCode").FirstChild.Value;
@@ -184,9 +184,9 @@ namespace galvotor.Digipoort
             }
             catch (Exception) { }
 
-            return QUAVARELUpload(endPiont, userName, password, administrationCode, fileName, useProxy, proxyAddress, proxyUsername, proxyPassword);
+            return QUAVARELUpload(endPoint, userName, password, administrationCode, fileName, useProxy, proxyAddress, proxyUsername, proxyPassword);
         }
-        public IProgramInvokeResponse QUAVARELUpload(string endPiont, string userName, string password, string administrationCode, string fileName, bool useProxy, string proxyAddress, string proxyUsername, string proxyPassword)
+        public IProgramInvokeResponse QUAVARELUpload(string endPoint, string userName, string password, string administrationCode, string fileName, bool useProxy, string proxyAddress, string proxyUsername, string proxyPassword)
         {
             ProgramInvokeResponse response = new ProgramInvokeResponse();
             response.method = "quavarelUpload";
@@ -204,7 +204,7 @@ namespace galvotor.Digipoort
                 myBinding.SendTimeout = new TimeSpan(1, 0, 0);
                 myBinding.ReceiveTimeout = new TimeSpan(1, 0, 0);
 
-                System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(endPiont);
+                System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(endPoint);
                 response.resultMessage = string.Format("Error opening client: {0}", endpointAddress.ToString());
 
                 log.WriteLog("Status", "Opening client " + endpointAddress?.ToString());
