@@ -123,9 +123,9 @@ namespace galvotor.Digipoort
                     case "ING_SignAndEncodingFiles":
                         {
                             log.WriteLog("Status", "ING_SignAndEncodingFiles: " + method);
-                            using (galvotor.Digipoort.Export.ING.EM_ING rf = new galvotor.Digipoort.Export.ING.EM_ING(request, log))
+                            using (galvotor.Digipoort.Export.ING.EM_ING ing = new galvotor.Digipoort.Export.ING.EM_ING(request, log))
                             {
-                                response = rf.SignAndEncodeFiles();
+                                response = ing.SignAndEncodeFiles();
                             }
                         }
                         break;
