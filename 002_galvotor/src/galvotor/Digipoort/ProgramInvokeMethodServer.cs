@@ -209,9 +209,9 @@ namespace galvotor.Digipoort
 
                 log.WriteLog("Status", "Opening client " + endpointAddress?.ToString());
 
-                galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient trustISoapClient = new galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient(myBinding, endpointAddress);
+                galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient trustItSoapClient = new galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient(myBinding, endpointAddress);
                 response.resultMessage = "Error setting proxy";
-                SetProxySettings(trustISoapClient, useProxy, proxyAddress, proxyUsername, proxyPassword);
+                SetProxySettings(trustItSoapClient, useProxy, proxyAddress, proxyUsername, proxyPassword);
 
                 log.WriteLog("Status", "Reading file data " + fileName);
                 response.resultMessage = string.Format("Error reading file data: {0}", fileName);
@@ -219,7 +219,7 @@ namespace galvotor.Digipoort
                 fileData = System.IO.File.ReadAllText(fileName);
                 log.WriteLog("Status", "Uploading " + fileName);
                 response.resultMessage = string.Format("Error uploading file data: {0}", fileName);
-                trustISoapClient.Upload(userName, password, administrationCode, fileData);
+                trustItSoapClient.Upload(userName, password, administrationCode, fileData);
 
                 log.WriteLog("Status", "Upload OK");
                 response.resultMessage = "Upload succeeded";
