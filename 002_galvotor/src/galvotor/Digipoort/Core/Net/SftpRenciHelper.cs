@@ -36,7 +36,7 @@ namespace galvotor.Digipoort.Core.Net
         /// <summary>
         /// Resets the connection settings
         /// </summary>
-        public void FSftpRenciHelper()
+        public SftpRenciHelper()
         {
             HostName = null;
             PortNumber = null;
