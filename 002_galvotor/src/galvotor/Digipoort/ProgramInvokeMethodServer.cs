@@ -486,7 +486,7 @@ namespace galvotor.Digipoort
                         }
                         catch (Exception ex)
                         {
-                            result.resultMessage = ex.Message.ToString();
+                            result.resultMessage = ex.Message;
                             log.WriteLog("MaxCredibleUpload", "Error:  " + result.resultMessage);
                             returnbericht = true;
                             result.result = ProgramInvokeResultType.error;
