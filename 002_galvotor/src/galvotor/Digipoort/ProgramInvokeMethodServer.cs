@@ -123,9 +123,9 @@ namespace galvotor.Digipoort
                     case "ING_SignAndEncodingFiles":
                         {
                             log.WriteLog("Status", "ING_SignAndEncodingFiles: " + method);
-                            using (galvotor.Digipoort.Export.ING.EM_ING rf = new galvotor.Digipoort.Export.ING.EM_ING(request, log))
+                            using (galvotor.Digipoort.Export.ING.EM_ING ing = new galvotor.Digipoort.Export.ING.EM_ING(request, log))
                             {
-                                response = rf.SignAndEncodeFiles();
+                                response = ing.SignAndEncodeFiles();
                             }
                         }
                         break;
@@ -162,7 +162,7 @@ namespace galvotor.Digipoort
         {
             string invokeXPath = @"invoke/quavarelUploadRequest";
 
-            string endPiont = request.SelectSingleNode(invokeXPath + "/endPoint").FirstChild.Value;
+            string endPoint = request.SelectSingleNode(invokeXPath + "/endPoint").FirstChild.Value;
             string userName = request.SelectSingleNode(invokeXPath + "/userName").FirstChild.Value;
             string password = request.SelectSingleNode(invokeXPath + "/password").FirstChild.Value;
             string administrationCode = request.SelectSingleNode(invokeXPath + "/administrationCode").FirstChild.Value;
@@ -184,9 +184,9 @@ namespace galvotor.Digipoort
             }
             catch (Exception) { }
 
-            return QUAVARELUpload(endPiont, userName, password, administrationCode, fileName, useProxy, proxyAddress, proxyUsername, proxyPassword);
+            return QUAVARELUpload(endPoint, userName, password, administrationCode, fileName, useProxy, proxyAddress, proxyUsername, proxyPassword);
         }
-        public IProgramInvokeResponse QUAVARELUpload(string endPiont, string userName, string password, string administrationCode, string fileName, bool useProxy, string proxyAddress, string proxyUsername, string proxyPassword)
+        public IProgramInvokeResponse QUAVARELUpload(string endPoint, string userName, string password, string administrationCode, string fileName, bool useProxy, string proxyAddress, string proxyUsername, string proxyPassword)
         {
             ProgramInvokeResponse response = new ProgramInvokeResponse();
             response.method = "quavarelUpload";
@@ -204,14 +204,14 @@ namespace galvotor.Digipoort
                 myBinding.SendTimeout = new TimeSpan(1, 0, 0);
                 myBinding.ReceiveTimeout = new TimeSpan(1, 0, 0);
 
-                System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(endPiont);
+                System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(endPoint);
                 response.resultMessage = string.Format("Error opening client: {0}", endpointAddress.ToString());
 
                 log.WriteLog("Status", "Opening client " + endpointAddress?.ToString());
 
-                galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient trustISoapClient = new galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient(myBinding, endpointAddress);
+                galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient trustItSoapClient = new galvotor.Webservices.QUAVAREL.TrustIt.Services.ImportSoapClient(myBinding, endpointAddress);
                 response.resultMessage = "Error setting proxy";
-                SetProxySettings(trustISoapClient, useProxy, proxyAddress, proxyUsername, proxyPassword);
+                SetProxySettings(trustItSoapClient, useProxy, proxyAddress, proxyUsername, proxyPassword);
 
                 log.WriteLog("Status", "Reading file data " + fileName);
                 response.resultMessage = string.Format("Error reading file data: {0}", fileName);
@@ -219,7 +219,7 @@ namespace galvotor.Digipoort
                 fileData = System.IO.File.ReadAllText(fileName);
                 log.WriteLog("Status", "Uploading " + fileName);
                 response.resultMessage = string.Format("Error uploading file data: {0}", fileName);
-                trustISoapClient.Upload(userName, password, administrationCode, fileData);
+                trustItSoapClient.Upload(userName, password, administrationCode, fileData);
 
                 log.WriteLog("Status", "Upload OK");
                 response.resultMessage = "Upload succeeded";
@@ -486,7 +486,7 @@ namespace galvotor.Digipoort
                         }
                         catch (Exception ex)
                         {
-                            result.resultMessage = ex.Message.ToString();
+                            result.resultMessage = ex.Message;
                             log.WriteLog("MaxCredibleUpload", "Error:  " + result.resultMessage);
                             returnbericht = true;
                             result.result = ProgramInvokeResultType.error;

@@ -41,29 +41,29 @@ namespace galvotor.Digipoort.Import.SapRfc {
     
         public IM_SapRfc(XmlDocument request) {
             try {
-                string baseURL = "invoke/ImportData_SapRfcRequest";
-                string connection = request.SelectSingleNode(baseURL + "/connection").FirstChild.Value;
-                string dataBaseType = request.SelectSingleNode(baseURL + "/databasetype").FirstChild.Value;
+                string invokeXPath = "invoke/ImportData_SapRfcRequest";
+                string connection = request.SelectSingleNode(invokeXPath + "/connection").FirstChild.Value;
+                string dataBaseType = request.SelectSingleNode(invokeXPath + "/databasetype").FirstChild.Value;
                 _CustDB = new CustomerDatabase(dataBaseType, connection);
 
                 _rfcConfig = new SapRfcConnectionObject();
-                _rfcConfig.ASHOST = request.SelectSingleNode(baseURL + "/RFC/ASHOST").FirstChild.Value;
+                _rfcConfig.ASHOST = request.SelectSingleNode(invokeXPath + "/RFC/ASHOST").FirstChild.Value;
                 _rfcConfig.NAME = "GALVOTOR";
                 _rfcConfig.LANG = "EN";
-                _rfcConfig.PASSWD = request.SelectSingleNode(baseURL + "/RFC/PASSWD").FirstChild?.Value;
-                _rfcConfig.USER = request.SelectSingleNode(baseURL + "/RFC/USER").FirstChild?.Value;
-                _rfcConfig.SYSID = request.SelectSingleNode(baseURL + "/RFC/SYSID").FirstChild?.Value;
-                _rfcConfig.SYSNR = request.SelectSingleNode(baseURL + "/RFC/SYSNR").FirstChild?.Value;
-                _rfcConfig.CLIENT = request.SelectSingleNode(baseURL + "/RFC/CLIENT").FirstChild?.Value;
-                _rfcConfig.SAPROUTER = request.SelectSingleNode(baseURL + "/RFC/SAPROUTER").FirstChild?.Value;
+                _rfcConfig.PASSWD = request.SelectSingleNode(invokeXPath + "/RFC/PASSWD").FirstChild?.Value;
+                _rfcConfig.USER = request.SelectSingleNode(invokeXPath + "/RFC/USER").FirstChild?.Value;
+                _rfcConfig.SYSID = request.SelectSingleNode(invokeXPath + "/RFC/SYSID").FirstChild?.Value;
+                _rfcConfig.SYSNR = request.SelectSingleNode(invokeXPath + "/RFC/SYSNR").FirstChild?.Value;
+                _rfcConfig.CLIENT = request.SelectSingleNode(invokeXPath + "/RFC/CLIENT").FirstChild?.Value;
+                _rfcConfig.SAPROUTER = request.SelectSingleNode(invokeXPath + "/RFC/SAPROUTER").FirstChild?.Value;
 
                 _ReadRfcArguments = new ReadRfcArguments();
-                _ReadRfcArguments.ReadRfcTable = request.SelectSingleNode(baseURL + "/READ_TABLE/RFC_READ_TABLE").FirstChild.Value;
-                _ReadRfcArguments.SourceTable = request.SelectSingleNode(baseURL + "/READ_TABLE/SOURCETABLE").FirstChild.Value;
-                _ReadRfcArguments.Fields = request.SelectSingleNode(baseURL + "/READ_TABLE/FIELDS").FirstChild.Value;
-                _ReadRfcArguments.Filters = request.SelectSingleNode(baseURL + "/READ_TABLE/FILTER").FirstChild?.Value;
-                _ReadRfcArguments.DestinationTable = request.SelectSingleNode(baseURL + "/READ_TABLE/DESTINATIONTABLE").FirstChild.Value;
-                string s = request.SelectSingleNode(baseURL + "/READ_TABLE/MAX_ROWS").FirstChild?.Value;
+                _ReadRfcArguments.ReadRfcTable = request.SelectSingleNode(invokeXPath + "/READ_TABLE/RFC_READ_TABLE").FirstChild.Value;
+                _ReadRfcArguments.SourceTable = request.SelectSingleNode(invokeXPath + "/READ_TABLE/SOURCETABLE").FirstChild.Value;
+                _ReadRfcArguments.Fields = request.SelectSingleNode(invokeXPath + "/READ_TABLE/FIELDS").FirstChild.Value;
+                _ReadRfcArguments.Filters = request.SelectSingleNode(invokeXPath + "/READ_TABLE/FILTER").FirstChild?.Value;
+                _ReadRfcArguments.DestinationTable = request.SelectSingleNode(invokeXPath + "/READ_TABLE/DESTINATIONTABLE").FirstChild.Value;
+                string s = request.SelectSingleNode(invokeXPath + "/READ_TABLE/MAX_ROWS").FirstChild?.Value;
                 if (!string.IsNullOrWhiteSpace(s)) {
                     _MaxRows = Int32.Parse(s);
                 }
@@ -76,7 +76,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
             IProgramInvokeResponse result = new ProgramInvokeResponse(ProgramInvokeResultType.error, "Unexpected error");
             string command = "SELECT " + _ReadRfcArguments.Fields + " FROM  " + _ReadRfcArguments.SourceTable + (string.IsNullOrWhiteSpace(_ReadRfcArguments.Filters) ? " " : " WHERE " + _ReadRfcArguments.Filters + " ");
             string table = _ReadRfcArguments.DestinationTable;
-            if (TestImport(command, table)) {
+            if (ImportTable(command, table)) {
                 result.resultMessage = "Import succesfully";
                 result.result = ProgramInvokeResultType.ok;
             } else {
@@ -86,7 +86,7 @@ namespace galvotor.Digipoort.Import.SapRfc {
             return result;
         }
 
-        private bool TestImport(string command, string table) {
+        private bool ImportTable(string command, string table) {
             SapRfcDataProvider dataProvider = new SapRfcDataProvider();
             bool dbSqlServer = _rfcConfig.ASHOST.StartsWith("SQLSERVER");
             IDataReader dataReader = null;
@@ -110,18 +110,18 @@ namespace galvotor.Digipoort.Import.SapRfc {
                 dataProvider.Set(_rfcConfig);
                 dataReader = dataProvider.GetReader(command);
             }
-            int noFields = 0;
+            int fieldCount = 0;
             string insertQuery = "";
             string createQuery = "";
             string query = "";
-            long iGSuccess = 0;
+            long rowCount = 0;
             
             insertQuery = "INSERT INTO " + table + " (galvotorID ";
             createQuery = "CREATE TABLE " + table + " (galvotorID INT NULL ";
-            noFields = dataReader.FieldCount;
+            fieldCount = dataReader.FieldCount;
 
             string prefix = ",";
-            for (int i = 0; i < noFields; i++) {
+            for (int i = 0; i < fieldCount; i++) {
                 insertQuery += prefix + dataReader.GetName(i);
                 createQuery += prefix + dataReader.GetName(i) + " VARCHAR(255) NULL ";
                 prefix = ",";
@@ -146,13 +146,13 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
                 while (dataReader.Read()) {
                     
-                    iGSuccess++;
+                    rowCount++;
                     
                     string insertValues = "";
                     insertValues = "(";
-                    insertValues += string.Format("{0}", iGSuccess);
+                    insertValues += string.Format("{0}", rowCount);
                     prefix = ",";
-                    for (int i = 0; i < noFields; i++) {
+                    for (int i = 0; i < fieldCount; i++) {
                         try {
                             if (dataReader.IsDBNull(i)) {
                                 insertValues += (prefix + " NULL ");
@@ -176,17 +176,17 @@ namespace galvotor.Digipoort.Import.SapRfc {
 
                     _CustDB.ExecuteNonQuery(dstConn, query);
 
-                    if (_MaxRows>0 && iGSuccess >= _MaxRows) {
+                    if (_MaxRows>0 && rowCount >= _MaxRows) {
                         break;
                     }
                     
-                    if (sw.Elapsed.Seconds >1 || iGSuccess % 1000 == 0) {
-                        Console.WriteLine( string.Format("Importing data {0}: row {1}...", table, iGSuccess));
+                    if (sw.Elapsed.Seconds >1 || rowCount % 1000 == 0) {
+                        Console.WriteLine( string.Format("Importing data {0}: row {1}...", table, rowCount));
                         sw.Restart();
                     }
                 }
             }
-            Console.WriteLine(string.Format("Imported data to {0}: {1} rows.", table, iGSuccess));
+            Console.WriteLine(string.Format("Imported data to {0}: {1} rows.", table, rowCount));
 
             return true;
         }
