@@ -307,11 +307,11 @@ namespace galvotor.Import.Xero
         {
             // The fixed header names. The null entry keeps header cells without a value from
             // counting as unknown.
-            string[] arrValustdcol = { "Date", "Number", "Due Date", "Total", "Paid", "Credited", "Due", "Reference", null };
-            List<string> arrKnTxTtsSoort = new List<string>();
-            int inTelTtSoort = 0;
-            string strNieuwKn = "";
-            string strTtBedrag = "";
+            string[] knownHeaders = { "Date", "Number", "Due Date", "Total", "Paid", "Credited", "Due", "Reference", null };
+            List<string> unknownHeaders = new List<string>();
+            int headerCount = 0;
+            string newColumns = "";
+            string totalCurrency = "";
 
             if (report != null)
             {
@@ -324,41 +324,41 @@ namespace galvotor.Import.Xero
                         {
                             // Every header cell adds to the column count, known or not. Only
                             // unknown names are collected for the checks below.
-                            if (Array.IndexOf(arrValustdcol, cell.Value) < 0)
+                            if (Array.IndexOf(knownHeaders, cell.Value) < 0)
                             {
-                                arrKnTxTtsSoort.Add(cell.Value);
+                                unknownHeaders.Add(cell.Value);
                             }
-                            inTelTtSoort++;
+                            headerCount++;
                         }
 
-                        if (arrKnTxTtsSoort.Count > 0)
+                        if (unknownHeaders.Count > 0)
                         {
-                            foreach (var Kn in arrKnTxTtsSoort)
+                            foreach (var header in unknownHeaders)
                             {
                                 // Unknown headers that begin with Due, Total, Paid or Credited
                                 // count as expected variants. Any other name is added to the list
                                 // of new columns.
-                                if (Kn.Substring(0, 3) != "Due" && Kn.Substring(0, 5) != "Total" &&
-                                        Kn.Substring(0, 4) != "Paid" && Kn.Substring(0, 8) != "Credited")
+                                if (header.Substring(0, 3) != "Due" && header.Substring(0, 5) != "Total" &&
+                                        header.Substring(0, 4) != "Paid" && header.Substring(0, 8) != "Credited")
                                 {
-                                    strNieuwKn += Kn;
+                                    newColumns += header;
                                 }
                                 // In the nine-column layout, the currency is the last three
                                 // characters of the Total header. For example, "Total EUR" gives
                                 // "EUR", which is written to every currency column of each row.
-                                if (inTelTtSoort == 9 && Kn.Substring(0, 5) == "Total")
+                                if (headerCount == 9 && header.Substring(0, 5) == "Total")
                                 {
-                                    strTtBedrag = Kn.Substring(Kn.Length - 3);
+                                    totalCurrency = header.Substring(header.Length - 3);
                                 }
                             }
                         }
                     }
 
-                    // This check runs after every row. Only a header row adds to strNieuwKn, so
+                    // This check runs after every row. Only a header row adds to newColumns, so
                     // the exception is raised right after the header that caused it.
-                    if (strNieuwKn.Length > 0)
+                    if (newColumns.Length > 0)
                     {
-                        throw new InvalidOperationException("InsertAgedReceivablesOrPayablesByContactReport new columns detected: " + strNieuwKn);
+                        throw new InvalidOperationException("InsertAgedReceivablesOrPayablesByContactReport new columns detected: " + newColumns);
                     }
 
 
@@ -400,7 +400,7 @@ namespace galvotor.Import.Xero
 
                                 // The header count picks the layout. With 8 columns there are no
                                 // currency columns, so the currency fields and DueBase stay empty.
-                                if (inTelTtSoort == 8)
+                                if (headerCount == 8)
                                 {
                                     sqlQuery += "," + SQLQuote("");
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[5].Value);
@@ -411,7 +411,7 @@ namespace galvotor.Import.Xero
                                     sqlQuery += "," + SQLQuote("");
                                     sqlQuery += "," + SQLQuote("");
                                 }
-                                else if (inTelTtSoort == 13)
+                                else if (headerCount == 13)
                                 {
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[5].Value);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[6].Value);
@@ -423,22 +423,22 @@ namespace galvotor.Import.Xero
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[12].Value);
 
                                 }
-                                else if (inTelTtSoort == 9)
+                                else if (headerCount == 9)
                                 {
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[5].Value);
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[6].Value);
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[7].Value);
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[8].Value);
                                 }
                                 else
                                 {
                                     // Any other column count means the mapping is unknown, so no
                                     // row is written.
-                                    throw new InvalidOperationException("xml structure is modified, the total fields are " + (inTelTtSoort).ToString());
+                                    throw new InvalidOperationException("xml structure is modified, the total fields are " + headerCount.ToString());
                                 }
 
                                 sqlQuery += "," + SQLQuote(contact.ContactID);
