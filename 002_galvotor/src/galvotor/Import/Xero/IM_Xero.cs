@@ -466,7 +466,7 @@ namespace galvotor.Import.Xero
         /// </summary>
         private static void InsertContact(System.Data.Common.DbConnection connection, string DatabaseType, XeroApi.Model.Contact contact)
         {
-            String ccode = string.Empty, fcode = string.Empty, cg = string.Empty, bban = string.Empty, banm = string.Empty;
+            String phoneNumber = string.Empty, faxNumber = string.Empty, contactGroup = string.Empty, bankAccountNumber = string.Empty, bankAccountName = string.Empty;
             int creditdays = 0;
             int debtdays = 0;
             // When several phones share a type, the last one in the list is kept. Empty parts are
@@ -476,23 +476,23 @@ namespace galvotor.Import.Xero
             {
                 if (phone.PhoneType == "DEFAULT")
                 {
-                    ccode = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
+                    phoneNumber = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
                 }
                 if (phone.PhoneType == "FAX")
                 {
-                    fcode = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
+                    faxNumber = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
                 }
             }
             // Only the first contact group is stored.
             foreach (XeroApi.Model.ContactGroup cgrp in contact.ContactGroups)
             {
-                cg = cgrp.Name;
+                contactGroup = cgrp.Name;
                 break;
             }
             if (contact.BatchPayments != null)
             {
-                bban = contact.BatchPayments.BankAccountNumber;
-                banm = contact.BatchPayments.BankAccountName;
+                bankAccountNumber = contact.BatchPayments.BankAccountNumber;
+                bankAccountName = contact.BatchPayments.BankAccountName;
             }
             // Payment-term days stay 0 when the terms, or the sales or bills part, are missing.
             if (contact.PaymentTerms != null)
@@ -524,7 +524,7 @@ namespace galvotor.Import.Xero
                  + ",AccountsPayable";
             sqlQuery += ") VALUES ('" + contact.ContactID.ToString() + "'"
              + "," + SQLQuote(contact.ContactNumber)
-             + "," + SQLQuote(bban)
+             + "," + SQLQuote(bankAccountNumber)
              + "," + SQLQuote(contact.ContactStatus)
              + "," + SQLQuote(contact.Name)
              + "," + SQLQuote(contact.FirstName)
@@ -536,10 +536,10 @@ namespace galvotor.Import.Xero
              + "," + SQLQuote(contact.TaxNumber)
              + "," + SQLQuote(contact.AccountsReceivableTaxType)
              + "," + SQLQuote(contact.AccountsPayableTaxType)
-             + "," + SQLQuote(banm)
-             + "," + SQLQuote(ccode)
-             + "," + SQLQuote(fcode)
-             + "," + SQLQuote(cg)
+             + "," + SQLQuote(bankAccountName)
+             + "," + SQLQuote(phoneNumber)
+             + "," + SQLQuote(faxNumber)
+             + "," + SQLQuote(contactGroup)
              + ",'" + contact.IsSupplier.ToString() + "'"
              + ",'" + contact.IsCustomer.ToString() + "'"
              + "," + SQLQuote(contact.DefaultCurrency)
