@@ -657,11 +657,11 @@ namespace galvotor.Import.Xero
 
             System.Console.WriteLine("Downloading invoices...");
             // Only invoices with an amount still due are imported. Fully paid ones are skipped.
-            var invoicesInvoices = from c in repository.Invoices
+            var queryInvoices = from c in repository.Invoices
                                    where c.AmountDue != 0
                                    select c;
 
-            List<XeroApi.Model.Invoice> invoices = invoicesInvoices.ToList<XeroApi.Model.Invoice>();
+            List<XeroApi.Model.Invoice> invoices = queryInvoices.ToList<XeroApi.Model.Invoice>();
             System.Console.WriteLine("Saving data in temp tables...");
             foreach (XeroApi.Model.Invoice invoice in invoices)
             {
