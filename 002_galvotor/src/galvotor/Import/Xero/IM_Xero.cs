@@ -738,7 +738,7 @@ namespace galvotor.Import.Xero
                                                         ;
                 sqlQuery += ") VALUES ( '" + creditnote.CreditNoteID.ToString() + "'"
                                                         + "," + SQLQuote(creditnote.CreditNoteNumber) + "," + SQLQuote(creditnote.Type) + "," + SQLQuote(creditnote.Reference)
-                                                        + "," + SQLQuote((decimal.MinusOne) * creditnote.RemainingCredit)
+                                                        + "," + SQLQuote(rate * creditnote.RemainingCredit)
                                                         + "," + SQLQuote("0.00")
                                                         + "," + SQLQuote("0.00")
                                                         + "," + SQLQuote("")
