@@ -855,10 +855,10 @@ namespace galvotor.Import.Xero
         /// doubled, so O'Neil becomes 'O''Neil'. Numbers and dates are formatted in the invariant
         /// culture before quoting, so 1.5 comes out as '1.5' under any culture.
         /// </summary>
-        private static string SQLQuote(object obj)
+        private static string SQLQuote(object value)
         {
-            string strRet = Convert.ToString(obj ?? "", System.Globalization.CultureInfo.InvariantCulture);
-            return string.Format("'{0}'", ((strRet).Replace("'", "''")).ToString(System.Globalization.CultureInfo.InvariantCulture));
+            string strRet = Convert.ToString(value ?? "", System.Globalization.CultureInfo.InvariantCulture);
+            return string.Format("'{0}'", strRet.Replace("'", "''"));
         }
         /// <summary>
         /// Runs one statement for the given database type using a connection string. A type other
