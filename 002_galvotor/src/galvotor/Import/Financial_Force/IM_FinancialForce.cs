@@ -164,12 +164,12 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
                                     Ctr = Ctr + 1;
                                     Console.Write("Processing data for Company {0}/{1}...", Ctr,  qr.size);
                                     Console.Write("Company...");
-                                    Insert_TMP_c2g__codaCompany__c(conn,DatabaseType,ojbect);
+                                    Insert_TMP_c2g__codaCompany__c(conn,DatabaseType,record);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -269,12 +269,12 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
                                     Ctr = Ctr + 1;
                                     Console.Write("Processing data for Account {0}/{1}...", Ctr,  qr.size);
                                     Console.Write("Account...");
-                                    Insert_TMP_Account(conn,DatabaseType,ojbect, TMP_TableName_Suffix);
+                                    Insert_TMP_Account(conn,DatabaseType,record, TMP_TableName_Suffix);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -368,11 +368,11 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
-                                    Console.Write("Processing data for c2g__codaPurchaseInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(ojbect)+1,  qr.size);
+                                    Console.Write("Processing data for c2g__codaPurchaseInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(record)+1,  qr.size);
                                     Console.Write("c2g__codaPurchaseInvoice__c...");
-                                    Insert_TMP_c2g__codaPurchaseInvoice__c(conn,DatabaseType,ojbect);
+                                    Insert_TMP_c2g__codaPurchaseInvoice__c(conn,DatabaseType,record);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -466,12 +466,12 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
 
-                                    Console.Write("Processing data for c2g__codaInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(ojbect)+1,  qr.size);
+                                    Console.Write("Processing data for c2g__codaInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(record)+1,  qr.size);
                                     Console.Write("c2g__codaInvoice__c...");
-                                    Insert_TMP_c2g__codaInvoice__c(conn,DatabaseType,ojbect);
+                                    Insert_TMP_c2g__codaInvoice__c(conn,DatabaseType,record);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -593,7 +593,7 @@ namespace galvotor.Import.Financial_Force
 
         }
 
-        private static void Insert_TMP_c2g__codaPurchaseInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaPurchaseInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
@@ -607,14 +607,14 @@ namespace galvotor.Import.Financial_Force
             SQLSel = SQLSel + " CurrencyIsoCode,";
             SQLSel = SQLSel + " c2g__OwnerCompany__c";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceTotal__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OutstandingValue__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__Account__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__DueDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "CurrencyIsoCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OwnerCompany__c"));
+            + SQLQuote(GetFieldValue(record, "Name")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceTotal__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OutstandingValue__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__Account__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__DueDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "CurrencyIsoCode")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OwnerCompany__c"));
 
             SQLSel = SQLSel + ")";
 
@@ -622,7 +622,7 @@ namespace galvotor.Import.Financial_Force
 
         }
 
-        private static void Insert_TMP_c2g__codaInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
@@ -636,19 +636,19 @@ namespace galvotor.Import.Financial_Force
             SQLSel = SQLSel + " CurrencyIsoCode,";
             SQLSel = SQLSel + " c2g__OwnerCompany__c";
             SQLSel = SQLSel + ") VALUES ( "
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceTotal__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OutstandingValue__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__Account__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__DueDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "CurrencyIsoCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OwnerCompany__c"));
+            + SQLQuote(GetFieldValue(record, "Name")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceTotal__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OutstandingValue__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__Account__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__DueDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "CurrencyIsoCode")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OwnerCompany__c"));
 
             SQLSel = SQLSel + ")";
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
         }
-        private static void Insert_TMP_c2g__codaDimension1__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaDimension1__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
@@ -657,43 +657,43 @@ namespace galvotor.Import.Financial_Force
             SQLSel = SQLSel + " c2g__ExternalId__c,";
             SQLSel = SQLSel + " Name";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(ojbect.Id) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__ExternalId__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Name"));
+            + SQLQuote(record.Id) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__ExternalId__c")) + ","
+            + SQLQuote(GetFieldValue(record, "Name"));
 
             SQLSel = SQLSel + ")";
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
         }
-        private static void Insert_TMP_c2g__codaCompany__c(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaCompany__c(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
             SQLSel = "INSERT INTO TMP_c2g__codaCompany__c ( Id, c2g__ExternalId__c, Name";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(ojbect.Id) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__ExternalId__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ")";
+            + SQLQuote(record.Id) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__ExternalId__c")) + ","
+            + SQLQuote(GetFieldValue(record, "Name")) + ")";
 
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
 
         }
-        private static void Insert_TMP_Account(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject ojbect, string TMP_TableName_Suffix)
+        private static void Insert_TMP_Account(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject record, string TMP_TableName_Suffix)
         {
             string SQLSel = "";
 
             SQLSel = "INSERT INTO TMP_Account" + TMP_TableName_Suffix + " ( Id, Name, BillingCity, BillingCountry, BillingPostalCode, BillingStreet, CurrencyIsoCode, Fax, Phone, Website, site ";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(ojbect.Id) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingCity")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingCountry")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingPostalCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingStreet")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "CurrencyIsoCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Fax")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Phone")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Website")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Site")) + ")";
+            + SQLQuote(record.Id) + ","
+            + SQLQuote(GetFieldValue(record, "Name")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingCity")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingCountry")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingPostalCode")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingStreet")) + ","
+            + SQLQuote(GetFieldValue(record, "CurrencyIsoCode")) + ","
+            + SQLQuote(GetFieldValue(record, "Fax")) + ","
+            + SQLQuote(GetFieldValue(record, "Phone")) + ","
+            + SQLQuote(GetFieldValue(record, "Website")) + ","
+            + SQLQuote(GetFieldValue(record, "Site")) + ")";
 
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
         }
