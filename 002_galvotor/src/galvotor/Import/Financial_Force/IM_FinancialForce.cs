@@ -51,49 +51,49 @@ namespace galvotor.Import.Financial_Force
                   case "2":
                         {
                             //Import IM 2 c2g__codaInvoice__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
                             break;
                         }
                     case "6":
                         {
                             //Import IM 6 Accounts also used for Import IM 7 Suppliers
-                            galvotor.Import.Financial_Force.IM_FinancialForce MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition, "CRED");
+                            galvotor.Import.Financial_Force.IM_FinancialForce importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition, "CRED");
                             break;
                         }
                     case "9":
                         {
                             //Import IM 9 Debtors
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition,"");
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition,"");
                             break;
                         }
                     case "8":
                         {
                             //Import IM 8 c2g__codaPurchaseInvoice__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaPurchaseInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaPurchaseInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
                             break;
                         }
                     case "11":
                         {
                             //Import IM 11 c2g__codaCreditNote__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaInvoice__c(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition);
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaInvoice__c(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition);
                             break;
                         }
                     case "34":
                         {
                             //Import IM 34 c2g__codaCompany__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaCompany__c(connection, DatabaseType, _username, _password, _securityToken, endPoint);
+                            galvotor.Import.Financial_Force.IM_FinancialForce importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaCompany__c(connection, DatabaseType, _username, _password, _securityToken, endPoint);
                             break;
                         }
                     }
