@@ -109,10 +109,10 @@ namespace galvotor.Import.Financial_Force
             return response;
         }
 
-        private static string SQLQuote(object obj)
+        private static string SQLQuote(object value)
         {
-            string sobj = ((obj == null) ? "" : obj.ToString());
-            return String.Format("'{0}'", sobj.Replace("'", "''").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            string sobj = ((value == null) ? "" : value.ToString());
+            return String.Format("'{0}'", sobj.Replace("'", "''"));
         }
         public void Import_c2g__codaCompany__c(string connection, string DatabaseType, string _username, string _password, string _securityToken, string endPoint)
         {
