@@ -199,11 +199,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
@@ -304,11 +304,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
@@ -402,11 +402,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
@@ -501,11 +501,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
