@@ -165,9 +165,9 @@ namespace galvotor.Core.Net.Ftps
             StreamReader reader = new StreamReader(responseStream);
 
             // get the returned text
-            string response2 = reader.ReadToEnd();
+            string responseText = reader.ReadToEnd();
 
-            log.WriteLog("FTP Response", Environment.NewLine + response2);
+            log.WriteLog("FTP Response", Environment.NewLine + responseText);
 
             ResponseStatus = response.StatusDescription;
 
@@ -178,7 +178,7 @@ namespace galvotor.Core.Net.Ftps
 
             Log += String.Format("Directory List Complete, status {0}", response.StatusDescription);
 
-            return response2;
+            return responseText;
         }
 
         public string ListDirectory()
@@ -206,9 +206,9 @@ namespace galvotor.Core.Net.Ftps
             StreamReader reader = new StreamReader(responseStream);
 
             // get the returned text
-            string response2 = reader.ReadToEnd();
+            string responseText = reader.ReadToEnd();
 
-            log.WriteLog("FTP Response", Environment.NewLine + response2);
+            log.WriteLog("FTP Response", Environment.NewLine + responseText);
 
             ResponseStatus = response.StatusDescription;
 
@@ -221,7 +221,7 @@ namespace galvotor.Core.Net.Ftps
 
             Log += String.Format("Directory List Complete, status {0}", response.StatusDescription);
 
-            return response2;
+            return responseText;
         }
 
         public bool UploadFile(string sourceFileName, string remoteFileName)
