@@ -326,7 +326,7 @@ namespace galvotor.Core.Net.Ftps
         {
             CreateFtpWebRequest(remoteDirectory);
 
-            request.Method = "MKD";
+            request.Method = WebRequestMethods.Ftp.MakeDirectory;
 
             log.WriteLog("FTP Status", "Make directory " + remoteDirectory);
 
