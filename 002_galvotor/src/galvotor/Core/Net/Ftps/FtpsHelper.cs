@@ -147,10 +147,10 @@ namespace galvotor.Core.Net.Ftps
 
         public string ListDirectoryDetails(string remoteDir)
         {
-            // objFtps_WebRequest is what we send our commands to
+            // request is what we send our commands to
             CreateFtpWebRequest(remoteDir);
 
-            // Set dir list details command for ftps_objWebRquest
+            // Set dir list details command for request
             request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
 
             log.WriteLog("FTP Status", "List directory..." + request.Method);
@@ -158,7 +158,7 @@ namespace galvotor.Core.Net.Ftps
             // Sent command to server and waits for return string.
             FtpWebResponse response = (FtpWebResponse)request.GetResponse();
 
-            // Start to read response from objFtps_WebRequest
+            // Start to read response from request
             Stream responseStream = response.GetResponseStream();
 
             // StreamReader used to read the string as it comes in
@@ -188,10 +188,10 @@ namespace galvotor.Core.Net.Ftps
 
         public string ListDirectory(string remoteDir)
         {
-            // objFtps_WebRequest is what we send our commands to
+            // request is what we send our commands to
             CreateFtpWebRequest(remoteDir);
 
-            // Set dir list command for ftps_objWebRquest
+            // Set dir list command for request
             request.Method = WebRequestMethods.Ftp.ListDirectory;
 
             log.WriteLog("FTP Status", "List directory..." + request.Method);
@@ -199,7 +199,7 @@ namespace galvotor.Core.Net.Ftps
             // Sent command to server and waits for return string.
             FtpWebResponse response = (FtpWebResponse)request.GetResponse();
 
-            // Start to read response from objFtps_WebRequest
+            // Start to read response from request
             Stream responseStream = response.GetResponseStream();
 
             // StreamReader used to read the string as it comes in
