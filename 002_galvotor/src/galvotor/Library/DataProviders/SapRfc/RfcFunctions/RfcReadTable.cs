@@ -55,7 +55,6 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
                 RfcSessionManager.BeginContext(_Destination);
                 try
                 {
-                    RfcRepository _Repo = _Destination.Repository;
                     IRfcFunction _Function = _Destination.Repository.CreateFunction(_Parameters.FunctionName);
                     _Function.SetValue("QUERY_TABLE", _Parameters.Table.ToUpper());
                     _Function.SetValue("ROWCOUNT", string.Format("{0}", _Parameters.RowCount));
@@ -359,7 +358,6 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
             foreach (string field in fields)
             {
                 saprfcFIELDS.Append();
-                var lijn1 = saprfcFIELDS[j];
                 saprfcFIELDS[j].SetValue("FIELDNAME", field.Trim().ToUpper());
                 j++;
             }
