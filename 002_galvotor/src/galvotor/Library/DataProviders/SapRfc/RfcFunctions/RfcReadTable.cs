@@ -55,16 +55,16 @@ namespace galvotor.Library.DataProviders.SapRfc.RfcFunctions
                 RfcSessionManager.BeginContext(_Destination);
                 try
                 {
-                    IRfcFunction _Function = _Destination.Repository.CreateFunction(_Parameters.FunctionName);
-                    _Function.SetValue("QUERY_TABLE", _Parameters.Table.ToUpper());
-                    _Function.SetValue("ROWCOUNT", string.Format("{0}", _Parameters.RowCount));
-                    _Function.SetValue("ROWSKIPS", string.Format("{0}", _Parameters.RowSkips));
-                    _Function.SetValue("NO_DATA", "Y");
-                    _Function.SetValue("DELIMITER", _Parameters.Delimiter);
-                    RfcReadTableSetTableFIELDS(ref _Function, _Parameters);
-                    RfcReadTableSetTableOPTIONS(ref _Function, _Parameters);
-                    _Function.Invoke(_Destination);
-                    _FieldsRfcTable = _Function.GetTable("FIELDS");
+                    IRfcFunction function = _Destination.Repository.CreateFunction(_Parameters.FunctionName);
+                    function.SetValue("QUERY_TABLE", _Parameters.Table.ToUpper());
+                    function.SetValue("ROWCOUNT", string.Format("{0}", _Parameters.RowCount));
+                    function.SetValue("ROWSKIPS", string.Format("{0}", _Parameters.RowSkips));
+                    function.SetValue("NO_DATA", "Y");
+                    function.SetValue("DELIMITER", _Parameters.Delimiter);
+                    RfcReadTableSetTableFIELDS(ref function, _Parameters);
+                    RfcReadTableSetTableOPTIONS(ref function, _Parameters);
+                    function.Invoke(_Destination);
+                    _FieldsRfcTable = function.GetTable("FIELDS");
                     _SchemaTable = GetSchemaTableFromRfcTable(_FieldsRfcTable, _Parameters.Table);
                     RfcSessionManager.EndContext(_Destination);
                 }
