@@ -198,19 +198,19 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
             switch (selectedEnpoint)
             {
                 case RaboFactoringUploadEndPointEnum.DllGroupProduction:
-                    ret = Upload1(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
+                    ret = UploadDllGroupService(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
                     break;
 
                 case RaboFactoringUploadEndPointEnum.DllGroupTest:
-                    ret = Upload1(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
+                    ret = UploadDllGroupService(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
                     break;
 
                 case RaboFactoringUploadEndPointEnum.RabobankApiProduction:
-                    ret = Upload2RabobankApi(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
+                    ret = UploadRabobankApi(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
                     break;
 
                 case RaboFactoringUploadEndPointEnum.RabobankApiTestSandboxApi:
-                    ret = Upload2RabobankApi(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
+                    ret = UploadRabobankApi(endPoint, fileName, fileContentBase64, certificateStore, temporaryCertificateLocation, useProxyServer, proxyAddressAndPort, proxyUserName, proxyPassword);
                     break;
 
                 default:
@@ -224,7 +224,7 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
         /// SOAP upload. Returns OK only when the service answers with the exact text "OK"; any
         /// exception gives a failed result with the exception's message.
         /// </summary>
-        public UploadResult Upload1(string endPoint, string fileName, string fileContentBase64, string certificateStore, string temporaryCertificateLocation, bool useProxyServer, string proxyAddressAndPort, string proxyUserName, string proxyPassword)
+        public UploadResult UploadDllGroupService(string endPoint, string fileName, string fileContentBase64, string certificateStore, string temporaryCertificateLocation, bool useProxyServer, string proxyAddressAndPort, string proxyUserName, string proxyPassword)
         {
             // Accepts a server certificate only when there are no SSL policy errors.
             System.Net.Security.RemoteCertificateValidationCallback vRemoteCertificateValidationCallback = (sender, cert, chain, error) => { return error == System.Net.Security.SslPolicyErrors.None; };
@@ -456,7 +456,7 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
         /// REST upload. OK follows the HTTP success status; Message collects a trace of the steps
         /// plus the reason phrase and status code.
         /// </summary>
-        public UploadResult Upload2RabobankApi(string endPoint, string fileName, string fileContentBase64, string certificateStore, string temporaryCertificateLocation, bool useProxyServer, string proxyAddressAndPort, string proxyUserName, string proxyPassword)
+        public UploadResult UploadRabobankApi(string endPoint, string fileName, string fileContentBase64, string certificateStore, string temporaryCertificateLocation, bool useProxyServer, string proxyAddressAndPort, string proxyUserName, string proxyPassword)
         {
             UploadResult vUploadResult = new UploadResult();
             vUploadResult.Message = "";
