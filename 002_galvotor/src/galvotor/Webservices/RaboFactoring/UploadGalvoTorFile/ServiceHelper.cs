@@ -269,9 +269,6 @@ namespace galvotor.Webservices.RaboFactoring.UploadGalvoTorFile
                     vMessageProperty.Headers["KeyId"] = certAndKeyHolder.KeyOrClientId;
                     OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = vMessageProperty;
 
-                    // check headers
-                    var vWcfHeaders = OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name];
-
                     // Call aansluiting
                     UploadGalvoTorFileSoapService.UploadGalvoTorFileResponse vResponse = vClient.uploadGalvoTorFile(vBericht);
                     vUploadResult.OK = vResponse.Message == "OK";
