@@ -18,7 +18,7 @@ namespace galvotor.Import.Twinfield {
                 // SelectSingleNode returns null when the element is missing, so the following
                 // FirstChild throws and the catch reports the error. An empty element has no
                 // child, so ?. gives null, which later triggers the full sign-in.
-                string _openIdCode
+                string _refreshToken
                     = request.SelectSingleNode(xpathMessageRoot + "_refreshToken").FirstChild?.Value;
                 string _resultFilename
                     = request.SelectSingleNode(xpathMessageRoot + "_resultFilename").FirstChild?.Value;
@@ -26,7 +26,7 @@ namespace galvotor.Import.Twinfield {
                 var twinfield = new Twinfield();
                 // WriteResultToXMLFile swallows its own exceptions; a failed file write comes back
                 // as Error from WriteResult and is reported as an error here.
-                int processResult = WriteResult(twinfield.GetSerializedObjectForRefreshToken(_openIdCode), _resultFilename);
+                int processResult = WriteResult(twinfield.GetSerializedObjectForRefreshToken(_refreshToken), _resultFilename);
                 if (processResult != (int) eExitCode.Succes) {
                     retVal.resultMessage = "Token could not be written to " + _resultFilename;
                     return retVal;
