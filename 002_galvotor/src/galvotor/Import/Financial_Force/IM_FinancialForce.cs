@@ -744,10 +744,10 @@ namespace galvotor.Import.Financial_Force
                         {
                             Console.WriteLine("");
                             int ctr = 0;
-                            foreach (dynamic employee in qr.records)
+                            foreach (dynamic invoice in qr.records)
                             {
-                                double? Field1 = employee.c2g__InvoiceTotal__c;
-                                double? Field2 = employee.c2g__OutstandingValue__c;
+                                double? Field1 = invoice.c2g__InvoiceTotal__c;
+                                double? Field2 = invoice.c2g__OutstandingValue__c;
                                 Console.WriteLine("Record " + (++ctr)  + ": Field1 = '" + Field1 + "' , Field2 = '" + Field2 + "'");
                             }
 
