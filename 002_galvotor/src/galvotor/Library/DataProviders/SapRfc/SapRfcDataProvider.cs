@@ -39,11 +39,11 @@ namespace galvotor.Library.DataProviders.SapRfc
         }
 
         /// <summary>
-        /// Stores the reference as given, so later changes to obj are seen by GetReader.
+        /// Stores the reference as given, so later changes to connectionObject are seen by GetReader.
         /// </summary>
-        public void Set(SapRfcConnectionObject obj)
+        public void Set(SapRfcConnectionObject connectionObject)
         {
-            _SapRfcConnectionObject = obj;
+            _SapRfcConnectionObject = connectionObject;
         }
 
         /// <summary>
