@@ -18,7 +18,7 @@ namespace galvotor.Import.Xero
         public static Digipoort.IProgramInvokeResponse ImportDataXero(System.Xml.XmlDocument request)
         {
             Digipoort.IProgramInvokeResponse resp = new Digipoort.ProgramInvokeResponse(Digipoort.ProgramInvokeResultType.error, "Unexpected error");
-            string strPX = "invoke/ImportData_XeroRequest";
+            string invokePath = "invoke/ImportData_XeroRequest";
 
             string strConnection = String.Empty;
             string strConsumerKey = String.Empty;
@@ -28,12 +28,12 @@ namespace galvotor.Import.Xero
             string strDatabaseType = String.Empty;
             // These reads sit outside the try block. If an element is missing or empty, the
             // exception leaves this method and no response object is returned.
-            strConnection = request.SelectSingleNode(strPX + "/connection").FirstChild.Value;
-            strConsumerKey = request.SelectSingleNode(strPX + "/consumerkey").FirstChild.Value;
-            strCertificatKey = request.SelectSingleNode(strPX + "/certificatkey").FirstChild.Value;
-            strCertificatKeyPassword = request.SelectSingleNode(strPX + "/certificatekeypassword").FirstChild.Value;
-            importidx = request.SelectSingleNode(strPX + "/importidx").FirstChild.Value;
-            strDatabaseType = request.SelectSingleNode(strPX + "/databasetype").FirstChild.Value;
+            strConnection = request.SelectSingleNode(invokePath + "/connection").FirstChild.Value;
+            strConsumerKey = request.SelectSingleNode(invokePath + "/consumerkey").FirstChild.Value;
+            strCertificatKey = request.SelectSingleNode(invokePath + "/certificatkey").FirstChild.Value;
+            strCertificatKeyPassword = request.SelectSingleNode(invokePath + "/certificatekeypassword").FirstChild.Value;
+            importidx = request.SelectSingleNode(invokePath + "/importidx").FirstChild.Value;
+            strDatabaseType = request.SelectSingleNode(invokePath + "/databasetype").FirstChild.Value;
 
             try
             {
