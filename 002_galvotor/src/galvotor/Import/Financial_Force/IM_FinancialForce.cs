@@ -51,49 +51,49 @@ namespace galvotor.Import.Financial_Force
                   case "2":
                         {
                             //Import IM 2 c2g__codaInvoice__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
                             break;
                         }
                     case "6":
                         {
                             //Import IM 6 Accounts also used for Import IM 7 Suppliers
-                            galvotor.Import.Financial_Force.IM_FinancialForce MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition, "CRED");
+                            galvotor.Import.Financial_Force.IM_FinancialForce importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition, "CRED");
                             break;
                         }
                     case "9":
                         {
                             //Import IM 9 Debtors
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition,"");
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_Accounts(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition,"");
                             break;
                         }
                     case "8":
                         {
                             //Import IM 8 c2g__codaPurchaseInvoice__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaPurchaseInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaPurchaseInvoice__c(connection,DatabaseType,_username, _password, _securityToken, endPoint, _ImportWhereCondition);
                             break;
                         }
                     case "11":
                         {
                             //Import IM 11 c2g__codaCreditNote__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce  MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaInvoice__c(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition);
+                            galvotor.Import.Financial_Force.IM_FinancialForce  importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaInvoice__c(connection, DatabaseType, _username, _password, _securityToken, endPoint, _ImportWhereCondition);
                             break;
                         }
                     case "34":
                         {
                             //Import IM 34 c2g__codaCompany__c
-                            galvotor.Import.Financial_Force.IM_FinancialForce MainForm;
-                            MainForm = new galvotor.Import.Financial_Force.IM_FinancialForce();
-                            MainForm.Import_c2g__codaCompany__c(connection, DatabaseType, _username, _password, _securityToken, endPoint);
+                            galvotor.Import.Financial_Force.IM_FinancialForce importer;
+                            importer = new galvotor.Import.Financial_Force.IM_FinancialForce();
+                            importer.Import_c2g__codaCompany__c(connection, DatabaseType, _username, _password, _securityToken, endPoint);
                             break;
                         }
                     }
@@ -109,10 +109,10 @@ namespace galvotor.Import.Financial_Force
             return response;
         }
 
-        private static string SQLQuote(object obj)
+        private static string SQLQuote(object value)
         {
-            string sobj = ((obj == null) ? "" : obj.ToString());
-            return String.Format("'{0}'", sobj.Replace("'", "''").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            string sobj = ((value == null) ? "" : value.ToString());
+            return String.Format("'{0}'", sobj.Replace("'", "''"));
         }
         public void Import_c2g__codaCompany__c(string connection, string DatabaseType, string _username, string _password, string _securityToken, string endPoint)
         {
@@ -164,12 +164,12 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
                                     Ctr = Ctr + 1;
                                     Console.Write("Processing data for Company {0}/{1}...", Ctr,  qr.size);
                                     Console.Write("Company...");
-                                    Insert_TMP_c2g__codaCompany__c(conn,DatabaseType,ojbect);
+                                    Insert_TMP_c2g__codaCompany__c(conn,DatabaseType,record);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -199,11 +199,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
@@ -269,12 +269,12 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
                                     Ctr = Ctr + 1;
                                     Console.Write("Processing data for Account {0}/{1}...", Ctr,  qr.size);
                                     Console.Write("Account...");
-                                    Insert_TMP_Account(conn,DatabaseType,ojbect, TMP_TableName_Suffix);
+                                    Insert_TMP_Account(conn,DatabaseType,record, TMP_TableName_Suffix);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -304,11 +304,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
@@ -368,11 +368,11 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
-                                    Console.Write("Processing data for c2g__codaPurchaseInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(ojbect)+1,  qr.size);
+                                    Console.Write("Processing data for c2g__codaPurchaseInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(record)+1,  qr.size);
                                     Console.Write("c2g__codaPurchaseInvoice__c...");
-                                    Insert_TMP_c2g__codaPurchaseInvoice__c(conn,DatabaseType,ojbect);
+                                    Insert_TMP_c2g__codaPurchaseInvoice__c(conn,DatabaseType,record);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -402,11 +402,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
@@ -466,12 +466,12 @@ namespace galvotor.Import.Financial_Force
                             while (!done)
                             {
                                 Console.WriteLine("");
-                                foreach (Digipoort.SforceService.sObject ojbect in qr.records)
+                                foreach (Digipoort.SforceService.sObject record in qr.records)
                                 {
 
-                                    Console.Write("Processing data for c2g__codaInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(ojbect)+1,  qr.size);
+                                    Console.Write("Processing data for c2g__codaInvoice__c {0}/{1}...", qr.records.ToList().IndexOf(record)+1,  qr.size);
                                     Console.Write("c2g__codaInvoice__c...");
-                                    Insert_TMP_c2g__codaInvoice__c(conn,DatabaseType,ojbect);
+                                    Insert_TMP_c2g__codaInvoice__c(conn,DatabaseType,record);
                                     Console.Write("OK   "); // to overwrite the progressstatus
                                     Console.WriteLine("");
                                 }
@@ -501,11 +501,11 @@ namespace galvotor.Import.Financial_Force
                     logout(); // Log out
                 }
             }
-            catch (Exception Exception1)
+            catch (Exception ex)
             {
                 Console.WriteLine("ERROR");
-                Console.WriteLine(Exception1.ToString());
-                throw Exception1;
+                Console.WriteLine(ex.ToString());
+                throw ex;
             }
             finally
             {
@@ -593,7 +593,7 @@ namespace galvotor.Import.Financial_Force
 
         }
 
-        private static void Insert_TMP_c2g__codaPurchaseInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaPurchaseInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
@@ -607,14 +607,14 @@ namespace galvotor.Import.Financial_Force
             SQLSel = SQLSel + " CurrencyIsoCode,";
             SQLSel = SQLSel + " c2g__OwnerCompany__c";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceTotal__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OutstandingValue__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__Account__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__DueDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "CurrencyIsoCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OwnerCompany__c"));
+            + SQLQuote(GetFieldValue(record, "Name")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceTotal__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OutstandingValue__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__Account__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__DueDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "CurrencyIsoCode")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OwnerCompany__c"));
 
             SQLSel = SQLSel + ")";
 
@@ -622,7 +622,7 @@ namespace galvotor.Import.Financial_Force
 
         }
 
-        private static void Insert_TMP_c2g__codaInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaInvoice__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
@@ -636,19 +636,19 @@ namespace galvotor.Import.Financial_Force
             SQLSel = SQLSel + " CurrencyIsoCode,";
             SQLSel = SQLSel + " c2g__OwnerCompany__c";
             SQLSel = SQLSel + ") VALUES ( "
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceTotal__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OutstandingValue__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__Account__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__InvoiceDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__DueDate__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "CurrencyIsoCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__OwnerCompany__c"));
+            + SQLQuote(GetFieldValue(record, "Name")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceTotal__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OutstandingValue__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__Account__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__InvoiceDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__DueDate__c")) + ","
+            + SQLQuote(GetFieldValue(record, "CurrencyIsoCode")) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__OwnerCompany__c"));
 
             SQLSel = SQLSel + ")";
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
         }
-        private static void Insert_TMP_c2g__codaDimension1__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaDimension1__c(DbConnection connection,string DatabaseType, Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
@@ -657,43 +657,43 @@ namespace galvotor.Import.Financial_Force
             SQLSel = SQLSel + " c2g__ExternalId__c,";
             SQLSel = SQLSel + " Name";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(ojbect.Id) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__ExternalId__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Name"));
+            + SQLQuote(record.Id) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__ExternalId__c")) + ","
+            + SQLQuote(GetFieldValue(record, "Name"));
 
             SQLSel = SQLSel + ")";
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
         }
-        private static void Insert_TMP_c2g__codaCompany__c(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject ojbect)
+        private static void Insert_TMP_c2g__codaCompany__c(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject record)
         {
             string SQLSel = "";
 
             SQLSel = "INSERT INTO TMP_c2g__codaCompany__c ( Id, c2g__ExternalId__c, Name";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(ojbect.Id) + ","
-            + SQLQuote(GetFieldValue(ojbect, "c2g__ExternalId__c")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ")";
+            + SQLQuote(record.Id) + ","
+            + SQLQuote(GetFieldValue(record, "c2g__ExternalId__c")) + ","
+            + SQLQuote(GetFieldValue(record, "Name")) + ")";
 
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
 
         }
-        private static void Insert_TMP_Account(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject ojbect, string TMP_TableName_Suffix)
+        private static void Insert_TMP_Account(DbConnection connection,string DatabaseType,Digipoort.SforceService.sObject record, string TMP_TableName_Suffix)
         {
             string SQLSel = "";
 
             SQLSel = "INSERT INTO TMP_Account" + TMP_TableName_Suffix + " ( Id, Name, BillingCity, BillingCountry, BillingPostalCode, BillingStreet, CurrencyIsoCode, Fax, Phone, Website, site ";
             SQLSel = SQLSel + ") VALUES ("
-            + SQLQuote(ojbect.Id) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Name")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingCity")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingCountry")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingPostalCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "BillingStreet")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "CurrencyIsoCode")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Fax")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Phone")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Website")) + ","
-            + SQLQuote(GetFieldValue(ojbect, "Site")) + ")";
+            + SQLQuote(record.Id) + ","
+            + SQLQuote(GetFieldValue(record, "Name")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingCity")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingCountry")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingPostalCode")) + ","
+            + SQLQuote(GetFieldValue(record, "BillingStreet")) + ","
+            + SQLQuote(GetFieldValue(record, "CurrencyIsoCode")) + ","
+            + SQLQuote(GetFieldValue(record, "Fax")) + ","
+            + SQLQuote(GetFieldValue(record, "Phone")) + ","
+            + SQLQuote(GetFieldValue(record, "Website")) + ","
+            + SQLQuote(GetFieldValue(record, "Site")) + ")";
 
             ExecuteQueryConn(connection,DatabaseType, SQLSel);
         }
@@ -744,10 +744,10 @@ namespace galvotor.Import.Financial_Force
                         {
                             Console.WriteLine("");
                             int ctr = 0;
-                            foreach (dynamic employee in qr.records)
+                            foreach (dynamic invoice in qr.records)
                             {
-                                double? Field1 = employee.c2g__InvoiceTotal__c;
-                                double? Field2 = employee.c2g__OutstandingValue__c;
+                                double? Field1 = invoice.c2g__InvoiceTotal__c;
+                                double? Field2 = invoice.c2g__OutstandingValue__c;
                                 Console.WriteLine("Record " + (++ctr)  + ": Field1 = '" + Field1 + "' , Field2 = '" + Field2 + "'");
                             }
 

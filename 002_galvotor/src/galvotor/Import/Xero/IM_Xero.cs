@@ -18,7 +18,7 @@ namespace galvotor.Import.Xero
         public static Digipoort.IProgramInvokeResponse ImportDataXero(System.Xml.XmlDocument request)
         {
             Digipoort.IProgramInvokeResponse resp = new Digipoort.ProgramInvokeResponse(Digipoort.ProgramInvokeResultType.error, "Unexpected error");
-            string strPX = "invoke/ImportData_XeroRequest";
+            string invokePath = "invoke/ImportData_XeroRequest";
 
             string strConnection = String.Empty;
             string strConsumerKey = String.Empty;
@@ -28,12 +28,12 @@ namespace galvotor.Import.Xero
             string strDatabaseType = String.Empty;
             // These reads sit outside the try block. If an element is missing or empty, the
             // exception leaves this method and no response object is returned.
-            strConnection = request.SelectSingleNode(strPX + "/connection").FirstChild.Value;
-            strConsumerKey = request.SelectSingleNode(strPX + "/consumerkey").FirstChild.Value;
-            strCertificatKey = request.SelectSingleNode(strPX + "/certificatkey").FirstChild.Value;
-            strCertificatKeyPassword = request.SelectSingleNode(strPX + "/certificatekeypassword").FirstChild.Value;
-            importidx = request.SelectSingleNode(strPX + "/importidx").FirstChild.Value;
-            strDatabaseType = request.SelectSingleNode(strPX + "/databasetype").FirstChild.Value;
+            strConnection = request.SelectSingleNode(invokePath + "/connection").FirstChild.Value;
+            strConsumerKey = request.SelectSingleNode(invokePath + "/consumerkey").FirstChild.Value;
+            strCertificatKey = request.SelectSingleNode(invokePath + "/certificatkey").FirstChild.Value;
+            strCertificatKeyPassword = request.SelectSingleNode(invokePath + "/certificatekeypassword").FirstChild.Value;
+            importidx = request.SelectSingleNode(invokePath + "/importidx").FirstChild.Value;
+            strDatabaseType = request.SelectSingleNode(invokePath + "/databasetype").FirstChild.Value;
 
             try
             {
@@ -307,11 +307,11 @@ namespace galvotor.Import.Xero
         {
             // The fixed header names. The null entry keeps header cells without a value from
             // counting as unknown.
-            string[] arrValustdcol = { "Date", "Number", "Due Date", "Total", "Paid", "Credited", "Due", "Reference", null };
-            List<string> arrKnTxTtsSoort = new List<string>();
-            int inTelTtSoort = 0;
-            string strNieuwKn = "";
-            string strTtBedrag = "";
+            string[] knownHeaders = { "Date", "Number", "Due Date", "Total", "Paid", "Credited", "Due", "Reference", null };
+            List<string> unknownHeaders = new List<string>();
+            int headerCount = 0;
+            string newColumns = "";
+            string totalCurrency = "";
 
             if (report != null)
             {
@@ -324,41 +324,41 @@ namespace galvotor.Import.Xero
                         {
                             // Every header cell adds to the column count, known or not. Only
                             // unknown names are collected for the checks below.
-                            if (Array.IndexOf(arrValustdcol, cell.Value) < 0)
+                            if (Array.IndexOf(knownHeaders, cell.Value) < 0)
                             {
-                                arrKnTxTtsSoort.Add(cell.Value);
+                                unknownHeaders.Add(cell.Value);
                             }
-                            inTelTtSoort++;
+                            headerCount++;
                         }
 
-                        if (arrKnTxTtsSoort.Count > 0)
+                        if (unknownHeaders.Count > 0)
                         {
-                            foreach (var Kn in arrKnTxTtsSoort)
+                            foreach (var header in unknownHeaders)
                             {
                                 // Unknown headers that begin with Due, Total, Paid or Credited
                                 // count as expected variants. Any other name is added to the list
                                 // of new columns.
-                                if (Kn.Substring(0, 3) != "Due" && Kn.Substring(0, 5) != "Total" &&
-                                        Kn.Substring(0, 4) != "Paid" && Kn.Substring(0, 8) != "Credited")
+                                if (header.Substring(0, 3) != "Due" && header.Substring(0, 5) != "Total" &&
+                                        header.Substring(0, 4) != "Paid" && header.Substring(0, 8) != "Credited")
                                 {
-                                    strNieuwKn += Kn;
+                                    newColumns += header;
                                 }
                                 // In the nine-column layout, the currency is the last three
                                 // characters of the Total header. For example, "Total EUR" gives
                                 // "EUR", which is written to every currency column of each row.
-                                if (inTelTtSoort == 9 && Kn.Substring(0, 5) == "Total")
+                                if (headerCount == 9 && header.Substring(0, 5) == "Total")
                                 {
-                                    strTtBedrag = Kn.Substring(Kn.Length - 3);
+                                    totalCurrency = header.Substring(header.Length - 3);
                                 }
                             }
                         }
                     }
 
-                    // This check runs after every row. Only a header row adds to strNieuwKn, so
+                    // This check runs after every row. Only a header row adds to newColumns, so
                     // the exception is raised right after the header that caused it.
-                    if (strNieuwKn.Length > 0)
+                    if (newColumns.Length > 0)
                     {
-                        throw new InvalidOperationException("InsertAgedReceivablesOrPayablesByContactReport new columns detected: " + strNieuwKn);
+                        throw new InvalidOperationException("InsertAgedReceivablesOrPayablesByContactReport new columns detected: " + newColumns);
                     }
 
 
@@ -400,7 +400,7 @@ namespace galvotor.Import.Xero
 
                                 // The header count picks the layout. With 8 columns there are no
                                 // currency columns, so the currency fields and DueBase stay empty.
-                                if (inTelTtSoort == 8)
+                                if (headerCount == 8)
                                 {
                                     sqlQuery += "," + SQLQuote("");
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[5].Value);
@@ -411,7 +411,7 @@ namespace galvotor.Import.Xero
                                     sqlQuery += "," + SQLQuote("");
                                     sqlQuery += "," + SQLQuote("");
                                 }
-                                else if (inTelTtSoort == 13)
+                                else if (headerCount == 13)
                                 {
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[5].Value);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[6].Value);
@@ -423,22 +423,22 @@ namespace galvotor.Import.Xero
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[12].Value);
 
                                 }
-                                else if (inTelTtSoort == 9)
+                                else if (headerCount == 9)
                                 {
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[5].Value);
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[6].Value);
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[7].Value);
-                                    sqlQuery += "," + SQLQuote(strTtBedrag);
+                                    sqlQuery += "," + SQLQuote(totalCurrency);
                                     sqlQuery += "," + SQLQuote(rowlv2.Cells[8].Value);
                                 }
                                 else
                                 {
                                     // Any other column count means the mapping is unknown, so no
                                     // row is written.
-                                    throw new InvalidOperationException("xml structure is modified, the total fields are " + (inTelTtSoort).ToString());
+                                    throw new InvalidOperationException("xml structure is modified, the total fields are " + headerCount.ToString());
                                 }
 
                                 sqlQuery += "," + SQLQuote(contact.ContactID);
@@ -466,7 +466,7 @@ namespace galvotor.Import.Xero
         /// </summary>
         private static void InsertContact(System.Data.Common.DbConnection connection, string DatabaseType, XeroApi.Model.Contact contact)
         {
-            String ccode = string.Empty, fcode = string.Empty, cg = string.Empty, bban = string.Empty, banm = string.Empty;
+            String phoneNumber = string.Empty, faxNumber = string.Empty, contactGroup = string.Empty, bankAccountNumber = string.Empty, bankAccountName = string.Empty;
             int creditdays = 0;
             int debtdays = 0;
             // When several phones share a type, the last one in the list is kept. Empty parts are
@@ -476,23 +476,23 @@ namespace galvotor.Import.Xero
             {
                 if (phone.PhoneType == "DEFAULT")
                 {
-                    ccode = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
+                    phoneNumber = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
                 }
                 if (phone.PhoneType == "FAX")
                 {
-                    fcode = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
+                    faxNumber = (phone.PhoneCountryCode + " " + phone.PhoneAreaCode + " " + phone.PhoneNumber).Trim();
                 }
             }
             // Only the first contact group is stored.
             foreach (XeroApi.Model.ContactGroup cgrp in contact.ContactGroups)
             {
-                cg = cgrp.Name;
+                contactGroup = cgrp.Name;
                 break;
             }
             if (contact.BatchPayments != null)
             {
-                bban = contact.BatchPayments.BankAccountNumber;
-                banm = contact.BatchPayments.BankAccountName;
+                bankAccountNumber = contact.BatchPayments.BankAccountNumber;
+                bankAccountName = contact.BatchPayments.BankAccountName;
             }
             // Payment-term days stay 0 when the terms, or the sales or bills part, are missing.
             if (contact.PaymentTerms != null)
@@ -524,7 +524,7 @@ namespace galvotor.Import.Xero
                  + ",AccountsPayable";
             sqlQuery += ") VALUES ('" + contact.ContactID.ToString() + "'"
              + "," + SQLQuote(contact.ContactNumber)
-             + "," + SQLQuote(bban)
+             + "," + SQLQuote(bankAccountNumber)
              + "," + SQLQuote(contact.ContactStatus)
              + "," + SQLQuote(contact.Name)
              + "," + SQLQuote(contact.FirstName)
@@ -536,10 +536,10 @@ namespace galvotor.Import.Xero
              + "," + SQLQuote(contact.TaxNumber)
              + "," + SQLQuote(contact.AccountsReceivableTaxType)
              + "," + SQLQuote(contact.AccountsPayableTaxType)
-             + "," + SQLQuote(banm)
-             + "," + SQLQuote(ccode)
-             + "," + SQLQuote(fcode)
-             + "," + SQLQuote(cg)
+             + "," + SQLQuote(bankAccountName)
+             + "," + SQLQuote(phoneNumber)
+             + "," + SQLQuote(faxNumber)
+             + "," + SQLQuote(contactGroup)
              + ",'" + contact.IsSupplier.ToString() + "'"
              + ",'" + contact.IsCustomer.ToString() + "'"
              + "," + SQLQuote(contact.DefaultCurrency)
@@ -657,11 +657,11 @@ namespace galvotor.Import.Xero
 
             System.Console.WriteLine("Downloading invoices...");
             // Only invoices with an amount still due are imported. Fully paid ones are skipped.
-            var invoicesInvoices = from c in repository.Invoices
+            var queryInvoices = from c in repository.Invoices
                                    where c.AmountDue != 0
                                    select c;
 
-            List<XeroApi.Model.Invoice> invoices = invoicesInvoices.ToList<XeroApi.Model.Invoice>();
+            List<XeroApi.Model.Invoice> invoices = queryInvoices.ToList<XeroApi.Model.Invoice>();
             System.Console.WriteLine("Saving data in temp tables...");
             foreach (XeroApi.Model.Invoice invoice in invoices)
             {
@@ -738,7 +738,7 @@ namespace galvotor.Import.Xero
                                                         ;
                 sqlQuery += ") VALUES ( '" + creditnote.CreditNoteID.ToString() + "'"
                                                         + "," + SQLQuote(creditnote.CreditNoteNumber) + "," + SQLQuote(creditnote.Type) + "," + SQLQuote(creditnote.Reference)
-                                                        + "," + SQLQuote((decimal.MinusOne) * creditnote.RemainingCredit)
+                                                        + "," + SQLQuote(rate * creditnote.RemainingCredit)
                                                         + "," + SQLQuote("0.00")
                                                         + "," + SQLQuote("0.00")
                                                         + "," + SQLQuote("")
@@ -855,10 +855,10 @@ namespace galvotor.Import.Xero
         /// doubled, so O'Neil becomes 'O''Neil'. Numbers and dates are formatted in the invariant
         /// culture before quoting, so 1.5 comes out as '1.5' under any culture.
         /// </summary>
-        private static string SQLQuote(object obj)
+        private static string SQLQuote(object value)
         {
-            string strRet = Convert.ToString(obj ?? "", System.Globalization.CultureInfo.InvariantCulture);
-            return string.Format("'{0}'", ((strRet).Replace("'", "''")).ToString(System.Globalization.CultureInfo.InvariantCulture));
+            string strRet = Convert.ToString(value ?? "", System.Globalization.CultureInfo.InvariantCulture);
+            return string.Format("'{0}'", strRet.Replace("'", "''"));
         }
         /// <summary>
         /// Runs one statement for the given database type using a connection string. A type other

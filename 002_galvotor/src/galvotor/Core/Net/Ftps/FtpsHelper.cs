@@ -147,10 +147,10 @@ namespace galvotor.Core.Net.Ftps
 
         public string ListDirectoryDetails(string remoteDir)
         {
-            // objFtps_WebRequest is what we send our commands to
+            // request is what we send our commands to
             CreateFtpWebRequest(remoteDir);
 
-            // Set dir list details command for ftps_objWebRquest
+            // Set dir list details command for request
             request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
 
             log.WriteLog("FTP Status", "List directory..." + request.Method);
@@ -158,16 +158,16 @@ namespace galvotor.Core.Net.Ftps
             // Sent command to server and waits for return string.
             FtpWebResponse response = (FtpWebResponse)request.GetResponse();
 
-            // Start to read response from objFtps_WebRequest
+            // Start to read response from request
             Stream responseStream = response.GetResponseStream();
 
             // StreamReader used to read the string as it comes in
             StreamReader reader = new StreamReader(responseStream);
 
             // get the returned text
-            string response2 = reader.ReadToEnd();
+            string responseText = reader.ReadToEnd();
 
-            log.WriteLog("FTP Response", Environment.NewLine + response2);
+            log.WriteLog("FTP Response", Environment.NewLine + responseText);
 
             ResponseStatus = response.StatusDescription;
 
@@ -178,7 +178,7 @@ namespace galvotor.Core.Net.Ftps
 
             Log += String.Format("Directory List Complete, status {0}", response.StatusDescription);
 
-            return response2;
+            return responseText;
         }
 
         public string ListDirectory()
@@ -188,10 +188,10 @@ namespace galvotor.Core.Net.Ftps
 
         public string ListDirectory(string remoteDir)
         {
-            // objFtps_WebRequest is what we send our commands to
+            // request is what we send our commands to
             CreateFtpWebRequest(remoteDir);
 
-            // Set dir list command for ftps_objWebRquest
+            // Set dir list command for request
             request.Method = WebRequestMethods.Ftp.ListDirectory;
 
             log.WriteLog("FTP Status", "List directory..." + request.Method);
@@ -199,16 +199,16 @@ namespace galvotor.Core.Net.Ftps
             // Sent command to server and waits for return string.
             FtpWebResponse response = (FtpWebResponse)request.GetResponse();
 
-            // Start to read response from objFtps_WebRequest
+            // Start to read response from request
             Stream responseStream = response.GetResponseStream();
 
             // StreamReader used to read the string as it comes in
             StreamReader reader = new StreamReader(responseStream);
 
             // get the returned text
-            string response2 = reader.ReadToEnd();
+            string responseText = reader.ReadToEnd();
 
-            log.WriteLog("FTP Response", Environment.NewLine + response2);
+            log.WriteLog("FTP Response", Environment.NewLine + responseText);
 
             ResponseStatus = response.StatusDescription;
 
@@ -221,7 +221,7 @@ namespace galvotor.Core.Net.Ftps
 
             Log += String.Format("Directory List Complete, status {0}", response.StatusDescription);
 
-            return response2;
+            return responseText;
         }
 
         public bool UploadFile(string sourceFileName, string remoteFileName)
@@ -326,7 +326,7 @@ namespace galvotor.Core.Net.Ftps
         {
             CreateFtpWebRequest(remoteDirectory);
 
-            request.Method = "MKD";
+            request.Method = WebRequestMethods.Ftp.MakeDirectory;
 
             log.WriteLog("FTP Status", "Make directory " + remoteDirectory);
 
