@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace galvotor.Digipoort.CASHWebService
 {
-	// The service contract and the two data contracts that the client (4.cs) and the message
+	// The service contract and the two data contracts that the client (CASHWebPortClient) and the message
 	// contracts name; only the members the callers use.
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
 	[ServiceContract(Namespace = "https://www.cashweb.nl/?api/3.0", ConfigurationName = "CASHWebService.CASHWebPort")]
