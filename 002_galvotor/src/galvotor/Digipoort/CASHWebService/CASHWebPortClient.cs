@@ -196,9 +196,9 @@ namespace galvotor.Digipoort.CASHWebService
 			request.email = email;
 			request.pass = pass;
 			request.id = id;
-			GetTransactionResponse transaction2 = ((CASHWebPort)this).GetTransaction(request);
-			transaction = transaction2.transaction;
-			return transaction2.response;
+			GetTransactionResponse getTransactionResponse = ((CASHWebPort)this).GetTransaction(request);
+			transaction = getTransactionResponse.transaction;
+			return getTransactionResponse.response;
 		}
 
 		public Task<GetTransactionResponse> GetTransactionAsync(GetTransactionRequest request)
