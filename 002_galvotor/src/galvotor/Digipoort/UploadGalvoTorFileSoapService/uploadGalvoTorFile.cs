@@ -1,6 +1,6 @@
 namespace galvotor.Digipoort.UploadGalvoTorFileSoapService
 {
-    // The service contract and the two message types that Reference.cs names; only the members
+    // The service contract and the two message types that uploadGalvoTorFileClient names; only the members
     // the client and ServiceHelper use. Mono's WCF takes a message part's namespace from XmlRoot.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://schemas.ixribex.com/highfinance/galvotor/1.0", ConfigurationName="UploadGalvoTorFileSoapService.uploadGalvoTorFile")]
