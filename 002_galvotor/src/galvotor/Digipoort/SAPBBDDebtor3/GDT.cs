@@ -1,6 +1,6 @@
 namespace galvotor.Digipoort.SAPBBDDebtor3
 {
-    // The global data types that the request and the moved Debtor2 types name; only the member a
+    // The global data types that the request, its message header and the log item name; only the member a
     // caller sets.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
     [System.SerializableAttribute()]
