@@ -43,7 +43,7 @@ internal sealed class FileLogger
         }
     }
 
-    // FtpClient (behind ImportRequest2) calls Log by the name 001's FileLogger gives it.
+    // FtpClient calls Log by the name 001's FileLogger gives it.
     public void WriteEntry(string source, string message) => Log(source, message);
 
     public void WriteMarker()

@@ -354,13 +354,13 @@ internal sealed class ImportService
 
             string v_strXMLPath = StringLookup.Lookup(795580171);
 
-            ImportRequest2 v_VtvAanvraag = new ImportRequest2();
-            v_VtvAanvraag.SetUrl(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
-            v_VtvAanvraag.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
-            v_VtvAanvraag.SetPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
-            v_VtvAanvraag.SetReference(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
+            FtpClient v_Ftp = new FtpClient();
+            v_Ftp.Address(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
+            v_Ftp.Username(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_Ftp.Password(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_Ftp.Thumbprint(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
 
-            v_VtvAanvraag.logger = this.Log;
+            v_Ftp.Logger = this.Log;
 
             XmlNodeList v_NodesLst = v_Config.SelectNodes(v_strXMLPath + StringLookup.Lookup(795580357));
             v_intEntryCount = v_NodesLst.Count;
@@ -376,9 +376,9 @@ internal sealed class ImportService
 
                 v_boolResult = false;
 
-                v_boolResult = v_VtvAanvraag.SendRequest(v_strWerkLocatie, v_strMachtigen);
+                v_boolResult = v_Ftp.UploadFile(v_strWerkLocatie, v_strMachtigen);
 
-                Result.Report(Result.Report() + v_intCount + StringLookup.Lookup(795579801) + v_VtvAanvraag.GetLastMessage() + Environment.NewLine);
+                Result.Report(Result.Report() + v_intCount + StringLookup.Lookup(795579801) + v_Ftp.LastStatus() + Environment.NewLine);
 
                 if (v_boolResult)
                 {
@@ -407,7 +407,7 @@ internal sealed class ImportService
             }
 
             // The reference is reported even when some entries failed.
-            Result.Message(StringLookup.Lookup(795580028) + v_VtvAanvraag.GetReference());
+            Result.Message(StringLookup.Lookup(795580028) + v_Ftp.Thumbprint());
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580013) + v_intSendCount + StringLookup.Lookup(795579997) + v_intEntryCount);
         }
@@ -436,24 +436,24 @@ internal sealed class ImportService
 
         try
         {
-            ImportRequest2 v_VtvAanvraag;
+            FtpClient v_Ftp;
 
             string v_strXMLPath = StringLookup.Lookup(795579974);
 
-            v_VtvAanvraag = new ImportRequest2();
-            v_VtvAanvraag.SetUrl(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
-            v_VtvAanvraag.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
-            v_VtvAanvraag.SetPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
-            v_VtvAanvraag.SetReference(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
+            v_Ftp = new FtpClient();
+            v_Ftp.Address(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
+            v_Ftp.Username(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_Ftp.Password(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_Ftp.Thumbprint(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
 
-            v_VtvAanvraag.logger = this.Log;
+            v_Ftp.Logger = this.Log;
 
-            string v_strResult1 = v_VtvAanvraag.CheckStatus();
+            string v_strResult1 = v_Ftp.ListCurrentDirectory();
 
             // Ok means the status call returned. The returned text is appended for the caller to
             // read.
             Result.Report(Outcome.Ok);
-            Result.Message(StringLookup.Lookup(795580028) + v_VtvAanvraag.GetReference());
+            Result.Message(StringLookup.Lookup(795580028) + v_Ftp.Thumbprint());
             Result.Report(Result.Report() + v_strResult1);
         }
         catch (Exception ex)
