@@ -750,16 +750,16 @@ internal sealed class ImportService
 
         // This is read outside the try, so a missing node throws to the caller instead of being
         // reported.
-        string v_strZendnummer = v_Config.SelectSingleNode(StringLookup.Lookup(795581768)).FirstChild.Value;
+        string v_strFilePath = v_Config.SelectSingleNode(StringLookup.Lookup(795581768)).FirstChild.Value;
 
         Result.Report(StringLookup.Lookup(795581796));
 
         try
         {
-            string v_strResult = ValueFormatter.Format(v_strZendnummer);
+            string v_strCrc = galvotor.Digipoort.CalculateCRC.GetFileCrc32(v_strFilePath);
 
-            Result.Report(StringLookup.Lookup(795581712) + v_strZendnummer + StringLookup.Lookup(795581700) + v_strResult);
-            Result.Message(v_strResult);
+            Result.Report(StringLookup.Lookup(795581712) + v_strFilePath + StringLookup.Lookup(795581700) + v_strCrc);
+            Result.Message(v_strCrc);
             Result.Report(Outcome.Ok);
         }
         catch (Exception ex)
