@@ -11,7 +11,7 @@ using System.Xml;
 
 internal sealed class ImportService
 {
-    private string _strAppPath;
+    private string _strLogPath;
 
     internal FileLogger Log = new FileLogger(false, string.Empty, string.Empty);
 
@@ -19,21 +19,21 @@ internal sealed class ImportService
     {
     }
 
-    internal string GetImportPath()
+    internal string GetLogPath()
     {
-        return this._strAppPath;
+        return this._strLogPath;
     }
 
-    internal void SetImportPath(string p_Path)
+    internal void SetLogPath(string p_Path)
     {
-        this._strAppPath = p_Path;
+        this._strLogPath = p_Path;
     }
 
     /// <summary>
     /// De kern van het proces.
     /// De xml bevat de configuratie; op basis van het documenttype wordt de activiteit uitgevoerd.
     /// </summary>
-    public IStatusReporter RunImport(string p_XML, string p_Outgoing, string[] p_OrgFile)
+    public IStatusReporter RunImport(string p_XML, string p_Action, string[] p_Args)
     {
         IStatusReporter Result = new AlertMessage();
 
@@ -43,7 +43,7 @@ internal sealed class ImportService
 
             // The log path is derived from the settings file path, so every run writes its log
             // next to the XML that drives it.
-            this.SetImportPath(p_XML + StringLookup.Lookup(795579334));
+            this.SetLogPath(p_XML + StringLookup.Lookup(795579334));
 
             string v_strDocType = string.Empty;
 
@@ -54,9 +54,9 @@ internal sealed class ImportService
 
             // The logger from the field initialiser is kept when the import path is empty, so
             // later Log calls always have a target.
-            if (this.GetImportPath() != string.Empty)
+            if (this.GetLogPath() != string.Empty)
             {
-                this.Log = new FileLogger(true, string.Empty, GetImportPath());
+                this.Log = new FileLogger(true, string.Empty, GetLogPath());
             }
 
             XmlTextReader v_XmlReader = new XmlTextReader(p_XML);
@@ -110,16 +110,16 @@ internal sealed class ImportService
             else if (v_strDocType == StringLookup.Lookup(795579091))
             {
                 // The using block disposes the handler even when BuildResult throws.
-                using (DebtorExporter v_receipt = new DebtorExporter(v_Config))
+                using (DebtorExporter v_Exporter = new DebtorExporter(v_Config))
                 {
-                    Result = v_receipt.BuildResult();
+                    Result = v_Exporter.BuildResult();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579083))
             {
-                using (ListImporter v_regio = new ListImporter(v_Config))
+                using (ListImporter v_Importer = new ListImporter(v_Config))
                 {
-                    Result = v_regio.Import();
+                    Result = v_Importer.Import();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579051))
@@ -128,16 +128,16 @@ internal sealed class ImportService
             }
             else if (v_strDocType == StringLookup.Lookup(795579034))
             {
-                using (SapQueryExporter v_multiple = new SapQueryExporter(v_Config))
+                using (SapQueryExporter v_Exporter = new SapQueryExporter(v_Config))
                 {
-                    Result = v_multiple.RunConnectionTest();
+                    Result = v_Exporter.RunConnectionTest();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579762))
             {
-                using (FileSubmitter v_Toegang = new FileSubmitter(v_Config, this.Log))
+                using (FileSubmitter v_Submitter = new FileSubmitter(v_Config, this.Log))
                 {
-                    Result = v_Toegang.SubmitFiles();
+                    Result = v_Submitter.SubmitFiles();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579730))
@@ -151,9 +151,9 @@ internal sealed class ImportService
             else if (v_strDocType == StringLookup.Lookup(795579651))
             {
                 this.Log.Log(StringLookup.Lookup(795584407), string.Concat(StringLookup.Lookup(795579872), v_strDocType));
-                using (InsideBusinessConnectSubmitter v_registratie = new InsideBusinessConnectSubmitter(v_Config, this.Log))
+                using (InsideBusinessConnectSubmitter v_Submitter = new InsideBusinessConnectSubmitter(v_Config, this.Log))
                 {
-                    Result = v_registratie.Submit();
+                    Result = v_Submitter.Submit();
                 }
             }
             else
