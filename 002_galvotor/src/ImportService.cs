@@ -197,37 +197,37 @@ internal sealed class ImportService
         // the upload starts.
         string v_strEndPointUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586870)).FirstChild.Value;
 
-        string v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
-        string v_strProxyDomain = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
+        string v_strUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
+        string v_strPassword = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
 
-        string v_strSoapActionUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579503)).FirstChild.Value;
+        string v_strAdministrationCode = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579503)).FirstChild.Value;
         string v_strOutbPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579465)).FirstChild.Value;
 
-        string v_strLocalIP = string.Empty;
-        string v_strNicIP = string.Empty;
+        string v_strProxyUrl = string.Empty;
         string v_strProxyUserName = string.Empty;
-        bool v_boolProxyIP = false;
+        string v_strProxyPassword = string.Empty;
+        bool v_boolUseProxy = false;
 
         // The proxy settings are optional. The first missing one stops the reads, and the rest
         // keep their empty or false defaults.
         try
         {
-            v_boolProxyIP = (v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586674)).FirstChild.Value == StringLookup.Lookup(795586661));
-            v_strLocalIP = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586670)).FirstChild.Value;
-            v_strNicIP = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586629)).FirstChild.Value;
-            v_strProxyUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586619)).FirstChild.Value;
+            v_boolUseProxy = (v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586674)).FirstChild.Value == StringLookup.Lookup(795586661));
+            v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586670)).FirstChild.Value;
+            v_strProxyUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586629)).FirstChild.Value;
+            v_strProxyPassword = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586619)).FirstChild.Value;
         }
         catch (Exception)
         {
         }
 
-        return this.UploadTrustItFile(v_strEndPointUrl, v_strProxyUrl, v_strProxyDomain, v_strSoapActionUrl, v_strOutbPath, v_boolProxyIP, v_strLocalIP, v_strNicIP, v_strProxyUserName);
+        return this.UploadTrustItFile(v_strEndPointUrl, v_strUserName, v_strPassword, v_strAdministrationCode, v_strOutbPath, v_boolUseProxy, v_strProxyUrl, v_strProxyUserName, v_strProxyPassword);
     }
 
     /// <summary>
     /// Algemeen - Het uploaden van een bestand.
     /// </summary>
-    public IStatusReporter UploadTrustItFile(string p_EndPointUrl, string p_ProxyUrl, string p_ProxyDomain, string p_SoapActionUrl, string p_Outgoing, bool p_ProxyIP, string p_NicIP, string p_ProxyUserName, string p_LocalIP)
+    public IStatusReporter UploadTrustItFile(string p_EndPointUrl, string p_UserName, string p_Password, string p_AdministrationCode, string p_Outgoing, bool p_UseProxy, string p_ProxyUrl, string p_ProxyUserName, string p_ProxyPassword)
     {
 
         IStatusReporter vResult = new AlertMessage();
@@ -235,7 +235,7 @@ internal sealed class ImportService
         // returns.
         vResult.Detail(StringLookup.Lookup(795579292));
 
-        string outBoundFilePath = string.Empty;
+        string outBoundContent = string.Empty;
 
         try
         {
@@ -255,18 +255,18 @@ internal sealed class ImportService
             var v_Serv = new ImportSoapClient(v_OBB, v_Adr);
             vResult.Report(StringLookup.Lookup(795579615));
 
-            this.ConfigureProxy(v_Serv, p_ProxyIP, p_NicIP, p_ProxyUserName, p_LocalIP);
+            this.ConfigureProxy(v_Serv, p_UseProxy, p_ProxyUrl, p_ProxyUserName, p_ProxyPassword);
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795579577) + p_Outgoing);
             vResult.Report(string.Format(StringLookup.Lookup(795579536), p_Outgoing));
 
             // The whole file is read into memory as text, and that text is what gets sent.
-            outBoundFilePath = File.ReadAllText(p_Outgoing);
+            outBoundContent = File.ReadAllText(p_Outgoing);
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580277) + p_Outgoing);
             vResult.Report(string.Format(StringLookup.Lookup(795580260), p_Outgoing));
 
-            v_Serv.Upload(p_ProxyUrl, p_ProxyDomain, p_SoapActionUrl, outBoundFilePath);
+            v_Serv.Upload(p_UserName, p_Password, p_AdministrationCode, outBoundContent);
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795587546));
             vResult.Report(StringLookup.Lookup(795580235));
@@ -293,10 +293,10 @@ internal sealed class ImportService
     /// <summary>
     /// Outbound: Setten proxy connectiviteit.
     /// </summary>
-    private void ConfigureProxy<TChannel>(ClientBase<TChannel> client, bool p_ProxyIP, string p_Url, string p_LocalIP, string p_Password) where TChannel : class
+    private void ConfigureProxy<TChannel>(ClientBase<TChannel> client, bool p_UseProxy, string p_ProxyUrl, string p_UserName, string p_Password) where TChannel : class
     {
         // Without the proxy flag, the binding stays as created, using the system default proxy.
-        if (!p_ProxyIP)
+        if (!p_UseProxy)
         {
             return;
         }
@@ -310,7 +310,7 @@ internal sealed class ImportService
         }
 
         // This throws UriFormatException when the value is empty or not an absolute URI.
-        basicHttp.ProxyAddress = new Uri(p_Url);
+        basicHttp.ProxyAddress = new Uri(p_ProxyUrl);
         basicHttp.UseDefaultWebProxy = false;
         basicHttp.Security.Mode = BasicHttpSecurityMode.Transport;
         basicHttp.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
@@ -321,7 +321,7 @@ internal sealed class ImportService
             return;
         }
 
-        client.ClientCredentials.UserName.UserName = p_LocalIP;
+        client.ClientCredentials.UserName.UserName = p_UserName;
         client.ClientCredentials.UserName.Password = p_Password;
     }
 
