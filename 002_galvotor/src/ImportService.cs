@@ -473,24 +473,24 @@ internal sealed class ImportService
     {
         string v_strXMLPath = StringLookup.Lookup(795579948);
 
-        string v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
-        string v_strProxyDomain = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
+        string v_strUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
+        string v_strPassword = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
 
-        string v_strSyncURL = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580146)).FirstChild.Value;
-        string v_strCertPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580139)).FirstChild.Value;
-        string v_strPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580096)).FirstChild.Value;
-        // int.Parse throws on a missing or non-numeric port. This runs before any logging or
+        string v_strCertificateName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580146)).FirstChild.Value;
+        string v_strExportDirectory = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580139)).FirstChild.Value;
+        string v_strBatchName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580096)).FirstChild.Value;
+        // int.Parse throws on a missing or non-numeric server id. This runs before any logging or
         // connection.
-        int v_intProxyPort = int.Parse(v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580083)).FirstChild.Value);
+        int v_intServerId = int.Parse(v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580083)).FirstChild.Value);
 
-        return this.SendCertificateBatch(v_strProxyUrl, v_strProxyDomain, v_strSyncURL, v_strCertPath, v_strPath, v_intProxyPort);
+        return this.SendCertificateBatch(v_strUserName, v_strPassword, v_strCertificateName, v_strExportDirectory, v_strBatchName, v_intServerId);
 
     }
 
     /// <summary>
     /// Algemeen - aanvragen inknipsels.
     /// </summary>
-    public IStatusReporter SendCertificateBatch(string p_ProxyUrl, string p_ProxyDomain, string p_SyncURL, string p_CertPath, string p_Path, int p_ProxyPort)
+    public IStatusReporter SendCertificateBatch(string p_UserName, string p_Password, string p_CertificateName, string p_ExportDirectory, string p_BatchName, int p_ServerId)
     {
 
         IStatusReporter Result = new AlertMessage();
@@ -502,12 +502,12 @@ internal sealed class ImportService
 
         // When the directory is missing, nothing is sent and the reporter's default status is
         // returned.
-        if (Directory.Exists(p_CertPath))
+        if (Directory.Exists(p_ExportDirectory))
         {
 
             X509Certificate2 v_cert;
-            string v_strWebResult;
-            XmlNode NWR;
+            string v_strContent;
+            XmlNode v_Response;
 
             var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
@@ -516,10 +516,10 @@ internal sealed class ImportService
 
             try
             {
-                this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580079), p_SyncURL));
+                this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580079), p_CertificateName));
                 // Only valid certificates match. With none found, indexing [0] throws, and the
                 // catch turns that into an error result.
-                v_cert = store.Certificates.Find(X509FindType.FindBySubjectName, p_SyncURL, true)[0];
+                v_cert = store.Certificates.Find(X509FindType.FindBySubjectName, p_CertificateName, true)[0];
                 this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580034), v_cert.NotAfter.ToString()));
             }
             catch
@@ -535,7 +535,7 @@ internal sealed class ImportService
 
                 // The endpoint is read from the service description on each call rather than taken
                 // from the settings.
-                var v_Loc = this.GetBatchServiceUrl(p_ProxyPort);
+                var v_Loc = this.GetBatchServiceUrl(p_ServerId);
                 var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 v_OBB.Name = StringLookup.Lookup(795580764);
                 v_OBB.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
@@ -553,36 +553,36 @@ internal sealed class ImportService
 
                 // Files are sent in the order Directory.GetFiles returns them, which is not
                 // guaranteed to be sorted.
-                string[] vWerkLocaties = Directory.GetFiles(p_CertPath, StringLookup.Lookup(795580692));
-                int vCount = vWerkLocaties.Count();
+                string[] vFiles = Directory.GetFiles(p_ExportDirectory, StringLookup.Lookup(795580692));
+                int vCount = vFiles.Count();
                 this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580686) + vCount.ToString());
 
-                NWR = null;
-                v_strWebResult = null;
+                v_Response = null;
+                v_strContent = null;
 
                 this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580905));
 
-                foreach (var file in vWerkLocaties)
+                foreach (var file in vFiles)
                 {
                     try
                     {
-                        v_strWebResult = File.ReadAllText(file);
-                        NWR = serv.XMLBatchReceive(p_ProxyUrl, p_ProxyDomain, p_Path, v_strWebResult);
+                        v_strContent = File.ReadAllText(file);
+                        v_Response = serv.XMLBatchReceive(p_UserName, p_Password, p_BatchName, v_strContent);
 
                         // Any child node in the response counts as a rejection. Processing stops
                         // there, and files sent before it stay sent.
-                        if (NWR.ChildNodes.Count > 0)
+                        if (v_Response.ChildNodes.Count > 0)
                         {
-                            string p_strWR = string.Empty;
+                            string v_strResponse = string.Empty;
 
-                            foreach (XmlNode v_Node in NWR.ChildNodes)
+                            foreach (XmlNode v_Node in v_Response.ChildNodes)
                             {
-                                p_strWR = string.Concat(p_strWR, v_Node.OuterXml, StringLookup.Lookup(795580864));
+                                v_strResponse = string.Concat(v_strResponse, v_Node.OuterXml, StringLookup.Lookup(795580864));
                             }
 
-                            Result.Report(p_strWR);
+                            Result.Report(v_strResponse);
                             v_boolError = true;
-                            this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580875) + p_strWR);
+                            this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580875) + v_strResponse);
 
                             Result.Report(Outcome.error);
                             break;
@@ -611,7 +611,7 @@ internal sealed class ImportService
                 this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580522));
                 Result.Report(StringLookup.Lookup(795580235));
 
-                Result.Message(p_ProxyUrl);
+                Result.Message(p_UserName);
                 Result.Report(Outcome.Ok);
             }
         }
@@ -622,13 +622,13 @@ internal sealed class ImportService
     /// <summary>
     /// Outbound: ophalen url van de batch service.
     /// </summary>
-    private string GetBatchServiceUrl(int p_ProxyPort)
+    private string GetBatchServiceUrl(int p_ServerId)
     {
-        // The WSDL address is built around the configured port, and the document is fetched and
+        // The WSDL address is built around the configured server id, and the document is fetched and
         // parsed on each call.
-        string vResult = StringLookup.Lookup(795580500) + p_ProxyPort + StringLookup.Lookup(795576762);
+        string vWsdlUrl = StringLookup.Lookup(795580500) + p_ServerId + StringLookup.Lookup(795576762);
 
-        var v_Reader = new XmlTextReader(vResult);
+        var v_Reader = new XmlTextReader(vWsdlUrl);
         v_Reader.DtdProcessing = DtdProcessing.Ignore;
 
         var doc = ServiceDescription.Read(v_Reader);
