@@ -52,7 +52,7 @@ internal sealed class ImportService
             Result.Report(Outcome.error);
             Result.Report(StringLookup.Lookup(795579315));
 
-            // The logger from the field initialiser is kept when the import path is empty, so
+            // The logger from the field initialiser is kept when the log path is empty, so
             // later Log calls always have a target.
             if (this.GetLogPath() != string.Empty)
             {
@@ -371,12 +371,12 @@ internal sealed class ImportService
             // failed.
             foreach (XmlNode v_NodeEntry in v_NodesLst)
             {
-                string v_strWerkLocatie = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
-                string v_strMachtigen = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
+                string v_strSource = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
+                string v_strTarget = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
 
                 v_boolResult = false;
 
-                v_boolResult = v_Ftp.UploadFile(v_strWerkLocatie, v_strMachtigen);
+                v_boolResult = v_Ftp.UploadFile(v_strSource, v_strTarget);
 
                 Result.Report(Result.Report() + v_intCount + StringLookup.Lookup(795579801) + v_Ftp.LastStatus() + Environment.NewLine);
 
@@ -406,7 +406,7 @@ internal sealed class ImportService
                 }
             }
 
-            // The reference is reported even when some entries failed.
+            // The thumbprint is reported even when some entries failed.
             Result.Message(StringLookup.Lookup(795580028) + v_Ftp.Thumbprint());
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580013) + v_intSendCount + StringLookup.Lookup(795579997) + v_intEntryCount);
@@ -448,13 +448,13 @@ internal sealed class ImportService
 
             v_Ftp.Logger = this.Log;
 
-            string v_strResult1 = v_Ftp.ListCurrentDirectory();
+            string v_strListing = v_Ftp.ListCurrentDirectory();
 
             // Ok means the status call returned. The returned text is appended for the caller to
             // read.
             Result.Report(Outcome.Ok);
             Result.Message(StringLookup.Lookup(795580028) + v_Ftp.Thumbprint());
-            Result.Report(Result.Report() + v_strResult1);
+            Result.Report(Result.Report() + v_strListing);
         }
         catch (Exception ex)
         {
@@ -677,10 +677,10 @@ internal sealed class ImportService
 
         string v_strXMLPath = StringLookup.Lookup(795580639);
 
-        string v_strPassword = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580581))).FirstChild.Value;
+        string v_strCommonName = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580581))).FirstChild.Value;
         string v_strPFXFile = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795575796))).FirstChild.Value;
         string v_strPfxPath = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580562))).FirstChild.Value;
-        string v_strDir = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795589305))).FirstChild.Value;
+        string v_strPassword = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795589305))).FirstChild.Value;
 
         X509Certificate2 cert;
 
@@ -691,7 +691,7 @@ internal sealed class ImportService
         try
         {
             this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581265));
-            CertificateExporter.CreatePfxFile(v_strPFXFile, v_strDir, v_strPassword);
+            CertificateExporter.CreatePfxFile(v_strPFXFile, v_strPassword, v_strCommonName);
 
             this.Log.Log(StringLookup.Lookup(795585887), string.Format(StringLookup.Lookup(795581247), v_strPFXFile));
 
@@ -699,7 +699,7 @@ internal sealed class ImportService
             {
                 this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581195));
 
-                cert = new X509Certificate2(v_strPFXFile, v_strDir);
+                cert = new X509Certificate2(v_strPFXFile, v_strPassword);
 
                 this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581393));
                 // PrivateKey is null when the PFX has no key, and that throw is reported as a load
@@ -775,7 +775,7 @@ internal sealed class ImportService
     /// </summary>
     public IStatusReporter RunSftpImport(XmlDocument v_Config)
     {
-        SftpSettings v_object;
+        SftpSettings v_SftpSettings;
         IStatusReporter Result = new AlertMessage();
         Result.Detail(StringLookup.Lookup(795579693));
         Result.Report(string.Empty);
@@ -790,21 +790,21 @@ internal sealed class ImportService
             int v_intEntryCount = 0;
             int v_intFailCount = 0;
 
-            v_object = new SftpSettings();
-            v_object.SetHost(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581846)));
+            v_SftpSettings = new SftpSettings();
+            v_SftpSettings.SetHost(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581846)));
             // An empty port value makes int.Parse throw, and the outer catch reports that as an
             // error.
-            v_object.SetPort(int.Parse(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581830))));
-            v_object.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
-            v_object.SetEncryptedPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_SftpSettings.SetPort(int.Parse(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581830))));
+            v_SftpSettings.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_SftpSettings.SetEncryptedPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
             // The thirty-minute timeout covers both connect and transfer on the client.
-            v_object.SetPort(new TimeSpan(0, 0, 30, 0));
-            v_object.logger = this.Log;
+            v_SftpSettings.SetPort(new TimeSpan(0, 0, 30, 0));
+            v_SftpSettings.logger = this.Log;
 
             XmlNodeList v_NodesLst = v_Config.SelectNodes(v_strXMLPath + StringLookup.Lookup(795580357));
             v_intEntryCount = v_NodesLst.Count;
 
-            SftpClient v_SFTPClient = v_object.CreateClient();
+            SftpClient v_SFTPClient = v_SftpSettings.CreateClient();
 
             try
             {
@@ -816,10 +816,10 @@ internal sealed class ImportService
                 // the batch import.
                 foreach (XmlNode v_NodeEntry in v_NodesLst)
                 {
-                    string v_strMachtigen = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
-                    string v_strWerkLocatie = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
+                    string v_strSource = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
+                    string v_strTarget = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
 
-                    if (v_object.Upload(v_SFTPClient, v_strMachtigen, v_strWerkLocatie))
+                    if (v_SftpSettings.Upload(v_SFTPClient, v_strSource, v_strTarget))
                     {
                         v_intSendCount++;
                     }
