@@ -798,7 +798,7 @@ internal sealed class ImportService
             v_SftpSettings.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
             v_SftpSettings.SetEncryptedPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
             // The thirty-minute timeout covers both connect and transfer on the client.
-            v_SftpSettings.SetPort(new TimeSpan(0, 0, 30, 0));
+            v_SftpSettings.SetTimeout(new TimeSpan(0, 0, 30, 0));
             v_SftpSettings.logger = this.Log;
 
             XmlNodeList v_NodesLst = v_Config.SelectNodes(v_strXMLPath + StringLookup.Lookup(795580357));

@@ -46,11 +46,7 @@ public sealed class SftpSettings
         return timeout;
     }
 
-    /// <summary>
-    /// This SetPort overload takes a TimeSpan? and stores the connection timeout, not the port. The
-    /// argument type decides which overload runs.
-    /// </summary>
-    public void SetPort(TimeSpan? value)
+    public void SetTimeout(TimeSpan? value)
     {
         timeout = value;
     }
@@ -78,10 +74,8 @@ public sealed class SftpSettings
     public void Reset()
     {
         SetHost(null);
-        SetPort(default(int?));
-        // Passing default(TimeSpan?) selects the timeout overload, so this line clears the timeout
-        // rather than the port.
-        SetPort(default(TimeSpan?));
+        SetPort(null);
+        SetTimeout(null);
         SetUserName(null);
         SetEncryptedPassword(null);
     }
