@@ -85,7 +85,7 @@ internal sealed class ImportService
             }
             else if (v_strDocType == StringLookup.Lookup(795579007))
             {
-                Result = this.RunDirectImport(v_Config);
+                Result = this.RunDirectoryListing(v_Config);
             }
             else if (v_strDocType == StringLookup.Lookup(795578967))
             {
@@ -124,7 +124,7 @@ internal sealed class ImportService
             }
             else if (v_strDocType == StringLookup.Lookup(795579051))
             {
-                Result = this.RunProcessImport(v_Config);
+                Result = this.RunFileCrc(v_Config);
             }
             else if (v_strDocType == StringLookup.Lookup(795579034))
             {
@@ -424,7 +424,7 @@ internal sealed class ImportService
     /// <summary>
     /// Outbound: Digipoort check vtv aanvraag status.
     /// </summary>
-    public IStatusReporter RunDirectImport(XmlDocument v_Config)
+    public IStatusReporter RunDirectoryListing(XmlDocument v_Config)
     {
 
         IStatusReporter Result = new AlertMessage();
@@ -743,7 +743,7 @@ internal sealed class ImportService
     /// <summary>
     /// Inbound: opvragen van de pakbon.
     /// </summary>
-    public IStatusReporter RunProcessImport(XmlDocument v_Config)
+    public IStatusReporter RunFileCrc(XmlDocument v_Config)
     {
         IStatusReporter Result = new AlertMessage(Outcome.error, StringLookup.Lookup(795581796));
         Result.Report(StringLookup.Lookup(795580669));
