@@ -6,7 +6,7 @@ using System.Xml;
 
 internal sealed class ConfigWriter
 {
-    private AuthorizationClient _clsCERTIFICATEN;
+    private AuthorizationClient _clsAuthorizationClient;
 
     public ConfigWriter()
     {
@@ -26,14 +26,14 @@ internal sealed class ConfigWriter
 
             // The ?. yields null for an empty element, but a missing node still throws, because
             // SelectSingleNode returns null.
-            string v_strAppPath = v_XML.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795552701)).FirstChild?.Value;
-            string v_strWerkVlg = v_XML.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795552656)).FirstChild?.Value;
+            string v_strRefreshToken = v_XML.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795552701)).FirstChild?.Value;
+            string v_strSettingsFile = v_XML.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795552656)).FirstChild?.Value;
 
             ConfigWriter v_Programmainstellingen = new ConfigWriter();
 
             // The token is written into the settings file, so it is fetched before the file is
             // created.
-            ExportSettings(v_Programmainstellingen.GetAccessToken(v_strAppPath), v_strWerkVlg);
+            ExportSettings(v_Programmainstellingen.GetAccessToken(v_strRefreshToken), v_strSettingsFile);
 
             Result.Report(StringLookup.Lookup(795552649));
             Result.Report(Outcome.Ok);
@@ -51,13 +51,13 @@ internal sealed class ConfigWriter
     /// Configureren van de programma instellingen.
     /// Outbound call.
     /// </summary>
-    private static int ExportSettings(string p_appDir, string v_WorkingDir)
+    private static int ExportSettings(string p_Token, string p_SettingsFile)
     {
         int Result = 0;
         string vAssemblyVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-        string vAssemblyName = Assembly.GetExecutingAssembly().GetName().Name.ToString();
+        string vAssemblyName = Assembly.GetExecutingAssembly().GetName().Name;
 
-        WriteSettingsFile(v_WorkingDir, vAssemblyVersion, vAssemblyName, p_appDir);
+        WriteSettingsFile(p_SettingsFile, vAssemblyVersion, vAssemblyName, p_Token);
 
         return Result;
     }
@@ -65,13 +65,13 @@ internal sealed class ConfigWriter
     /// <summary>
     /// Instelling programma -> app.config.
     /// </summary>
-    private static bool WriteSettingsFile(string writer, string version, string processName, string p_AppDir)
+    private static bool WriteSettingsFile(string settingsFile, string version, string processName, string p_Token)
     {
         try
         {
             XmlWriterSettings v_Set = new XmlWriterSettings() { Indent = true };
             // The target file is overwritten, and the write is indented.
-            var fs = XmlWriter.Create(writer, v_Set);
+            var fs = XmlWriter.Create(settingsFile, v_Set);
 
             fs.WriteStartDocument();
             fs.WriteComment(StringLookup.Lookup(795552363));
@@ -84,7 +84,7 @@ internal sealed class ConfigWriter
             fs.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576559));
             fs.WriteElementString(StringLookup.Lookup(795576513), version);
             fs.WriteElementString(StringLookup.Lookup(795576501), processName);
-            fs.WriteElementString(StringLookup.Lookup(795552297), p_AppDir);
+            fs.WriteElementString(StringLookup.Lookup(795552297), p_Token);
 
             fs.WriteEndElement();
             fs.WriteEndElement();
@@ -102,31 +102,31 @@ internal sealed class ConfigWriter
     /// <summary>
     /// Ophalen van de autorisatie client.
     /// </summary>
-    public AuthorizationClient GetConfigStore()
+    public AuthorizationClient GetAuthorizationClient()
     {
         // The client is created on first use and then reused for this instance.
-        if (_clsCERTIFICATEN == null)
+        if (_clsAuthorizationClient == null)
         {
-            _clsCERTIFICATEN = new AuthorizationClient();
+            _clsAuthorizationClient = new AuthorizationClient();
         }
 
-        return this._clsCERTIFICATEN;
+        return this._clsAuthorizationClient;
     }
 
-    private string GetAccessToken(string p_strAppDir)
+    private string GetAccessToken(string p_strRefreshToken)
     {
         string v_strResult = null;
 
         // With no stored key, a fresh token is requested from the machine's authorisation code;
         // otherwise the key is refreshed.
-        if (string.IsNullOrWhiteSpace(p_strAppDir))
+        if (string.IsNullOrWhiteSpace(p_strRefreshToken))
         {
-            string v_strLocaleMachineNaam = this.GetConfigStore().GetAuthorizationCode();
-            v_strResult = this.GetConfigStore().RequestAccessToken(v_strLocaleMachineNaam);
+            string v_strAuthorizationCode = this.GetAuthorizationClient().GetAuthorizationCode();
+            v_strResult = this.GetAuthorizationClient().RequestAccessToken(v_strAuthorizationCode);
         }
         else
         {
-            v_strResult = this.RefreshToken(p_strAppDir);
+            v_strResult = this.RefreshToken(p_strRefreshToken);
         }
 
         return v_strResult;
@@ -134,6 +134,6 @@ internal sealed class ConfigWriter
 
     private string RefreshToken(string p_Key)
     {
-        return this.GetConfigStore().RefreshAccessToken(p_Key);
+        return this.GetAuthorizationClient().RefreshAccessToken(p_Key);
     }
 }
