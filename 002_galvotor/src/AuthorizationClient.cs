@@ -74,7 +74,7 @@ public sealed class AuthorizationClient
             {
                 if (webClient != null)
                 {
-                    ((IDisposable)webClient).Dispose();
+                    webClient.Dispose();
                 }
             }
         }
@@ -112,7 +112,7 @@ public sealed class AuthorizationClient
             {
                 if (webClient != null)
                 {
-                    ((IDisposable)webClient).Dispose();
+                    webClient.Dispose();
                 }
             }
         }
