@@ -72,12 +72,12 @@ internal sealed class OleDbCommandRunner
     }
 
     // static method to make the work for the OleDbCommand
-    public static void ExecuteOleDbCommandOn(DbConnection strConnection, string strSQL)
+    public static void ExecuteOleDbCommandOn(DbConnection connection, string strSQL)
     {
         // execute command
         try
         {
-            new OleDbCommand(strSQL, (OleDbConnection)strConnection).ExecuteNonQuery();
+            new OleDbCommand(strSQL, (OleDbConnection)connection).ExecuteNonQuery();
         }
 
         // exceptions
@@ -94,7 +94,7 @@ internal sealed class OleDbCommandRunner
                 FileLogger logger = new FileLogger(true, workFolder, "ddo_err.txt");
                 logger.Log("An Exception occured", "Exception: " + e.ErrorCode);
                 logger.Log("An Exception occured", "Exception: " + e.Message);
-                logger.Log("An Exception occured", "Database string: " + RedactPassword(strConnection.ConnectionString));
+                logger.Log("An Exception occured", "Database string: " + RedactPassword(connection.ConnectionString));
                 logger.Log("An Exception occured", "String SQL  : " + strSQL);
                 logger.Close();
                 throw e;
@@ -110,7 +110,7 @@ internal sealed class OleDbCommandRunner
             FileLogger logger = new FileLogger(true, workFolder, "ddo_err.txt");
             logger.Log("An Exception occured", "Exception: " + e.Source.ToString());
             logger.Log("An Exception occured", "Exception: " + e.Message);
-            logger.Log("An Exception occured", "Database string: " + RedactPassword(strConnection.ConnectionString));
+            logger.Log("An Exception occured", "Database string: " + RedactPassword(connection.ConnectionString));
             logger.Log("An Exception occured", "String SQL  : " + strSQL);
             logger.Close();
             throw e;
