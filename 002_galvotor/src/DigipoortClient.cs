@@ -63,7 +63,7 @@ public sealed class DigipoortClient
         {
             Console.WriteLine(StringLookup.Lookup(795576184));
             Console.ReadKey();
-            return 2;
+            return (int)ExitCode.Error;
         }
         for (int i = 0; i < args.Length; i++)
         {
@@ -213,7 +213,7 @@ public sealed class DigipoortClient
     {
         int returnCode = 0;
         string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-        string name = Assembly.GetExecutingAssembly().GetName().Name.ToString();
+        string name = Assembly.GetExecutingAssembly().GetName().Name;
         WriteVersionFile(logFilePath, version, name);
         return returnCode;
     }
@@ -496,7 +496,7 @@ public sealed class DigipoortClient
         return true;
     }
 
-    private static bool WriteVersionFile(string path, string version, string configValue)
+    private static bool WriteVersionFile(string path, string version, string name)
     {
         try
         {
@@ -512,7 +512,7 @@ public sealed class DigipoortClient
             ErrorData.WriteStartElement(StringLookup.Lookup(795576636));
             ErrorData.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576559));
             ErrorData.WriteElementString(StringLookup.Lookup(795576513), version);
-            ErrorData.WriteElementString(StringLookup.Lookup(795576501), configValue);
+            ErrorData.WriteElementString(StringLookup.Lookup(795576501), name);
             ErrorData.WriteEndElement();
             ErrorData.WriteEndElement();
 
@@ -561,7 +561,7 @@ public sealed class DigipoortClient
         return true;
     }
 
-    private static bool WriteMessageFile(string path, string errorlevel, string configValue)
+    private static bool WriteMessageFile(string path, string errorlevel, string message)
     {
         try
         {
@@ -576,7 +576,7 @@ public sealed class DigipoortClient
             messagecontext.WriteStartElement(StringLookup.Lookup(795577326));
             messagecontext.WriteStartElement(StringLookup.Lookup(795575130));
             messagecontext.WriteAttributeString(StringLookup.Lookup(795577309), errorlevel);
-            messagecontext.WriteElementString(StringLookup.Lookup(795577286), configValue);
+            messagecontext.WriteElementString(StringLookup.Lookup(795577286), message);
             messagecontext.WriteEndElement();   // Message
             messagecontext.WriteEndElement();   // Messages
 
@@ -705,8 +705,8 @@ public sealed class DigipoortClient
         HttpsTransportBindingElement httpsTransport = new HttpsTransportBindingElement();
         httpsTransport.RequireClientCertificate = true;
         httpsTransport.AuthenticationScheme = System.Net.AuthenticationSchemes.Anonymous;
-        httpsTransport.MaxReceivedMessageSize = 2147483647;
-        httpsTransport.MaxBufferSize = 2147483647;
+        httpsTransport.MaxReceivedMessageSize = int.MaxValue;
+        httpsTransport.MaxBufferSize = int.MaxValue;
         logger.Log(tag, StringLookup.Lookup(795577403));
         logger.Log(tag, StringLookup.Lookup(795577588));
 
@@ -757,13 +757,13 @@ public sealed class DigipoortClient
                 StatusInformatie.StatusinformatieService_V1_2 service = channelFactory.CreateChannel();
 
                 StatusInformatie.getStatussenProcesRequest1 request = new StatusInformatie.getStatussenProcesRequest1();
-                StatusInformatie.getStatussenProcesRequest request2 = new StatusInformatie.getStatussenProcesRequest();
+                StatusInformatie.getStatussenProcesRequest statusRequest = new StatusInformatie.getStatussenProcesRequest();
                 logger.Log(tag, StringLookup.Lookup(795577946));
 
-                request2.kenmerk = reference;
-                request2.autorisatieAdres = StringLookup.Lookup(795576986);
+                statusRequest.kenmerk = reference;
+                statusRequest.autorisatieAdres = StringLookup.Lookup(795576986);
                 logger.Log(tag, StringLookup.Lookup(795577909));
-                request.getStatussenProcesRequest = request2;
+                request.getStatussenProcesRequest = statusRequest;
                 logger.Log(tag, StringLookup.Lookup(795577876));
 
                 try
