@@ -16,51 +16,51 @@ internal sealed class XeroDataExporter
 {
 	public static IStatusReporter ExecuteFromXml(XmlDocument document)
 	{
-		IStatusReporter value = new AlertMessage(Outcome.error, StringLookup.Lookup(795588692));
+		IStatusReporter result = new AlertMessage(Outcome.error, StringLookup.Lookup(795588692));
 		string xPath = StringLookup.Lookup(795552286);
 		string strConn = string.Empty;
-		string oAConnectionString = string.Empty;
-		string repKey = string.Empty;
 		string consumerKey = string.Empty;
+		string certificateFile = string.Empty;
+		string certificatePassword = string.Empty;
 		string format = string.Empty;
 		string providerType = string.Empty;
-		Repository binRep;
+		Repository repository;
 		strConn = document.SelectSingleNode(xPath + StringLookup.Lookup(795587185)).FirstChild.Value;
-		oAConnectionString = document.SelectSingleNode(xPath + StringLookup.Lookup(795552482)).FirstChild.Value;
-		repKey = document.SelectSingleNode(xPath + StringLookup.Lookup(795552471)).FirstChild.Value;
-		consumerKey = document.SelectSingleNode(xPath + StringLookup.Lookup(795552458)).FirstChild.Value;
+		consumerKey = document.SelectSingleNode(xPath + StringLookup.Lookup(795552482)).FirstChild.Value;
+		certificateFile = document.SelectSingleNode(xPath + StringLookup.Lookup(795552471)).FirstChild.Value;
+		certificatePassword = document.SelectSingleNode(xPath + StringLookup.Lookup(795552458)).FirstChild.Value;
 		format = document.SelectSingleNode(xPath + StringLookup.Lookup(795587171)).FirstChild.Value;
 		providerType = document.SelectSingleNode(xPath + StringLookup.Lookup(795587154)).FirstChild.Value;
 		try
 		{
-			value.Report(StringLookup.Lookup(795552424));
-			binRep = galvotor.Webservices.Xero.PrivateApplicationRunner.CreateRepository(oAConnectionString, repKey, consumerKey);
-			value.Report(StringLookup.Lookup(795597063));
+			result.Report(StringLookup.Lookup(795552424));
+			repository = galvotor.Webservices.Xero.PrivateApplicationRunner.CreateRepository(consumerKey, certificateFile, certificatePassword);
+			result.Report(StringLookup.Lookup(795597063));
 			if (format == StringLookup.Lookup(795585556))
 			{
-				ExportCurrencies(strConn, providerType, binRep);
+				ExportCurrencies(strConn, providerType, repository);
 			}
 			else if (format == StringLookup.Lookup(795597310) || format == StringLookup.Lookup(795597286))
 			{
-				ExportContacts(strConn, providerType, binRep);
+				ExportContacts(strConn, providerType, repository);
 			}
 			else if (format == StringLookup.Lookup(795597294) || format == StringLookup.Lookup(795597270))
 			{
-				ExportInvoices(strConn, providerType, binRep);
+				ExportInvoices(strConn, providerType, repository);
 			}
 			else if (format == StringLookup.Lookup(795597249))
 			{
-				ExportOrganisation(strConn, providerType, binRep);
+				ExportOrganisation(strConn, providerType, repository);
 			}
-			value.Report(StringLookup.Lookup(795597237));
-			value.Report(Outcome.Ok);
+			result.Report(StringLookup.Lookup(795597237));
+			result.Report(Outcome.Ok);
 		}
 		catch (Exception ex)
 		{
-			value.Report(ex.ToString() + StringLookup.Lookup(795552397) + repKey + StringLookup.Lookup(795553129));
-			value.Report(Outcome.error);
+			result.Report(ex.ToString() + StringLookup.Lookup(795552397) + certificateFile + StringLookup.Lookup(795553129));
+			result.Report(Outcome.error);
 		}
-		return value;
+		return result;
 	}
 
 	private static void ClearContacts(DbConnection connection, string providerType)
@@ -99,29 +99,29 @@ internal sealed class XeroDataExporter
 			Console.WriteLine(StringLookup.Lookup(795553517));
 			var list = repository.Contacts.Where((Contact item) => item.IsCustomer == true || item.IsSupplier == true).ToList();
 			Console.WriteLine(StringLookup.Lookup(795597004));
-			foreach (Contact item4 in list)
+			foreach (Contact contact in list)
 			{
 				num++;
-				Console.Write(StringLookup.Lookup(795553484), num, list.Count, item4.IsCustomer, item4.IsSupplier);
+				Console.Write(StringLookup.Lookup(795553484), num, list.Count, contact.IsCustomer, contact.IsSupplier);
 				Console.Write(StringLookup.Lookup(795553320));
-				ExportContact(dbConnection, providerType, item4);
+				ExportContact(dbConnection, providerType, contact);
 				Console.Write(StringLookup.Lookup(795597643));
 				Console.Write(StringLookup.Lookup(795553435));
-				foreach (Address address in item4.Addresses)
+				foreach (Address address in contact.Addresses)
 				{
 					Console.Write(StringLookup.Lookup(795575008));
-					ExportAddress(dbConnection, providerType, item4, address);
+					ExportAddress(dbConnection, providerType, contact, address);
 				}
 				Console.WriteLine(string.Empty);
 			}
 			num = 0;
-			foreach (Contact item2 in list)
+			foreach (Contact contact in list)
 			{
 				num++;
 				DateTime now = DateTime.UtcNow;
-				Console.Write(StringLookup.Lookup(795553419), num, item2.Name, item2.IsCustomer, item2.IsSupplier);
+				Console.Write(StringLookup.Lookup(795553419), num, contact.Name, contact.IsCustomer, contact.IsSupplier);
 				Console.Write(StringLookup.Lookup(795554123));
-				ExportContactBalances(dbConnection, providerType, repository, item2);
+				ExportContactBalances(dbConnection, providerType, repository, contact);
 				Console.Write(StringLookup.Lookup(795554110));
 				Console.WriteLine(string.Empty);
 				double totalMilliseconds = DateTime.UtcNow.Subtract(now).TotalMilliseconds;
@@ -150,16 +150,14 @@ internal sealed class XeroDataExporter
 		{
 			if (contact.IsCustomer)
 			{
-				decimal? outstanding = contact.Balances.AccountsReceivable.Outstanding;
-				if (outstanding != 0m)
+				if (contact.Balances.AccountsReceivable.Outstanding != 0m)
 				{
 					RunAgedReport(connection, providerType, repository, contact, contact.Balances.AccountsReceivable, new AgedReceivablesByContactReport(contact.ContactID));
 				}
 			}
 			if (contact.IsSupplier)
 			{
-				decimal? outstanding2 = contact.Balances.AccountsPayable.Outstanding;
-				if (outstanding2 != 0m)
+				if (contact.Balances.AccountsPayable.Outstanding != 0m)
 				{
 					RunAgedReport(connection, providerType, repository, contact, contact.Balances.AccountsPayable, new AgedPayablesByContactReport(contact.ContactID));
 				}
@@ -200,9 +198,9 @@ internal sealed class XeroDataExporter
 	private static void ExportAgedReport(DbConnection connection, string providerType, Contact contact, Report report)
 	{
 		string xMLString;
-		int num;
-		string text2;
-		string text;
+		int cellCount;
+		string currency;
+		string unexpectedHeaders;
 		List<string> list;
 		string[] ignoredHeaders = new string[]
 		{
@@ -217,9 +215,9 @@ internal sealed class XeroDataExporter
 			null
 		};
 		list = new List<string>();
-		num = 0;
-		text = string.Empty;
-		text2 = string.Empty;
+		cellCount = 0;
+		unexpectedHeaders = string.Empty;
+		currency = string.Empty;
 		if (report != null)
 		{
 			foreach (ReportRow row in report.Rows)
@@ -233,7 +231,7 @@ internal sealed class XeroDataExporter
 						{
 							list.Add(cell.Value);
 						}
-						num++;
+						cellCount++;
 					}
 					if (list.Count > 0)
 					{
@@ -241,18 +239,18 @@ internal sealed class XeroDataExporter
 						{
 							if (item.Substring(0, 3) != StringLookup.Lookup(795554260) && item.Substring(0, 5) != StringLookup.Lookup(795554062) && item.Substring(0, 4) != StringLookup.Lookup(795554298) && item.Substring(0, 8) != StringLookup.Lookup(795554279))
 							{
-								text += item;
+								unexpectedHeaders += item;
 							}
-							if (num == 9 && item.Substring(0, 5) == StringLookup.Lookup(795554062))
+							if (cellCount == 9 && item.Substring(0, 5) == StringLookup.Lookup(795554062))
 							{
-								text2 = item.Substring(item.Length - 3);
+								currency = item.Substring(item.Length - 3);
 							}
 						}
 					}
 				}
-				if (text.Length > 0)
+				if (unexpectedHeaders.Length > 0)
 				{
-					throw new InvalidOperationException(StringLookup.Lookup(795554237) + text);
+					throw new InvalidOperationException(StringLookup.Lookup(795554237) + unexpectedHeaders);
 				}
 				if (row.RowType == StringLookup.Lookup(795553897) && row.Rows != null)
 				{
@@ -269,7 +267,7 @@ internal sealed class XeroDataExporter
 							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[2].Value);
 							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[3].Value);
 							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[4].Value);
-							if (num == 8)
+							if (cellCount == 8)
 							{
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
@@ -280,7 +278,7 @@ internal sealed class XeroDataExporter
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
 							}
-							else if (num == 13)
+							else if (cellCount == 13)
 							{
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
@@ -291,20 +289,20 @@ internal sealed class XeroDataExporter
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[11].Value);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[12].Value);
 							}
-							else if (num == 9)
+							else if (cellCount == 9)
 							{
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(text2);
+								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(text2);
+								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(text2);
+								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[7].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(text2);
+								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
 								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[8].Value);
 							}
 							else
 							{
-								throw new InvalidOperationException(StringLookup.Lookup(795554641) + num);
+								throw new InvalidOperationException(StringLookup.Lookup(795554641) + cellCount);
 							}
 							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(contact.ContactID);
 							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(contact.Name);
@@ -321,43 +319,43 @@ internal sealed class XeroDataExporter
 	private static void ExportContact(DbConnection connection, string providerType, Contact contact)
 	{
 		string text;
-		string text2 = string.Empty;
-		string text3 = string.Empty;
-		string text4 = string.Empty;
-		string text5 = string.Empty;
-		string text6 = string.Empty;
-		int num = 0;
-		int num2 = 0;
+		string phone1 = string.Empty;
+		string phone2 = string.Empty;
+		string groupName = string.Empty;
+		string bankAccountNumber = string.Empty;
+		string bankAccountName = string.Empty;
+		int salesDueDay = 0;
+		int billsDueDay = 0;
 		foreach (Phone phone in contact.Phones)
 		{
 			if (phone.PhoneType == StringLookup.Lookup(795554598))
 			{
-				text2 = (phone.PhoneCountryCode + StringLookup.Lookup(795585373) + phone.PhoneAreaCode + StringLookup.Lookup(795585373) + phone.PhoneNumber).Trim();
+				phone1 = (phone.PhoneCountryCode + StringLookup.Lookup(795585373) + phone.PhoneAreaCode + StringLookup.Lookup(795585373) + phone.PhoneNumber).Trim();
 			}
 			if (phone.PhoneType == StringLookup.Lookup(795554580))
 			{
-				text3 = (phone.PhoneCountryCode + StringLookup.Lookup(795585373) + phone.PhoneAreaCode + StringLookup.Lookup(795585373) + phone.PhoneNumber).Trim();
+				phone2 = (phone.PhoneCountryCode + StringLookup.Lookup(795585373) + phone.PhoneAreaCode + StringLookup.Lookup(795585373) + phone.PhoneNumber).Trim();
 			}
 		}
 		foreach (ContactGroup contactGroup in contact.ContactGroups)
 		{
-			text4 = contactGroup.Name;
+			groupName = contactGroup.Name;
 			break;
 		}
 		if (contact.BatchPayments != null)
 		{
-			text5 = contact.BatchPayments.BankAccountNumber;
-			text6 = contact.BatchPayments.BankAccountName;
+			bankAccountNumber = contact.BatchPayments.BankAccountNumber;
+			bankAccountName = contact.BatchPayments.BankAccountName;
 		}
 		if (contact.PaymentTerms != null)
 		{
 			if (contact.PaymentTerms.Sales != null)
 			{
-				num = contact.PaymentTerms.Sales.Day;
+				salesDueDay = contact.PaymentTerms.Sales.Day;
 			}
 			if (contact.PaymentTerms.Bills != null)
 			{
-				num2 = contact.PaymentTerms.Bills.Day;
+				billsDueDay = contact.PaymentTerms.Bills.Day;
 			}
 		}
 		text = StringLookup.Lookup(795554590);
@@ -370,11 +368,11 @@ internal sealed class XeroDataExporter
 			StringLookup.Lookup(795555157),
 			Quote(contact.ContactNumber),
 			StringLookup.Lookup(795590507),
-			Quote(text5),
+			Quote(bankAccountNumber),
 			StringLookup.Lookup(795590507),
 			Quote(contact.ContactStatus)
 		});
-		object[] obj = new object[]
+		text = string.Concat(new object[]
 		{
 			text,
 			StringLookup.Lookup(795590507),
@@ -398,13 +396,13 @@ internal sealed class XeroDataExporter
 			StringLookup.Lookup(795590507),
 			Quote(contact.AccountsPayableTaxType),
 			StringLookup.Lookup(795590507),
-			Quote(text6),
+			Quote(bankAccountName),
 			StringLookup.Lookup(795590507),
-			Quote(text2),
+			Quote(phone1),
 			StringLookup.Lookup(795590507),
-			Quote(text3),
+			Quote(phone2),
 			StringLookup.Lookup(795590507),
-			Quote(text4),
+			Quote(groupName),
 			StringLookup.Lookup(795555164),
 			contact.IsSupplier.ToString(),
 			StringLookup.Lookup(795555143),
@@ -412,12 +410,11 @@ internal sealed class XeroDataExporter
 			StringLookup.Lookup(795555157),
 			Quote(contact.DefaultCurrency),
 			StringLookup.Lookup(795555164),
-			num,
+			salesDueDay,
 			StringLookup.Lookup(795555143),
-			num2,
+			billsDueDay,
 			StringLookup.Lookup(795588809)
-		};
-		text = string.Concat(obj);
+		});
 		if (contact.Balances != null)
 		{
 			text = text + StringLookup.Lookup(795590507) + Quote(contact.Balances.AccountsReceivable.Outstanding) + StringLookup.Lookup(795590507) + Quote(contact.Balances.AccountsPayable.Outstanding);
@@ -477,9 +474,9 @@ internal sealed class XeroDataExporter
 		Console.WriteLine(StringLookup.Lookup(795553354));
 		ClearInvoices(connectionString, providerType);
 		Console.WriteLine(StringLookup.Lookup(795555487));
-		var item6 = repository.Invoices.Where(item => item.AmountDue != 0).ToList();
+		var invoices = repository.Invoices.Where(item => item.AmountDue != 0).ToList();
 		Console.WriteLine(StringLookup.Lookup(795556221));
-		foreach (Invoice item3 in item6)
+		foreach (Invoice invoice in invoices)
 		{
 			string text = StringLookup.Lookup(795556161);
 			text += StringLookup.Lookup(795556106);
@@ -487,85 +484,85 @@ internal sealed class XeroDataExporter
 			{
 				text,
 				StringLookup.Lookup(795556094),
-				item3.InvoiceID,
+				invoice.InvoiceID,
 				StringLookup.Lookup(795555157),
-				Quote(item3.InvoiceNumber),
+				Quote(invoice.InvoiceNumber),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Type),
+				Quote(invoice.Type),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Reference)
+				Quote(invoice.Reference)
 			});
 			text = string.Concat(new object[]
 			{
 				text,
 				StringLookup.Lookup(795590507),
-				Quote(item3.AmountDue),
+				Quote(invoice.AmountDue),
 				StringLookup.Lookup(795590507),
-				Quote(item3.AmountPaid),
+				Quote(invoice.AmountPaid),
 				StringLookup.Lookup(795590507),
-				Quote(item3.AmountCredited),
+				Quote(invoice.AmountCredited),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Url),
+				Quote(invoice.Url),
 				StringLookup.Lookup(795590507),
-				Quote(item3.ExternalLinkProviderName),
+				Quote(invoice.ExternalLinkProviderName),
 				StringLookup.Lookup(795590507),
-				Quote(item3.SentToContact),
+				Quote(invoice.SentToContact),
 				StringLookup.Lookup(795555164),
-				item3.HasAttachments,
+				invoice.HasAttachments,
 				StringLookup.Lookup(795555157),
-				Quote(item3.CurrencyRate),
+				Quote(invoice.CurrencyRate),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Contact.ContactID),
+				Quote(invoice.Contact.ContactID),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Contact.Name),
+				Quote(invoice.Contact.Name),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Date),
+				Quote(invoice.Date),
 				StringLookup.Lookup(795590507),
-				Quote(item3.DueDate),
+				Quote(invoice.DueDate),
 				StringLookup.Lookup(795590507),
-				Quote(item3.BrandingThemeID),
+				Quote(invoice.BrandingThemeID),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Status),
+				Quote(invoice.Status),
 				StringLookup.Lookup(795590507),
-				Quote(item3.SubTotal),
+				Quote(invoice.SubTotal),
 				StringLookup.Lookup(795587831),
-				Quote(item3.TotalDiscount),
+				Quote(invoice.TotalDiscount),
 				StringLookup.Lookup(795590507),
-				Quote(item3.TotalTax),
+				Quote(invoice.TotalTax),
 				StringLookup.Lookup(795590507),
-				Quote(item3.Total),
+				Quote(invoice.Total),
 				StringLookup.Lookup(795590507),
-				Quote(item3.CurrencyCode),
+				Quote(invoice.CurrencyCode),
 				StringLookup.Lookup(795590507),
-				Quote(item3.FullyPaidOnDate)
+				Quote(invoice.FullyPaidOnDate)
 			});
 			text += StringLookup.Lookup(795587770);
 			ExecuteCommand(connectionString, text, providerType);
 		}
 		Console.WriteLine(StringLookup.Lookup(795556051));
-		var item7 = repository.CreditNotes.Where(item => item.RemainingCredit != 0m).ToList();
+		var creditNotes = repository.CreditNotes.Where(item => item.RemainingCredit != 0m).ToList();
 		Console.WriteLine(StringLookup.Lookup(795556221));
-		foreach (CreditNote item4 in item7)
+		foreach (CreditNote creditNote in creditNotes)
 		{
-			string text2 = StringLookup.Lookup(795556161);
-			text2 += StringLookup.Lookup(795556021);
-			text2 = string.Concat(new object[]
+			string text = StringLookup.Lookup(795556161);
+			text += StringLookup.Lookup(795556021);
+			text = string.Concat(new object[]
 			{
-				text2,
+				text,
 				StringLookup.Lookup(795556094),
-				item4.CreditNoteID,
+				creditNote.CreditNoteID,
 				StringLookup.Lookup(795555157),
-				Quote(item4.CreditNoteNumber),
+				Quote(creditNote.CreditNoteNumber),
 				StringLookup.Lookup(795590507),
-				Quote(item4.Type),
+				Quote(creditNote.Type),
 				StringLookup.Lookup(795590507),
-				Quote(item4.Reference)
+				Quote(creditNote.Reference)
 			});
-			text2 = string.Concat(new string[]
+			text = string.Concat(new string[]
 			{
-				text2,
+				text,
 				StringLookup.Lookup(795590507),
-				Quote(-1 * item4.RemainingCredit),
+				Quote(-1 * creditNote.RemainingCredit),
 				StringLookup.Lookup(795590507),
 				Quote(StringLookup.Lookup(795555121)),
 				StringLookup.Lookup(795590507),
@@ -575,38 +572,38 @@ internal sealed class XeroDataExporter
 				StringLookup.Lookup(795590507),
 				Quote(string.Empty),
 				StringLookup.Lookup(795590507),
-				Quote(item4.SentToContact),
+				Quote(creditNote.SentToContact),
 				StringLookup.Lookup(795590507),
 				Quote(StringLookup.Lookup(795556774)),
 				StringLookup.Lookup(795590507),
-				Quote(item4.CurrencyRate),
+				Quote(creditNote.CurrencyRate),
 				StringLookup.Lookup(795590507),
-				Quote(item4.Contact.ContactID),
+				Quote(creditNote.Contact.ContactID),
 				StringLookup.Lookup(795590507),
-				Quote(item4.Contact.Name),
+				Quote(creditNote.Contact.Name),
 				StringLookup.Lookup(795590507),
-				Quote(item4.Date),
+				Quote(creditNote.Date),
 				StringLookup.Lookup(795590507),
-				Quote(item4.Date),
+				Quote(creditNote.Date),
 				StringLookup.Lookup(795590507),
-				Quote(item4.BrandingThemeID),
+				Quote(creditNote.BrandingThemeID),
 				StringLookup.Lookup(795590507),
-				Quote(item4.Status),
+				Quote(creditNote.Status),
 				StringLookup.Lookup(795590507),
-				Quote(num * item4.SubTotal),
+				Quote(num * creditNote.SubTotal),
 				StringLookup.Lookup(795587831),
 				Quote(StringLookup.Lookup(795555121)),
 				StringLookup.Lookup(795590507),
-				Quote(num * item4.TotalTax),
+				Quote(num * creditNote.TotalTax),
 				StringLookup.Lookup(795590507),
-				Quote(num * item4.Total),
+				Quote(num * creditNote.Total),
 				StringLookup.Lookup(795590507),
-				Quote(item4.CurrencyCode),
+				Quote(creditNote.CurrencyCode),
 				StringLookup.Lookup(795590507),
-				Quote(item4.FullyPaidOnDate)
+				Quote(creditNote.FullyPaidOnDate)
 			});
-			text2 += StringLookup.Lookup(795587770);
-			ExecuteCommand(connectionString, text2, providerType);
+			text += StringLookup.Lookup(795587770);
+			ExecuteCommand(connectionString, text, providerType);
 		}
 	}
 
@@ -620,12 +617,12 @@ internal sealed class XeroDataExporter
 		Console.WriteLine(StringLookup.Lookup(795553354));
 		ClearCurrencies(connectionString, providerType);
 		Console.WriteLine(StringLookup.Lookup(795556579));
-		var item = repository.Currencies.Where((Currency q) => q.Code != string.Empty).ToList();
+		var currencies = repository.Currencies.Where((Currency q) => q.Code != string.Empty).ToList();
 		Console.WriteLine(StringLookup.Lookup(795556221));
-		foreach (Currency item2 in item)
+		foreach (Currency currency in currencies)
 		{
 			string text = StringLookup.Lookup(795556547);
-			text = string.Concat(text, StringLookup.Lookup(795587787), Quote(item2.Code), StringLookup.Lookup(795590507), Quote(item2.Description));
+			text = string.Concat(text, StringLookup.Lookup(795587787), Quote(currency.Code), StringLookup.Lookup(795590507), Quote(currency.Description));
 			text += StringLookup.Lookup(795587770);
 			ExecuteCommand(connectionString, text, providerType);
 		}
@@ -654,9 +651,9 @@ internal sealed class XeroDataExporter
 		Console.WriteLine(StringLookup.Lookup(795553354));
 		ClearOrganisation(connectionString, providerType);
 		Console.WriteLine(StringLookup.Lookup(795557346));
-		Organisation value = repository.Organisation;
+		Organisation organisation = repository.Organisation;
 		Console.WriteLine(StringLookup.Lookup(795556221));
-		string text = StringLookup.Lookup(795557315) + Quote(value.ShortCode) + StringLookup.Lookup(795590507) + Quote(value.Name) + StringLookup.Lookup(795587770);
+		string text = StringLookup.Lookup(795557315) + Quote(organisation.ShortCode) + StringLookup.Lookup(795590507) + Quote(organisation.Name) + StringLookup.Lookup(795587770);
 		ExecuteCommand(connectionString, text, providerType);
 	}
 
