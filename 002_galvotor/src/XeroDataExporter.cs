@@ -197,7 +197,7 @@ internal sealed class XeroDataExporter
 
 	private static void ExportAgedReport(DbConnection connection, string providerType, Contact contact, Report report)
 	{
-		string xMLString;
+		string commandText;
 		int cellCount;
 		string currency;
 		string unexpectedHeaders;
@@ -259,56 +259,56 @@ internal sealed class XeroDataExporter
 						Console.Write(StringLookup.Lookup(795575008));
 						if (row2.RowType == StringLookup.Lookup(795553879))
 						{
-							xMLString = StringLookup.Lookup(795553857);
-							xMLString += StringLookup.Lookup(795587787);
-							xMLString += Quote(row2.Cells[0].Attributes[0].Value);
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[0].Value);
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[1].Value);
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[2].Value);
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[3].Value);
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[4].Value);
+							commandText = StringLookup.Lookup(795553857);
+							commandText += StringLookup.Lookup(795587787);
+							commandText += Quote(row2.Cells[0].Attributes[0].Value);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[0].Value);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[1].Value);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[2].Value);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[3].Value);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[4].Value);
 							if (cellCount == 8)
 							{
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[7].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(string.Empty);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(string.Empty);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(string.Empty);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(string.Empty);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[7].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(string.Empty);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(string.Empty);
 							}
 							else if (cellCount == 13)
 							{
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[7].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[8].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[9].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[10].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[11].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[12].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[7].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[8].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[9].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[10].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[11].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[12].Value);
 							}
 							else if (cellCount == 9)
 							{
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[7].Value);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(currency);
-								xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(row2.Cells[8].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(currency);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[5].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(currency);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[6].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(currency);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[7].Value);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(currency);
+								commandText = commandText + StringLookup.Lookup(795590507) + Quote(row2.Cells[8].Value);
 							}
 							else
 							{
 								throw new InvalidOperationException(StringLookup.Lookup(795554641) + cellCount);
 							}
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(contact.ContactID);
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(contact.Name);
-							xMLString = xMLString + StringLookup.Lookup(795590507) + Quote(report.ReportType);
-							xMLString += StringLookup.Lookup(795587770);
-							ExecuteCommand(connection, providerType, xMLString);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(contact.ContactID);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(contact.Name);
+							commandText = commandText + StringLookup.Lookup(795590507) + Quote(report.ReportType);
+							commandText += StringLookup.Lookup(795587770);
+							ExecuteCommand(connection, providerType, commandText);
 						}
 					}
 				}
