@@ -241,18 +241,18 @@ internal sealed class ImportService
         {
             vResult.Report(StringLookup.Lookup(795579449));
 
-            var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
-            v_OBB.Name = StringLookup.Lookup(795579412);
+            var v_Binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+            v_Binding.Name = StringLookup.Lookup(795579412);
             // The one-hour send and receive limits allow for large uploads over slow links.
-            v_OBB.SendTimeout = new TimeSpan(1, 0, 0);
-            v_OBB.ReceiveTimeout = new TimeSpan(1, 0, 0);
+            v_Binding.SendTimeout = new TimeSpan(1, 0, 0);
+            v_Binding.ReceiveTimeout = new TimeSpan(1, 0, 0);
 
             var v_Adr = new EndpointAddress(p_EndPointUrl);
 
             vResult.Report(string.Format(StringLookup.Lookup(795579401), v_Adr.ToString()));
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795579625) + v_Adr);
 
-            var v_Serv = new ImportSoapClient(v_OBB, v_Adr);
+            var v_Serv = new ImportSoapClient(v_Binding, v_Adr);
             vResult.Report(StringLookup.Lookup(795579615));
 
             this.ConfigureProxy(v_Serv, p_UseProxy, p_ProxyUrl, p_ProxyUserName, p_ProxyPassword);
@@ -536,15 +536,15 @@ internal sealed class ImportService
                 // The endpoint is read from the service description on each call rather than taken
                 // from the settings.
                 var v_Loc = this.GetBatchServiceUrl(p_ServerId);
-                var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
-                v_OBB.Name = StringLookup.Lookup(795580764);
-                v_OBB.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
-                v_OBB.SendTimeout = new TimeSpan(1, 0, 0);
+                var v_Binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+                v_Binding.Name = StringLookup.Lookup(795580764);
+                v_Binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
+                v_Binding.SendTimeout = new TimeSpan(1, 0, 0);
                 var v_Adr = new EndpointAddress(v_Loc);
 
                 this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580720), v_Loc));
 
-                var serv = new Invoer_mcSoapClient(v_OBB, v_Adr);
+                var serv = new Invoer_mcSoapClient(v_Binding, v_Adr);
 
                 if (v_cert != null)
                 {
