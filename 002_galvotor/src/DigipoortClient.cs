@@ -502,22 +502,22 @@ public sealed class DigipoortClient
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
-            XmlWriter ErrorData = XmlWriter.Create(path + StringLookup.Lookup(795576348), settings);
-            ErrorData.WriteStartDocument();
-            ErrorData.WriteComment(StringLookup.Lookup(795576055));
-            ErrorData.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
-            ErrorData.WriteComment(StringLookup.Lookup(795575998) + version);
+            XmlWriter VersionInfo = XmlWriter.Create(path + StringLookup.Lookup(795576348), settings);
+            VersionInfo.WriteStartDocument();
+            VersionInfo.WriteComment(StringLookup.Lookup(795576055));
+            VersionInfo.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
+            VersionInfo.WriteComment(StringLookup.Lookup(795575998) + version);
 
-            ErrorData.WriteStartElement(StringLookup.Lookup(795576573));
-            ErrorData.WriteStartElement(StringLookup.Lookup(795576636));
-            ErrorData.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576559));
-            ErrorData.WriteElementString(StringLookup.Lookup(795576513), version);
-            ErrorData.WriteElementString(StringLookup.Lookup(795576501), name);
-            ErrorData.WriteEndElement();
-            ErrorData.WriteEndElement();
+            VersionInfo.WriteStartElement(StringLookup.Lookup(795576573));
+            VersionInfo.WriteStartElement(StringLookup.Lookup(795576636));
+            VersionInfo.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576559));
+            VersionInfo.WriteElementString(StringLookup.Lookup(795576513), version);
+            VersionInfo.WriteElementString(StringLookup.Lookup(795576501), name);
+            VersionInfo.WriteEndElement();
+            VersionInfo.WriteEndElement();
 
-            ErrorData.Flush();
-            ErrorData.Close();
+            VersionInfo.Flush();
+            VersionInfo.Close();
         }
         catch (Exception)
         {
@@ -532,27 +532,27 @@ public sealed class DigipoortClient
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
-            XmlWriter LogError = XmlWriter.Create(path + StringLookup.Lookup(795576491), settings);
-            LogError.WriteStartDocument();
-            LogError.WriteComment(StringLookup.Lookup(795576055));
-            LogError.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
-            LogError.WriteComment(StringLookup.Lookup(795575998) + Assembly.GetExecutingAssembly().GetName().Version);
+            XmlWriter CertificateInfo = XmlWriter.Create(path + StringLookup.Lookup(795576491), settings);
+            CertificateInfo.WriteStartDocument();
+            CertificateInfo.WriteComment(StringLookup.Lookup(795576055));
+            CertificateInfo.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
+            CertificateInfo.WriteComment(StringLookup.Lookup(795575998) + Assembly.GetExecutingAssembly().GetName().Version);
 
-            LogError.WriteStartElement(StringLookup.Lookup(795576573));
-            LogError.WriteStartElement(StringLookup.Lookup(795576636));
-            LogError.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576460));
+            CertificateInfo.WriteStartElement(StringLookup.Lookup(795576573));
+            CertificateInfo.WriteStartElement(StringLookup.Lookup(795576636));
+            CertificateInfo.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576460));
 
-            LogError.WriteElementString(StringLookup.Lookup(795577213), notBefore);
-            LogError.WriteElementString(StringLookup.Lookup(795577197), notAfter);
-            LogError.WriteElementString(StringLookup.Lookup(795577179), issuer);
-            LogError.WriteElementString(StringLookup.Lookup(795577162), subject);
-            LogError.WriteElementString(StringLookup.Lookup(795577148), version);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577213), notBefore);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577197), notAfter);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577179), issuer);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577162), subject);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577148), version);
 
-            LogError.WriteEndElement();
-            LogError.WriteEndElement();
+            CertificateInfo.WriteEndElement();
+            CertificateInfo.WriteEndElement();
 
-            LogError.Flush();
-            LogError.Close();
+            CertificateInfo.Flush();
+            CertificateInfo.Close();
         }
         catch (Exception)
         {
@@ -596,40 +596,40 @@ public sealed class DigipoortClient
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
-            XmlWriter SoapRequest = XmlWriter.Create(path, settings);
+            XmlWriter ResultReport = XmlWriter.Create(path, settings);
             try
             {
-                SoapRequest.WriteStartDocument();
-                SoapRequest.WriteComment(StringLookup.Lookup(795577275));
-                SoapRequest.WriteComment(StringLookup.Lookup(795577218) + DateTime.Now.ToString());
-                SoapRequest.WriteComment(StringLookup.Lookup(795576956) + Assembly.GetExecutingAssembly().GetName().Version.ToString());
+                ResultReport.WriteStartDocument();
+                ResultReport.WriteComment(StringLookup.Lookup(795577275));
+                ResultReport.WriteComment(StringLookup.Lookup(795577218) + DateTime.Now.ToString());
+                ResultReport.WriteComment(StringLookup.Lookup(795576956) + Assembly.GetExecutingAssembly().GetName().Version.ToString());
 
-                SoapRequest.WriteStartElement(StringLookup.Lookup(795576926));
+                ResultReport.WriteStartElement(StringLookup.Lookup(795576926));
 
-                SoapRequest.WriteAttributeString(StringLookup.Lookup(795576885), StringLookup.Lookup(795576867));
-                SoapRequest.WriteAttributeString(StringLookup.Lookup(795576877), StringLookup.Lookup(795576860));
-                SoapRequest.WriteAttributeString(StringLookup.Lookup(795576841), reporter.Detail());
-                SoapRequest.WriteElementString(StringLookup.Lookup(795577076), reporter.Report().ToString());
+                ResultReport.WriteAttributeString(StringLookup.Lookup(795576885), StringLookup.Lookup(795576867));
+                ResultReport.WriteAttributeString(StringLookup.Lookup(795576877), StringLookup.Lookup(795576860));
+                ResultReport.WriteAttributeString(StringLookup.Lookup(795576841), reporter.Detail());
+                ResultReport.WriteElementString(StringLookup.Lookup(795577076), reporter.Report().ToString());
                 string stringToSaveInFile = Regex.Replace(reporter.Report().ToString(), StringLookup.Lookup(795577059), StringLookup.Lookup(795575008));
-                SoapRequest.WriteElementString(StringLookup.Lookup(795585256), stringToSaveInFile);
+                ResultReport.WriteElementString(StringLookup.Lookup(795585256), stringToSaveInFile);
                 if (reporter.Message() != null)
                 {
-                    SoapRequest.WriteElementString(StringLookup.Lookup(795585223), reporter.Message());
+                    ResultReport.WriteElementString(StringLookup.Lookup(795585223), reporter.Message());
                 }
                 else
                 {
-                    SoapRequest.WriteElementString(StringLookup.Lookup(795585223), null);
+                    ResultReport.WriteElementString(StringLookup.Lookup(795585223), null);
                 }
-                SoapRequest.WriteEndElement();   // properties
+                ResultReport.WriteEndElement();   // properties
 
-                SoapRequest.Flush();
-                SoapRequest.Close();
+                ResultReport.Flush();
+                ResultReport.Close();
             }
             finally
             {
-                if (SoapRequest != null)
+                if (ResultReport != null)
                 {
-                    SoapRequest.Dispose();
+                    ResultReport.Dispose();
                 }
             }
 
