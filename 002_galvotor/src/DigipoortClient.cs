@@ -220,42 +220,42 @@ public sealed class DigipoortClient
 
     private static int ReadCertificateFile()
     {
-        System.DateTime notbefore;
+        System.DateTime date;
         int dateFieldToReturnInteger;
         ExitCode returnCode = ExitCode.Success;
         try
         {
             string strPrivateKeyPassword = GetCertificatePrivateKeyPassword();
             X509Certificate2 certClient = new X509Certificate2(certificatePrivateKeyPath, strPrivateKeyPassword);
-            notbefore = certClient.NotBefore;
+            date = certClient.NotBefore;
 
-            string dateNotBeforeString = notbefore.ToString();
+            string dateNotBeforeString = date.ToString();
 
-            notbefore = certClient.NotBefore;
-            dateFieldToReturnInteger = notbefore.Day;
+            date = certClient.NotBefore;
+            dateFieldToReturnInteger = date.Day;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotBefore;
-            dateFieldToReturnInteger = notbefore.Month;
+            date = certClient.NotBefore;
+            dateFieldToReturnInteger = date.Month;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotBefore;
-            dateFieldToReturnInteger = notbefore.Year;
+            date = certClient.NotBefore;
+            dateFieldToReturnInteger = date.Year;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotAfter;
-            string dateNotAfterString = notbefore.ToString();
+            date = certClient.NotAfter;
+            string dateNotAfterString = date.ToString();
 
-            notbefore = certClient.NotAfter;
-            dateFieldToReturnInteger = notbefore.Day;
+            date = certClient.NotAfter;
+            dateFieldToReturnInteger = date.Day;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotAfter;
-            dateFieldToReturnInteger = notbefore.Month;
+            date = certClient.NotAfter;
+            dateFieldToReturnInteger = date.Month;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotAfter;
-            dateFieldToReturnInteger = notbefore.Year;
+            date = certClient.NotAfter;
+            dateFieldToReturnInteger = date.Year;
             dateFieldToReturnInteger.ToString();
 
             string IssuerName = certClient.IssuerName.Name;
