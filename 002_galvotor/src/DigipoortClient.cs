@@ -63,7 +63,7 @@ public sealed class DigipoortClient
         {
             Console.WriteLine(StringLookup.Lookup(795576184));
             Console.ReadKey();
-            return 2;
+            return (int)ExitCode.Error;
         }
         for (int i = 0; i < args.Length; i++)
         {
@@ -213,49 +213,49 @@ public sealed class DigipoortClient
     {
         int returnCode = 0;
         string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-        string name = Assembly.GetExecutingAssembly().GetName().Name.ToString();
+        string name = Assembly.GetExecutingAssembly().GetName().Name;
         WriteVersionFile(logFilePath, version, name);
         return returnCode;
     }
 
     private static int ReadCertificateFile()
     {
-        System.DateTime notbefore;
+        System.DateTime date;
         int dateFieldToReturnInteger;
         ExitCode returnCode = ExitCode.Success;
         try
         {
             string strPrivateKeyPassword = GetCertificatePrivateKeyPassword();
             X509Certificate2 certClient = new X509Certificate2(certificatePrivateKeyPath, strPrivateKeyPassword);
-            notbefore = certClient.NotBefore;
+            date = certClient.NotBefore;
 
-            string dateNotBeforeString = notbefore.ToString();
+            string dateNotBeforeString = date.ToString();
 
-            notbefore = certClient.NotBefore;
-            dateFieldToReturnInteger = notbefore.Day;
+            date = certClient.NotBefore;
+            dateFieldToReturnInteger = date.Day;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotBefore;
-            dateFieldToReturnInteger = notbefore.Month;
+            date = certClient.NotBefore;
+            dateFieldToReturnInteger = date.Month;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotBefore;
-            dateFieldToReturnInteger = notbefore.Year;
+            date = certClient.NotBefore;
+            dateFieldToReturnInteger = date.Year;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotAfter;
-            string dateNotAfterString = notbefore.ToString();
+            date = certClient.NotAfter;
+            string dateNotAfterString = date.ToString();
 
-            notbefore = certClient.NotAfter;
-            dateFieldToReturnInteger = notbefore.Day;
+            date = certClient.NotAfter;
+            dateFieldToReturnInteger = date.Day;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotAfter;
-            dateFieldToReturnInteger = notbefore.Month;
+            date = certClient.NotAfter;
+            dateFieldToReturnInteger = date.Month;
             dateFieldToReturnInteger.ToString();
 
-            notbefore = certClient.NotAfter;
-            dateFieldToReturnInteger = notbefore.Year;
+            date = certClient.NotAfter;
+            dateFieldToReturnInteger = date.Year;
             dateFieldToReturnInteger.ToString();
 
             string IssuerName = certClient.IssuerName.Name;
@@ -496,28 +496,28 @@ public sealed class DigipoortClient
         return true;
     }
 
-    private static bool WriteVersionFile(string path, string version, string configValue)
+    private static bool WriteVersionFile(string path, string version, string name)
     {
         try
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
-            XmlWriter ErrorData = XmlWriter.Create(path + StringLookup.Lookup(795576348), settings);
-            ErrorData.WriteStartDocument();
-            ErrorData.WriteComment(StringLookup.Lookup(795576055));
-            ErrorData.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
-            ErrorData.WriteComment(StringLookup.Lookup(795575998) + version);
+            XmlWriter VersionInfo = XmlWriter.Create(path + StringLookup.Lookup(795576348), settings);
+            VersionInfo.WriteStartDocument();
+            VersionInfo.WriteComment(StringLookup.Lookup(795576055));
+            VersionInfo.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
+            VersionInfo.WriteComment(StringLookup.Lookup(795575998) + version);
 
-            ErrorData.WriteStartElement(StringLookup.Lookup(795576573));
-            ErrorData.WriteStartElement(StringLookup.Lookup(795576636));
-            ErrorData.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576559));
-            ErrorData.WriteElementString(StringLookup.Lookup(795576513), version);
-            ErrorData.WriteElementString(StringLookup.Lookup(795576501), configValue);
-            ErrorData.WriteEndElement();
-            ErrorData.WriteEndElement();
+            VersionInfo.WriteStartElement(StringLookup.Lookup(795576573));
+            VersionInfo.WriteStartElement(StringLookup.Lookup(795576636));
+            VersionInfo.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576559));
+            VersionInfo.WriteElementString(StringLookup.Lookup(795576513), version);
+            VersionInfo.WriteElementString(StringLookup.Lookup(795576501), name);
+            VersionInfo.WriteEndElement();
+            VersionInfo.WriteEndElement();
 
-            ErrorData.Flush();
-            ErrorData.Close();
+            VersionInfo.Flush();
+            VersionInfo.Close();
         }
         catch (Exception)
         {
@@ -532,27 +532,27 @@ public sealed class DigipoortClient
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
-            XmlWriter LogError = XmlWriter.Create(path + StringLookup.Lookup(795576491), settings);
-            LogError.WriteStartDocument();
-            LogError.WriteComment(StringLookup.Lookup(795576055));
-            LogError.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
-            LogError.WriteComment(StringLookup.Lookup(795575998) + Assembly.GetExecutingAssembly().GetName().Version);
+            XmlWriter CertificateInfo = XmlWriter.Create(path + StringLookup.Lookup(795576491), settings);
+            CertificateInfo.WriteStartDocument();
+            CertificateInfo.WriteComment(StringLookup.Lookup(795576055));
+            CertificateInfo.WriteComment(StringLookup.Lookup(795576005) + DateTime.Now.ToString());
+            CertificateInfo.WriteComment(StringLookup.Lookup(795575998) + Assembly.GetExecutingAssembly().GetName().Version);
 
-            LogError.WriteStartElement(StringLookup.Lookup(795576573));
-            LogError.WriteStartElement(StringLookup.Lookup(795576636));
-            LogError.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576460));
+            CertificateInfo.WriteStartElement(StringLookup.Lookup(795576573));
+            CertificateInfo.WriteStartElement(StringLookup.Lookup(795576636));
+            CertificateInfo.WriteAttributeString(StringLookup.Lookup(795585200), StringLookup.Lookup(795576460));
 
-            LogError.WriteElementString(StringLookup.Lookup(795577213), notBefore);
-            LogError.WriteElementString(StringLookup.Lookup(795577197), notAfter);
-            LogError.WriteElementString(StringLookup.Lookup(795577179), issuer);
-            LogError.WriteElementString(StringLookup.Lookup(795577162), subject);
-            LogError.WriteElementString(StringLookup.Lookup(795577148), version);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577213), notBefore);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577197), notAfter);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577179), issuer);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577162), subject);
+            CertificateInfo.WriteElementString(StringLookup.Lookup(795577148), version);
 
-            LogError.WriteEndElement();
-            LogError.WriteEndElement();
+            CertificateInfo.WriteEndElement();
+            CertificateInfo.WriteEndElement();
 
-            LogError.Flush();
-            LogError.Close();
+            CertificateInfo.Flush();
+            CertificateInfo.Close();
         }
         catch (Exception)
         {
@@ -561,7 +561,7 @@ public sealed class DigipoortClient
         return true;
     }
 
-    private static bool WriteMessageFile(string path, string errorlevel, string configValue)
+    private static bool WriteMessageFile(string path, string errorlevel, string message)
     {
         try
         {
@@ -576,7 +576,7 @@ public sealed class DigipoortClient
             messagecontext.WriteStartElement(StringLookup.Lookup(795577326));
             messagecontext.WriteStartElement(StringLookup.Lookup(795575130));
             messagecontext.WriteAttributeString(StringLookup.Lookup(795577309), errorlevel);
-            messagecontext.WriteElementString(StringLookup.Lookup(795577286), configValue);
+            messagecontext.WriteElementString(StringLookup.Lookup(795577286), message);
             messagecontext.WriteEndElement();   // Message
             messagecontext.WriteEndElement();   // Messages
 
@@ -596,40 +596,40 @@ public sealed class DigipoortClient
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
-            XmlWriter SoapRequest = XmlWriter.Create(path, settings);
+            XmlWriter ResultReport = XmlWriter.Create(path, settings);
             try
             {
-                SoapRequest.WriteStartDocument();
-                SoapRequest.WriteComment(StringLookup.Lookup(795577275));
-                SoapRequest.WriteComment(StringLookup.Lookup(795577218) + DateTime.Now.ToString());
-                SoapRequest.WriteComment(StringLookup.Lookup(795576956) + Assembly.GetExecutingAssembly().GetName().Version.ToString());
+                ResultReport.WriteStartDocument();
+                ResultReport.WriteComment(StringLookup.Lookup(795577275));
+                ResultReport.WriteComment(StringLookup.Lookup(795577218) + DateTime.Now.ToString());
+                ResultReport.WriteComment(StringLookup.Lookup(795576956) + Assembly.GetExecutingAssembly().GetName().Version.ToString());
 
-                SoapRequest.WriteStartElement(StringLookup.Lookup(795576926));
+                ResultReport.WriteStartElement(StringLookup.Lookup(795576926));
 
-                SoapRequest.WriteAttributeString(StringLookup.Lookup(795576885), StringLookup.Lookup(795576867));
-                SoapRequest.WriteAttributeString(StringLookup.Lookup(795576877), StringLookup.Lookup(795576860));
-                SoapRequest.WriteAttributeString(StringLookup.Lookup(795576841), reporter.Detail());
-                SoapRequest.WriteElementString(StringLookup.Lookup(795577076), reporter.Report().ToString());
+                ResultReport.WriteAttributeString(StringLookup.Lookup(795576885), StringLookup.Lookup(795576867));
+                ResultReport.WriteAttributeString(StringLookup.Lookup(795576877), StringLookup.Lookup(795576860));
+                ResultReport.WriteAttributeString(StringLookup.Lookup(795576841), reporter.Detail());
+                ResultReport.WriteElementString(StringLookup.Lookup(795577076), reporter.Report().ToString());
                 string stringToSaveInFile = Regex.Replace(reporter.Report().ToString(), StringLookup.Lookup(795577059), StringLookup.Lookup(795575008));
-                SoapRequest.WriteElementString(StringLookup.Lookup(795585256), stringToSaveInFile);
+                ResultReport.WriteElementString(StringLookup.Lookup(795585256), stringToSaveInFile);
                 if (reporter.Message() != null)
                 {
-                    SoapRequest.WriteElementString(StringLookup.Lookup(795585223), reporter.Message());
+                    ResultReport.WriteElementString(StringLookup.Lookup(795585223), reporter.Message());
                 }
                 else
                 {
-                    SoapRequest.WriteElementString(StringLookup.Lookup(795585223), null);
+                    ResultReport.WriteElementString(StringLookup.Lookup(795585223), null);
                 }
-                SoapRequest.WriteEndElement();   // properties
+                ResultReport.WriteEndElement();   // properties
 
-                SoapRequest.Flush();
-                SoapRequest.Close();
+                ResultReport.Flush();
+                ResultReport.Close();
             }
             finally
             {
-                if (SoapRequest != null)
+                if (ResultReport != null)
                 {
-                    SoapRequest.Dispose();
+                    ResultReport.Dispose();
                 }
             }
 
@@ -705,8 +705,8 @@ public sealed class DigipoortClient
         HttpsTransportBindingElement httpsTransport = new HttpsTransportBindingElement();
         httpsTransport.RequireClientCertificate = true;
         httpsTransport.AuthenticationScheme = System.Net.AuthenticationSchemes.Anonymous;
-        httpsTransport.MaxReceivedMessageSize = 2147483647;
-        httpsTransport.MaxBufferSize = 2147483647;
+        httpsTransport.MaxReceivedMessageSize = int.MaxValue;
+        httpsTransport.MaxBufferSize = int.MaxValue;
         logger.Log(tag, StringLookup.Lookup(795577403));
         logger.Log(tag, StringLookup.Lookup(795577588));
 
@@ -757,13 +757,13 @@ public sealed class DigipoortClient
                 StatusInformatie.StatusinformatieService_V1_2 service = channelFactory.CreateChannel();
 
                 StatusInformatie.getStatussenProcesRequest1 request = new StatusInformatie.getStatussenProcesRequest1();
-                StatusInformatie.getStatussenProcesRequest request2 = new StatusInformatie.getStatussenProcesRequest();
+                StatusInformatie.getStatussenProcesRequest statusRequest = new StatusInformatie.getStatussenProcesRequest();
                 logger.Log(tag, StringLookup.Lookup(795577946));
 
-                request2.kenmerk = reference;
-                request2.autorisatieAdres = StringLookup.Lookup(795576986);
+                statusRequest.kenmerk = reference;
+                statusRequest.autorisatieAdres = StringLookup.Lookup(795576986);
                 logger.Log(tag, StringLookup.Lookup(795577909));
-                request.getStatussenProcesRequest = request2;
+                request.getStatussenProcesRequest = statusRequest;
                 logger.Log(tag, StringLookup.Lookup(795577876));
 
                 try

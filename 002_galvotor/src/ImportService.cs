@@ -11,7 +11,7 @@ using System.Xml;
 
 internal sealed class ImportService
 {
-    private string _strAppPath;
+    private string _strLogPath;
 
     internal FileLogger Log = new FileLogger(false, string.Empty, string.Empty);
 
@@ -19,21 +19,21 @@ internal sealed class ImportService
     {
     }
 
-    internal string GetImportPath()
+    internal string GetLogPath()
     {
-        return this._strAppPath;
+        return this._strLogPath;
     }
 
-    internal void SetImportPath(string p_Path)
+    internal void SetLogPath(string p_Path)
     {
-        this._strAppPath = p_Path;
+        this._strLogPath = p_Path;
     }
 
     /// <summary>
     /// De kern van het proces.
     /// De xml bevat de configuratie; op basis van het documenttype wordt de activiteit uitgevoerd.
     /// </summary>
-    public IStatusReporter RunImport(string p_XML, string p_Outgoing, string[] p_OrgFile)
+    public IStatusReporter RunImport(string p_XML, string p_Action, string[] p_Args)
     {
         IStatusReporter Result = new AlertMessage();
 
@@ -43,7 +43,7 @@ internal sealed class ImportService
 
             // The log path is derived from the settings file path, so every run writes its log
             // next to the XML that drives it.
-            this.SetImportPath(p_XML + StringLookup.Lookup(795579334));
+            this.SetLogPath(p_XML + StringLookup.Lookup(795579334));
 
             string v_strDocType = string.Empty;
 
@@ -52,11 +52,11 @@ internal sealed class ImportService
             Result.Report(Outcome.error);
             Result.Report(StringLookup.Lookup(795579315));
 
-            // The logger from the field initialiser is kept when the import path is empty, so
+            // The logger from the field initialiser is kept when the log path is empty, so
             // later Log calls always have a target.
-            if (this.GetImportPath() != string.Empty)
+            if (this.GetLogPath() != string.Empty)
             {
-                this.Log = new FileLogger(true, string.Empty, GetImportPath());
+                this.Log = new FileLogger(true, string.Empty, GetLogPath());
             }
 
             XmlTextReader v_XmlReader = new XmlTextReader(p_XML);
@@ -85,7 +85,7 @@ internal sealed class ImportService
             }
             else if (v_strDocType == StringLookup.Lookup(795579007))
             {
-                Result = this.RunDirectImport(v_Config);
+                Result = this.RunDirectoryListing(v_Config);
             }
             else if (v_strDocType == StringLookup.Lookup(795578967))
             {
@@ -110,34 +110,34 @@ internal sealed class ImportService
             else if (v_strDocType == StringLookup.Lookup(795579091))
             {
                 // The using block disposes the handler even when BuildResult throws.
-                using (DebtorExporter v_receipt = new DebtorExporter(v_Config))
+                using (DebtorExporter v_Exporter = new DebtorExporter(v_Config))
                 {
-                    Result = v_receipt.BuildResult();
+                    Result = v_Exporter.BuildResult();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579083))
             {
-                using (ListImporter v_regio = new ListImporter(v_Config))
+                using (ListImporter v_Importer = new ListImporter(v_Config))
                 {
-                    Result = v_regio.Import();
+                    Result = v_Importer.Import();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579051))
             {
-                Result = this.RunProcessImport(v_Config);
+                Result = this.RunFileCrc(v_Config);
             }
             else if (v_strDocType == StringLookup.Lookup(795579034))
             {
-                using (SapQueryExporter v_multiple = new SapQueryExporter(v_Config))
+                using (SapQueryExporter v_Exporter = new SapQueryExporter(v_Config))
                 {
-                    Result = v_multiple.RunConnectionTest();
+                    Result = v_Exporter.RunConnectionTest();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579762))
             {
-                using (FileSubmitter v_Toegang = new FileSubmitter(v_Config, this.Log))
+                using (FileSubmitter v_Submitter = new FileSubmitter(v_Config, this.Log))
                 {
-                    Result = v_Toegang.SubmitFiles();
+                    Result = v_Submitter.SubmitFiles();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579730))
@@ -151,9 +151,9 @@ internal sealed class ImportService
             else if (v_strDocType == StringLookup.Lookup(795579651))
             {
                 this.Log.Log(StringLookup.Lookup(795584407), string.Concat(StringLookup.Lookup(795579872), v_strDocType));
-                using (InsideBusinessConnectSubmitter v_registratie = new InsideBusinessConnectSubmitter(v_Config, this.Log))
+                using (InsideBusinessConnectSubmitter v_Submitter = new InsideBusinessConnectSubmitter(v_Config, this.Log))
                 {
-                    Result = v_registratie.Submit();
+                    Result = v_Submitter.Submit();
                 }
             }
             else
@@ -197,37 +197,37 @@ internal sealed class ImportService
         // the upload starts.
         string v_strEndPointUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586870)).FirstChild.Value;
 
-        string v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
-        string v_strProxyDomain = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
+        string v_strUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
+        string v_strPassword = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
 
-        string v_strSoapActionUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579503)).FirstChild.Value;
+        string v_strAdministrationCode = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579503)).FirstChild.Value;
         string v_strOutbPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579465)).FirstChild.Value;
 
-        string v_strLocalIP = string.Empty;
-        string v_strNicIP = string.Empty;
+        string v_strProxyUrl = string.Empty;
         string v_strProxyUserName = string.Empty;
-        bool v_boolProxyIP = false;
+        string v_strProxyPassword = string.Empty;
+        bool v_boolUseProxy = false;
 
         // The proxy settings are optional. The first missing one stops the reads, and the rest
         // keep their empty or false defaults.
         try
         {
-            v_boolProxyIP = (v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586674)).FirstChild.Value == StringLookup.Lookup(795586661));
-            v_strLocalIP = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586670)).FirstChild.Value;
-            v_strNicIP = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586629)).FirstChild.Value;
-            v_strProxyUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586619)).FirstChild.Value;
+            v_boolUseProxy = (v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586674)).FirstChild.Value == StringLookup.Lookup(795586661));
+            v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586670)).FirstChild.Value;
+            v_strProxyUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586629)).FirstChild.Value;
+            v_strProxyPassword = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795586619)).FirstChild.Value;
         }
         catch (Exception)
         {
         }
 
-        return this.UploadTrustItFile(v_strEndPointUrl, v_strProxyUrl, v_strProxyDomain, v_strSoapActionUrl, v_strOutbPath, v_boolProxyIP, v_strLocalIP, v_strNicIP, v_strProxyUserName);
+        return this.UploadTrustItFile(v_strEndPointUrl, v_strUserName, v_strPassword, v_strAdministrationCode, v_strOutbPath, v_boolUseProxy, v_strProxyUrl, v_strProxyUserName, v_strProxyPassword);
     }
 
     /// <summary>
     /// Algemeen - Het uploaden van een bestand.
     /// </summary>
-    public IStatusReporter UploadTrustItFile(string p_EndPointUrl, string p_ProxyUrl, string p_ProxyDomain, string p_SoapActionUrl, string p_Outgoing, bool p_ProxyIP, string p_NicIP, string p_ProxyUserName, string p_LocalIP)
+    public IStatusReporter UploadTrustItFile(string p_EndPointUrl, string p_UserName, string p_Password, string p_AdministrationCode, string p_Outgoing, bool p_UseProxy, string p_ProxyUrl, string p_ProxyUserName, string p_ProxyPassword)
     {
 
         IStatusReporter vResult = new AlertMessage();
@@ -235,38 +235,38 @@ internal sealed class ImportService
         // returns.
         vResult.Detail(StringLookup.Lookup(795579292));
 
-        string outBoundFilePath = string.Empty;
+        string outBoundContent = string.Empty;
 
         try
         {
             vResult.Report(StringLookup.Lookup(795579449));
 
-            var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
-            v_OBB.Name = StringLookup.Lookup(795579412);
+            var v_Binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+            v_Binding.Name = StringLookup.Lookup(795579412);
             // The one-hour send and receive limits allow for large uploads over slow links.
-            v_OBB.SendTimeout = new TimeSpan(1, 0, 0);
-            v_OBB.ReceiveTimeout = new TimeSpan(1, 0, 0);
+            v_Binding.SendTimeout = new TimeSpan(1, 0, 0);
+            v_Binding.ReceiveTimeout = new TimeSpan(1, 0, 0);
 
             var v_Adr = new EndpointAddress(p_EndPointUrl);
 
             vResult.Report(string.Format(StringLookup.Lookup(795579401), v_Adr.ToString()));
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795579625) + v_Adr);
 
-            var v_Serv = new ImportSoapClient(v_OBB, v_Adr);
+            var v_Serv = new ImportSoapClient(v_Binding, v_Adr);
             vResult.Report(StringLookup.Lookup(795579615));
 
-            this.ConfigureProxy(v_Serv, p_ProxyIP, p_NicIP, p_ProxyUserName, p_LocalIP);
+            this.ConfigureProxy(v_Serv, p_UseProxy, p_ProxyUrl, p_ProxyUserName, p_ProxyPassword);
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795579577) + p_Outgoing);
             vResult.Report(string.Format(StringLookup.Lookup(795579536), p_Outgoing));
 
             // The whole file is read into memory as text, and that text is what gets sent.
-            outBoundFilePath = File.ReadAllText(p_Outgoing);
+            outBoundContent = File.ReadAllText(p_Outgoing);
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580277) + p_Outgoing);
             vResult.Report(string.Format(StringLookup.Lookup(795580260), p_Outgoing));
 
-            v_Serv.Upload(p_ProxyUrl, p_ProxyDomain, p_SoapActionUrl, outBoundFilePath);
+            v_Serv.Upload(p_UserName, p_Password, p_AdministrationCode, outBoundContent);
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795587546));
             vResult.Report(StringLookup.Lookup(795580235));
@@ -293,10 +293,10 @@ internal sealed class ImportService
     /// <summary>
     /// Outbound: Setten proxy connectiviteit.
     /// </summary>
-    private void ConfigureProxy<TChannel>(ClientBase<TChannel> client, bool p_ProxyIP, string p_Url, string p_LocalIP, string p_Password) where TChannel : class
+    private void ConfigureProxy<TChannel>(ClientBase<TChannel> client, bool p_UseProxy, string p_ProxyUrl, string p_UserName, string p_Password) where TChannel : class
     {
         // Without the proxy flag, the binding stays as created, using the system default proxy.
-        if (!p_ProxyIP)
+        if (!p_UseProxy)
         {
             return;
         }
@@ -310,7 +310,7 @@ internal sealed class ImportService
         }
 
         // This throws UriFormatException when the value is empty or not an absolute URI.
-        basicHttp.ProxyAddress = new Uri(p_Url);
+        basicHttp.ProxyAddress = new Uri(p_ProxyUrl);
         basicHttp.UseDefaultWebProxy = false;
         basicHttp.Security.Mode = BasicHttpSecurityMode.Transport;
         basicHttp.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
@@ -321,7 +321,7 @@ internal sealed class ImportService
             return;
         }
 
-        client.ClientCredentials.UserName.UserName = p_LocalIP;
+        client.ClientCredentials.UserName.UserName = p_UserName;
         client.ClientCredentials.UserName.Password = p_Password;
     }
 
@@ -354,13 +354,13 @@ internal sealed class ImportService
 
             string v_strXMLPath = StringLookup.Lookup(795580171);
 
-            ImportRequest2 v_VtvAanvraag = new ImportRequest2();
-            v_VtvAanvraag.SetUrl(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
-            v_VtvAanvraag.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
-            v_VtvAanvraag.SetPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
-            v_VtvAanvraag.SetReference(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
+            FtpClient v_Ftp = new FtpClient();
+            v_Ftp.Address(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
+            v_Ftp.Username(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_Ftp.Password(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_Ftp.Thumbprint(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
 
-            v_VtvAanvraag.logger = this.Log;
+            v_Ftp.Logger = this.Log;
 
             XmlNodeList v_NodesLst = v_Config.SelectNodes(v_strXMLPath + StringLookup.Lookup(795580357));
             v_intEntryCount = v_NodesLst.Count;
@@ -371,14 +371,14 @@ internal sealed class ImportService
             // failed.
             foreach (XmlNode v_NodeEntry in v_NodesLst)
             {
-                string v_strWerkLocatie = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
-                string v_strMachtigen = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
+                string v_strSource = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
+                string v_strTarget = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
 
                 v_boolResult = false;
 
-                v_boolResult = v_VtvAanvraag.SendRequest(v_strWerkLocatie, v_strMachtigen);
+                v_boolResult = v_Ftp.UploadFile(v_strSource, v_strTarget);
 
-                Result.Report(Result.Report() + v_intCount + StringLookup.Lookup(795579801) + v_VtvAanvraag.GetLastMessage() + Environment.NewLine);
+                Result.Report(Result.Report() + v_intCount + StringLookup.Lookup(795579801) + v_Ftp.LastStatus() + Environment.NewLine);
 
                 if (v_boolResult)
                 {
@@ -406,8 +406,8 @@ internal sealed class ImportService
                 }
             }
 
-            // The reference is reported even when some entries failed.
-            Result.Message(StringLookup.Lookup(795580028) + v_VtvAanvraag.GetReference());
+            // The thumbprint is reported even when some entries failed.
+            Result.Message(StringLookup.Lookup(795580028) + v_Ftp.Thumbprint());
 
             this.Log.Log(StringLookup.Lookup(795584407), StringLookup.Lookup(795580013) + v_intSendCount + StringLookup.Lookup(795579997) + v_intEntryCount);
         }
@@ -424,7 +424,7 @@ internal sealed class ImportService
     /// <summary>
     /// Outbound: Digipoort check vtv aanvraag status.
     /// </summary>
-    public IStatusReporter RunDirectImport(XmlDocument v_Config)
+    public IStatusReporter RunDirectoryListing(XmlDocument v_Config)
     {
 
         IStatusReporter Result = new AlertMessage();
@@ -436,25 +436,25 @@ internal sealed class ImportService
 
         try
         {
-            ImportRequest2 v_VtvAanvraag;
+            FtpClient v_Ftp;
 
             string v_strXMLPath = StringLookup.Lookup(795579974);
 
-            v_VtvAanvraag = new ImportRequest2();
-            v_VtvAanvraag.SetUrl(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
-            v_VtvAanvraag.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
-            v_VtvAanvraag.SetPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
-            v_VtvAanvraag.SetReference(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
+            v_Ftp = new FtpClient();
+            v_Ftp.Address(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580392)));
+            v_Ftp.Username(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_Ftp.Password(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_Ftp.Thumbprint(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795580372)));
 
-            v_VtvAanvraag.logger = this.Log;
+            v_Ftp.Logger = this.Log;
 
-            string v_strResult1 = v_VtvAanvraag.CheckStatus();
+            string v_strListing = v_Ftp.ListCurrentDirectory();
 
             // Ok means the status call returned. The returned text is appended for the caller to
             // read.
             Result.Report(Outcome.Ok);
-            Result.Message(StringLookup.Lookup(795580028) + v_VtvAanvraag.GetReference());
-            Result.Report(Result.Report() + v_strResult1);
+            Result.Message(StringLookup.Lookup(795580028) + v_Ftp.Thumbprint());
+            Result.Report(Result.Report() + v_strListing);
         }
         catch (Exception ex)
         {
@@ -473,24 +473,24 @@ internal sealed class ImportService
     {
         string v_strXMLPath = StringLookup.Lookup(795579948);
 
-        string v_strProxyUrl = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
-        string v_strProxyDomain = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
+        string v_strUserName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795579519)).FirstChild.Value;
+        string v_strPassword = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795589305)).FirstChild.Value;
 
-        string v_strSyncURL = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580146)).FirstChild.Value;
-        string v_strCertPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580139)).FirstChild.Value;
-        string v_strPath = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580096)).FirstChild.Value;
-        // int.Parse throws on a missing or non-numeric port. This runs before any logging or
+        string v_strCertificateName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580146)).FirstChild.Value;
+        string v_strExportDirectory = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580139)).FirstChild.Value;
+        string v_strBatchName = v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580096)).FirstChild.Value;
+        // int.Parse throws on a missing or non-numeric server id. This runs before any logging or
         // connection.
-        int v_intProxyPort = int.Parse(v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580083)).FirstChild.Value);
+        int v_intServerId = int.Parse(v_Config.SelectSingleNode(v_strXMLPath + StringLookup.Lookup(795580083)).FirstChild.Value);
 
-        return this.SendCertificateBatch(v_strProxyUrl, v_strProxyDomain, v_strSyncURL, v_strCertPath, v_strPath, v_intProxyPort);
+        return this.SendCertificateBatch(v_strUserName, v_strPassword, v_strCertificateName, v_strExportDirectory, v_strBatchName, v_intServerId);
 
     }
 
     /// <summary>
     /// Algemeen - aanvragen inknipsels.
     /// </summary>
-    public IStatusReporter SendCertificateBatch(string p_ProxyUrl, string p_ProxyDomain, string p_SyncURL, string p_CertPath, string p_Path, int p_ProxyPort)
+    public IStatusReporter SendCertificateBatch(string p_UserName, string p_Password, string p_CertificateName, string p_ExportDirectory, string p_BatchName, int p_ServerId)
     {
 
         IStatusReporter Result = new AlertMessage();
@@ -502,12 +502,12 @@ internal sealed class ImportService
 
         // When the directory is missing, nothing is sent and the reporter's default status is
         // returned.
-        if (Directory.Exists(p_CertPath))
+        if (Directory.Exists(p_ExportDirectory))
         {
 
             X509Certificate2 v_cert;
-            string v_strWebResult;
-            XmlNode NWR;
+            string v_strContent;
+            XmlNode v_Response;
 
             var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
@@ -516,10 +516,10 @@ internal sealed class ImportService
 
             try
             {
-                this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580079), p_SyncURL));
+                this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580079), p_CertificateName));
                 // Only valid certificates match. With none found, indexing [0] throws, and the
                 // catch turns that into an error result.
-                v_cert = store.Certificates.Find(X509FindType.FindBySubjectName, p_SyncURL, true)[0];
+                v_cert = store.Certificates.Find(X509FindType.FindBySubjectName, p_CertificateName, true)[0];
                 this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580034), v_cert.NotAfter.ToString()));
             }
             catch
@@ -535,16 +535,16 @@ internal sealed class ImportService
 
                 // The endpoint is read from the service description on each call rather than taken
                 // from the settings.
-                var v_Loc = this.GetBatchServiceUrl(p_ProxyPort);
-                var v_OBB = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
-                v_OBB.Name = StringLookup.Lookup(795580764);
-                v_OBB.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
-                v_OBB.SendTimeout = new TimeSpan(1, 0, 0);
+                var v_Loc = this.GetBatchServiceUrl(p_ServerId);
+                var v_Binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+                v_Binding.Name = StringLookup.Lookup(795580764);
+                v_Binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
+                v_Binding.SendTimeout = new TimeSpan(1, 0, 0);
                 var v_Adr = new EndpointAddress(v_Loc);
 
                 this.Log.Log(StringLookup.Lookup(795578967), string.Format(StringLookup.Lookup(795580720), v_Loc));
 
-                var serv = new Invoer_mcSoapClient(v_OBB, v_Adr);
+                var serv = new Invoer_mcSoapClient(v_Binding, v_Adr);
 
                 if (v_cert != null)
                 {
@@ -553,36 +553,36 @@ internal sealed class ImportService
 
                 // Files are sent in the order Directory.GetFiles returns them, which is not
                 // guaranteed to be sorted.
-                string[] vWerkLocaties = Directory.GetFiles(p_CertPath, StringLookup.Lookup(795580692));
-                int vCount = vWerkLocaties.Count();
+                string[] vFiles = Directory.GetFiles(p_ExportDirectory, StringLookup.Lookup(795580692));
+                int vCount = vFiles.Count();
                 this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580686) + vCount.ToString());
 
-                NWR = null;
-                v_strWebResult = null;
+                v_Response = null;
+                v_strContent = null;
 
                 this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580905));
 
-                foreach (var file in vWerkLocaties)
+                foreach (var file in vFiles)
                 {
                     try
                     {
-                        v_strWebResult = File.ReadAllText(file);
-                        NWR = serv.XMLBatchReceive(p_ProxyUrl, p_ProxyDomain, p_Path, v_strWebResult);
+                        v_strContent = File.ReadAllText(file);
+                        v_Response = serv.XMLBatchReceive(p_UserName, p_Password, p_BatchName, v_strContent);
 
                         // Any child node in the response counts as a rejection. Processing stops
                         // there, and files sent before it stay sent.
-                        if (NWR.ChildNodes.Count > 0)
+                        if (v_Response.ChildNodes.Count > 0)
                         {
-                            string p_strWR = string.Empty;
+                            string v_strResponse = string.Empty;
 
-                            foreach (XmlNode v_Node in NWR.ChildNodes)
+                            foreach (XmlNode v_Node in v_Response.ChildNodes)
                             {
-                                p_strWR = string.Concat(p_strWR, v_Node.OuterXml, StringLookup.Lookup(795580864));
+                                v_strResponse = string.Concat(v_strResponse, v_Node.OuterXml, StringLookup.Lookup(795580864));
                             }
 
-                            Result.Report(p_strWR);
+                            Result.Report(v_strResponse);
                             v_boolError = true;
-                            this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580875) + p_strWR);
+                            this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580875) + v_strResponse);
 
                             Result.Report(Outcome.error);
                             break;
@@ -611,7 +611,7 @@ internal sealed class ImportService
                 this.Log.Log(StringLookup.Lookup(795578967), StringLookup.Lookup(795580522));
                 Result.Report(StringLookup.Lookup(795580235));
 
-                Result.Message(p_ProxyUrl);
+                Result.Message(p_UserName);
                 Result.Report(Outcome.Ok);
             }
         }
@@ -622,13 +622,13 @@ internal sealed class ImportService
     /// <summary>
     /// Outbound: ophalen url van de batch service.
     /// </summary>
-    private string GetBatchServiceUrl(int p_ProxyPort)
+    private string GetBatchServiceUrl(int p_ServerId)
     {
-        // The WSDL address is built around the configured port, and the document is fetched and
+        // The WSDL address is built around the configured server id, and the document is fetched and
         // parsed on each call.
-        string vResult = StringLookup.Lookup(795580500) + p_ProxyPort + StringLookup.Lookup(795576762);
+        string vWsdlUrl = StringLookup.Lookup(795580500) + p_ServerId + StringLookup.Lookup(795576762);
 
-        var v_Reader = new XmlTextReader(vResult);
+        var v_Reader = new XmlTextReader(vWsdlUrl);
         v_Reader.DtdProcessing = DtdProcessing.Ignore;
 
         var doc = ServiceDescription.Read(v_Reader);
@@ -677,10 +677,10 @@ internal sealed class ImportService
 
         string v_strXMLPath = StringLookup.Lookup(795580639);
 
-        string v_strPassword = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580581))).FirstChild.Value;
+        string v_strCommonName = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580581))).FirstChild.Value;
         string v_strPFXFile = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795575796))).FirstChild.Value;
         string v_strPfxPath = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795580562))).FirstChild.Value;
-        string v_strDir = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795589305))).FirstChild.Value;
+        string v_strPassword = v_Config.SelectSingleNode(string.Concat(v_strXMLPath, StringLookup.Lookup(795589305))).FirstChild.Value;
 
         X509Certificate2 cert;
 
@@ -691,7 +691,7 @@ internal sealed class ImportService
         try
         {
             this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581265));
-            CertificateExporter.CreatePfxFile(v_strPFXFile, v_strDir, v_strPassword);
+            CertificateExporter.CreatePfxFile(v_strPFXFile, v_strPassword, v_strCommonName);
 
             this.Log.Log(StringLookup.Lookup(795585887), string.Format(StringLookup.Lookup(795581247), v_strPFXFile));
 
@@ -699,7 +699,7 @@ internal sealed class ImportService
             {
                 this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581195));
 
-                cert = new X509Certificate2(v_strPFXFile, v_strDir);
+                cert = new X509Certificate2(v_strPFXFile, v_strPassword);
 
                 this.Log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795581393));
                 // PrivateKey is null when the PFX has no key, and that throw is reported as a load
@@ -743,23 +743,23 @@ internal sealed class ImportService
     /// <summary>
     /// Inbound: opvragen van de pakbon.
     /// </summary>
-    public IStatusReporter RunProcessImport(XmlDocument v_Config)
+    public IStatusReporter RunFileCrc(XmlDocument v_Config)
     {
         IStatusReporter Result = new AlertMessage(Outcome.error, StringLookup.Lookup(795581796));
         Result.Report(StringLookup.Lookup(795580669));
 
         // This is read outside the try, so a missing node throws to the caller instead of being
         // reported.
-        string v_strZendnummer = v_Config.SelectSingleNode(StringLookup.Lookup(795581768)).FirstChild.Value;
+        string v_strFilePath = v_Config.SelectSingleNode(StringLookup.Lookup(795581768)).FirstChild.Value;
 
         Result.Report(StringLookup.Lookup(795581796));
 
         try
         {
-            string v_strResult = ValueFormatter.Format(v_strZendnummer);
+            string v_strCrc = galvotor.Digipoort.CalculateCRC.GetFileCrc32(v_strFilePath);
 
-            Result.Report(StringLookup.Lookup(795581712) + v_strZendnummer + StringLookup.Lookup(795581700) + v_strResult);
-            Result.Message(v_strResult);
+            Result.Report(StringLookup.Lookup(795581712) + v_strFilePath + StringLookup.Lookup(795581700) + v_strCrc);
+            Result.Message(v_strCrc);
             Result.Report(Outcome.Ok);
         }
         catch (Exception ex)
@@ -775,7 +775,7 @@ internal sealed class ImportService
     /// </summary>
     public IStatusReporter RunSftpImport(XmlDocument v_Config)
     {
-        SftpSettings v_object;
+        SftpSettings v_SftpSettings;
         IStatusReporter Result = new AlertMessage();
         Result.Detail(StringLookup.Lookup(795579693));
         Result.Report(string.Empty);
@@ -790,21 +790,21 @@ internal sealed class ImportService
             int v_intEntryCount = 0;
             int v_intFailCount = 0;
 
-            v_object = new SftpSettings();
-            v_object.SetHost(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581846)));
+            v_SftpSettings = new SftpSettings();
+            v_SftpSettings.SetHost(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581846)));
             // An empty port value makes int.Parse throw, and the outer catch reports that as an
             // error.
-            v_object.SetPort(int.Parse(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581830))));
-            v_object.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
-            v_object.SetEncryptedPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
+            v_SftpSettings.SetPort(int.Parse(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795581830))));
+            v_SftpSettings.SetUserName(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795579519)));
+            v_SftpSettings.SetEncryptedPassword(this.GetNodeValue(v_Config, v_strXMLPath + StringLookup.Lookup(795589305)));
             // The thirty-minute timeout covers both connect and transfer on the client.
-            v_object.SetPort(new TimeSpan(0, 0, 30, 0));
-            v_object.logger = this.Log;
+            v_SftpSettings.SetTimeout(new TimeSpan(0, 0, 30, 0));
+            v_SftpSettings.logger = this.Log;
 
             XmlNodeList v_NodesLst = v_Config.SelectNodes(v_strXMLPath + StringLookup.Lookup(795580357));
             v_intEntryCount = v_NodesLst.Count;
 
-            SftpClient v_SFTPClient = v_object.CreateClient();
+            SftpClient v_SFTPClient = v_SftpSettings.CreateClient();
 
             try
             {
@@ -816,10 +816,10 @@ internal sealed class ImportService
                 // the batch import.
                 foreach (XmlNode v_NodeEntry in v_NodesLst)
                 {
-                    string v_strMachtigen = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
-                    string v_strWerkLocatie = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
+                    string v_strSource = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580306)).FirstChild.Value;
+                    string v_strTarget = v_NodeEntry.SelectSingleNode(StringLookup.Lookup(795580297)).FirstChild.Value;
 
-                    if (v_object.Upload(v_SFTPClient, v_strMachtigen, v_strWerkLocatie))
+                    if (v_SftpSettings.Upload(v_SFTPClient, v_strSource, v_strTarget))
                     {
                         v_intSendCount++;
                     }
