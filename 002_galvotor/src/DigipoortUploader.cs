@@ -32,7 +32,7 @@ public sealed partial class DigipoortUploader
     {
         private byte[] binary;
         private string password;
-        private string thumbPrint;
+        private string keyOrClientId;
     }
 
     /// <summary>result of an upload</summary>
@@ -40,9 +40,9 @@ public sealed partial class DigipoortUploader
     {
         public UploadResult()
         {
-            ke(false);
-            ke(string.Empty);
-            kf("No Response received");
+            IsSuccess(false);
+            Message(string.Empty);
+            StatusCode("No Response received");
         }
 
         private bool success;
@@ -103,41 +103,41 @@ public sealed partial class DigipoortUploader
         System.IO.Stream file = null;
         string filePath = "basics.Digipoort.DigipoortV2.Library.";
         string filename = "";
-        returnInfo.jz(StringLookup.Lookup(795542176));
+        returnInfo.Password(StringLookup.Lookup(795542176));
         if (isAcceptance)
         {
             filename = "Galvotor_Config_certificaatacceptatieschermp12.txt";
-            returnInfo.jz(StringLookup.Lookup(795542894));
+            returnInfo.Password(StringLookup.Lookup(795542894));
         }
         else
             filename = "Galvotor_Config_certificaatschermp12.txt";
         file = thisExe.GetManifestResourceStream(filePath + filename);
-        returnInfo.jz(ReadToEnd(file));
+        returnInfo.Certificate(ReadToEnd(file));
 
         // ToLower follows the current culture, so the substring matching depends on it.
         if (url.ToLower().Contains("uploadgalvotorfile"))
         {
-            returnInfo.ka("https://www.digipoort.overheid.nl/Webservices/digipoort/v1/");
+            returnInfo.KeyOrClientId("https://www.digipoort.overheid.nl/Webservices/digipoort/v1/");
         }
         else if (url.ToLower().Contains("factoring"))
         {
-            returnInfo.ka("https://api-sandbox.rabobank.nl/openapi/sb/communication-service/v1");
+            returnInfo.KeyOrClientId("https://api-sandbox.rabobank.nl/openapi/sb/communication-service/v1");
             if (isAcceptance)
             {
-                returnInfo.ka("<api-key>");
+                returnInfo.KeyOrClientId("<api-key>");
             }
         }
         else if (url.ToLower().Contains("testgalvotorfile"))
         {
-            returnInfo.ka("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/UploadGalvoTorFile/");
+            returnInfo.KeyOrClientId("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/UploadGalvoTorFile/");
             if (isAcceptance)
             {
-                returnInfo.ka("<api-key>");
+                returnInfo.KeyOrClientId("<api-key>");
             }
         }
         else
         {
-            returnInfo.ka("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/DownloadGalvoTorResult7Days/");
+            returnInfo.KeyOrClientId("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/DownloadGalvoTorResult7Days/");
         }
         return returnInfo;
     }
@@ -224,12 +224,12 @@ public sealed partial class DigipoortUploader
     public UploadResult UploadWithRestApi(string url, string filename, string binFile, string certificate, string passsword, bool proxyEnabled, string proxyServer, string userId, string password)
     {
         UploadResult returnObject = new UploadResult();
-        returnObject.ke(string.Empty);
+        returnObject.Message(string.Empty);
 
         CertificateBundle retrievedObject = ReadCertificate(url);
         // The certificate argument is a numeric X509KeyStorageFlags value; non-numeric text throws
         // FormatException.
-        X509Certificate2 clientCertificate = new X509Certificate2(retrievedObject.jz(), retrievedObject.su(), (X509KeyStorageFlags)int.Parse(certificate.Trim()));
+        X509Certificate2 clientCertificate = new X509Certificate2(retrievedObject.Certificate(), retrievedObject.Password(), (X509KeyStorageFlags)int.Parse(certificate.Trim()));
         WebRequestHandler clientCertificateHandler = new System.Net.Http.WebRequestHandler();
         clientCertificateHandler.AuthenticationLevel = System.Net.Security.AuthenticationLevel.MutualAuthRequired;
         clientCertificateHandler.ClientCertificateOptions = System.Net.Http.ClientCertificateOption.Manual;
@@ -253,46 +253,46 @@ public sealed partial class DigipoortUploader
 
         if (isAcceptance)
         {
-            returnObject.ke(returnObject.sv() + StringLookup.Lookup(795543429));
+            returnObject.Message(returnObject.Message() + StringLookup.Lookup(795543429));
         }
         else
         {
-            returnObject.ke(returnObject.sv() + StringLookup.Lookup(795543147));
+            returnObject.Message(returnObject.Message() + StringLookup.Lookup(795543147));
         }
 
         var httpClient = new HttpClient(clientCertificateHandler);
 
         try
         {
-            returnObject.ke(returnObject.sv() + "[STAP 2] Connecting.." + System.Environment.NewLine);
+            returnObject.Message(returnObject.Message() + "[STAP 2] Connecting.." + System.Environment.NewLine);
 
             // A 30 minute timeout allows for large uploads.
             httpClient.Timeout = new TimeSpan(0, 30, 0);
 
             using (var request = new HttpRequestMessage(new HttpMethod("POST"), url))
             {
-                returnObject.ke(returnObject.sv() + "[STAP 3] Setting header.." + System.Environment.NewLine);
+                returnObject.Message(returnObject.Message() + "[STAP 3] Setting header.." + System.Environment.NewLine);
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Secret", StringLookup.Lookup(795543287));
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Id", StringLookup.Lookup(795543287));
-                request.Headers.TryAddWithoutValidation("PSD2-correctietoken", retrievedObject.ka());
+                request.Headers.TryAddWithoutValidation("PSD2-correctietoken", retrievedObject.KeyOrClientId());
                 request.Content = new StringContent(jsonString, System.Text.Encoding.UTF8, "application/json");
 
                 // .Result blocks the calling thread, and a failed send surfaces as
                 // AggregateException because there is no catch here.
                 HttpResponseMessage response = httpClient.SendAsync(request).Result;
                 // Success is only the HTTP status; the response body is not read.
-                returnObject.ke(response?.IsSuccessStatusCode ?? false);
-                returnObject.ke(returnObject.sv() + " ** httring return==" + response?.ReasonPhrase);
+                returnObject.IsSuccess(response?.IsSuccessStatusCode ?? false);
+                returnObject.Message(returnObject.Message() + " ** httring return==" + response?.ReasonPhrase);
                 if (response != null)
                 {
-                    returnObject.kf(string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
+                    returnObject.StatusCode(string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
 
-                    returnObject.ke(returnObject.sv() + " ** httring return==" + string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
+                    returnObject.Message(returnObject.Message() + " ** httring return==" + string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
                 }
                 else
                 {
-                    returnObject.kf("No Response received");
-                    returnObject.ke(returnObject.sv() + " ** No response received");
+                    returnObject.StatusCode("No Response received");
+                    returnObject.Message(returnObject.Message() + " ** No response received");
                 }
             }
         }
@@ -479,7 +479,7 @@ public sealed partial class DigipoortUploader
 
         var endpoint = new EndpointAddress(url);
         CertificateBundle retrievedObject = ReadCertificate(url);
-        X509Certificate2 signingCertificate = new X509Certificate2(retrievedObject.jz(), retrievedObject.su(), (X509KeyStorageFlags)int.Parse(certificate));
+        X509Certificate2 signingCertificate = new X509Certificate2(retrievedObject.Certificate(), retrievedObject.Password(), (X509KeyStorageFlags)int.Parse(certificate));
 
         var proxy = new uploadGalvoTorFileClient(binding, endpoint);
 
@@ -497,7 +497,7 @@ public sealed partial class DigipoortUploader
             using (var scope = new OperationContextScope(proxy.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
-                httpRequestProperty.Headers["X-Api-Key"] = retrievedObject.ka();
+                httpRequestProperty.Headers["X-Api-Key"] = retrievedObject.KeyOrClientId();
 
                 OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
                 var property = OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name];
@@ -506,13 +506,13 @@ public sealed partial class DigipoortUploader
 
                 // Success means the service message equals exactly "Success"; an exception's
                 // message becomes the result's log, beside the default "no response" status.
-                result.ke(retVal.Message == "Success");
-                result.ke(retVal.Message);
+                result.IsSuccess(retVal.Message == "Success");
+                result.Message(retVal.Message);
             }
         }
         catch (Exception ex)
         {
-            result.ke(ex.Message);
+            result.Message(ex.Message);
         }
         finally
         {

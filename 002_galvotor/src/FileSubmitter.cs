@@ -100,11 +100,11 @@ internal sealed class FileSubmitter : IDisposable
                     }
                     else
                     {
-                        errors = errors + String.Format(StringLookup.Lookup(795586755), fileName, fileSize, attempt, result.StatusCode(), result.ErrorMessage()) + Environment.NewLine;
-                        _log.Log(StringLookup.Lookup(795585887), String.Format(StringLookup.Lookup(795587441), attempt, fileName, fileSize, result.StatusCode(), result.ErrorMessage()));
+                        errors = errors + String.Format(StringLookup.Lookup(795586755), fileName, fileSize, attempt, result.StatusCode(), result.Message()) + Environment.NewLine;
+                        _log.Log(StringLookup.Lookup(795585887), String.Format(StringLookup.Lookup(795587441), attempt, fileName, fileSize, result.StatusCode(), result.Message()));
                         // A message containing this marker ends retries at once without counting a
                         // failure.
-                        if (result.ErrorMessage().ToUpper().Contains(StringLookup.Lookup(795587365)))
+                        if (result.Message().ToUpper().Contains(StringLookup.Lookup(795587365)))
                         {
                             done = true;
                         }
