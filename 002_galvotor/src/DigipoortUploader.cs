@@ -171,65 +171,65 @@ public sealed partial class DigipoortUploader
     /// <param name="url">The digital government url</param>
     /// <param name="filename">The filename to use for this Settelement note</param>
     /// <param name="binFile">The file to deliver</param>
-    /// <param name="certificate">The key storage flags of the certificate, as a number</param>
-    /// <param name="passsword">Certificate's password</param>
+    /// <param name="certificateStore">The key storage flags of the certificate, as a number</param>
+    /// <param name="temporaryCertificateLocation">Not used: the certificate is read from the embedded configuration</param>
     /// <param name="proxyEnabled">Enable use of a Proxy</param>
     /// <param name="proxyServer">Proxy's Server url</param>
     /// <param name="userId">userid on the proxy</param>
     /// <param name="password">password of that user</param>
-    public UploadResult UploadByProtocol(string url, string filename, string binFile, string certificate, string passsword, bool proxyEnabled, string proxyServer, string userId, string password)
+    public UploadResult UploadByProtocol(string url, string filename, string binFile, string certificateStore, string temporaryCertificateLocation, bool proxyEnabled, string proxyServer, string userId, string password)
     {
         UploadResult result = new UploadResult();
 
-        UploadProtocol rb = UploadProtocol.Unknown;
+        UploadProtocol protocol = UploadProtocol.Unknown;
         // Order matters: a url containing both "uploadgalvotorfile" and "factoring" is treated as
         // Upload.
         if (url.ToLower().Contains("uploadgalvotorfile"))
         {
-            rb = UploadProtocol.Upload;
+            protocol = UploadProtocol.Upload;
         }
         else if (url.ToLower().Contains("factoring"))
         {
-            rb = UploadProtocol.Factoring; // Rabo Factoring Service
+            protocol = UploadProtocol.Factoring; // Rabo Factoring Service
         }
         else if (url.ToLower().Contains("testgalvotorfile"))
         {
-            rb = UploadProtocol.Test;
+            protocol = UploadProtocol.Test;
         }
         else
         {
-            rb = UploadProtocol.Unknown; // Unknown type
+            protocol = UploadProtocol.Unknown; // Unknown type
         }
-        switch (rb)
+        switch (protocol)
         {
             case UploadProtocol.Unknown:
-                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
             case UploadProtocol.Test:
-                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
             // Upload goes to the upload file SOAP service like Test and Unknown; only Factoring is
             // sent as JSON over REST.
             case UploadProtocol.Upload:
-                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
             case UploadProtocol.Factoring:
-                result = UploadWithRestApi(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithRestApi(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
         }
         return result;
     }
 
     /// <summary>Send rest</summary>
-    public UploadResult UploadWithRestApi(string url, string filename, string binFile, string certificate, string passsword, bool proxyEnabled, string proxyServer, string userId, string password)
+    public UploadResult UploadWithRestApi(string url, string filename, string binFile, string certificateStore, string temporaryCertificateLocation, bool proxyEnabled, string proxyServer, string userId, string password)
     {
         UploadResult returnObject = new UploadResult();
         returnObject.Message(string.Empty);
 
-        CertificateBundle retrievedObject = ReadCertificate(url);
-        // The certificate argument is a numeric X509KeyStorageFlags value; non-numeric text throws
+        CertificateBundle certificateBundle = ReadCertificate(url);
+        // The certificateStore argument is a numeric X509KeyStorageFlags value; non-numeric text throws
         // FormatException.
-        X509Certificate2 clientCertificate = new X509Certificate2(retrievedObject.Certificate(), retrievedObject.Password(), (X509KeyStorageFlags)int.Parse(certificate.Trim()));
+        X509Certificate2 clientCertificate = new X509Certificate2(certificateBundle.Certificate(), certificateBundle.Password(), (X509KeyStorageFlags)int.Parse(certificateStore.Trim()));
         WebRequestHandler clientCertificateHandler = new System.Net.Http.WebRequestHandler();
         clientCertificateHandler.AuthenticationLevel = System.Net.Security.AuthenticationLevel.MutualAuthRequired;
         clientCertificateHandler.ClientCertificateOptions = System.Net.Http.ClientCertificateOption.Manual;
@@ -274,7 +274,7 @@ public sealed partial class DigipoortUploader
                 returnObject.Message(returnObject.Message() + "[STAP 3] Setting header.." + System.Environment.NewLine);
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Secret", StringLookup.Lookup(795543287));
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Id", StringLookup.Lookup(795543287));
-                request.Headers.TryAddWithoutValidation("PSD2-correctietoken", retrievedObject.KeyOrClientId());
+                request.Headers.TryAddWithoutValidation("PSD2-correctietoken", certificateBundle.KeyOrClientId());
                 request.Content = new StringContent(jsonString, System.Text.Encoding.UTF8, "application/json");
 
                 // .Result blocks the calling thread, and a failed send surfaces as
@@ -463,7 +463,7 @@ public sealed partial class DigipoortUploader
 
     /// <summary>The function where it all comes together</summary>
     // This method sends a given file to a given government web service and returns an UploadResult instance. 
-    public UploadResult UploadWithSoapService(string url, string filename, string binFile, string certificate, string passsword, bool proxyEnabled, string proxyServer, string userId, string password)
+    public UploadResult UploadWithSoapService(string url, string filename, string binFile, string certificateStore, string temporaryCertificateLocation, bool proxyEnabled, string proxyServer, string userId, string password)
     {
         // The static callback affects the whole process while an upload is running; the finally
         // block removes it again.
@@ -478,8 +478,8 @@ public sealed partial class DigipoortUploader
         binding.ReceiveTimeout = new TimeSpan(1, 0, 0);
 
         var endpoint = new EndpointAddress(url);
-        CertificateBundle retrievedObject = ReadCertificate(url);
-        X509Certificate2 signingCertificate = new X509Certificate2(retrievedObject.Certificate(), retrievedObject.Password(), (X509KeyStorageFlags)int.Parse(certificate));
+        CertificateBundle certificateBundle = ReadCertificate(url);
+        X509Certificate2 signingCertificate = new X509Certificate2(certificateBundle.Certificate(), certificateBundle.Password(), (X509KeyStorageFlags)int.Parse(certificateStore));
 
         var proxy = new uploadGalvoTorFileClient(binding, endpoint);
 
@@ -497,10 +497,9 @@ public sealed partial class DigipoortUploader
             using (var scope = new OperationContextScope(proxy.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
-                httpRequestProperty.Headers["X-Api-Key"] = retrievedObject.KeyOrClientId();
+                httpRequestProperty.Headers["X-Api-Key"] = certificateBundle.KeyOrClientId();
 
                 OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
-                var property = OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name];
 
                 UploadGalvoTorFileResponse retVal = proxy.uploadGalvoTorFile(body);
 
