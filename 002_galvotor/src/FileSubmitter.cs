@@ -5,50 +5,50 @@ using System.Text;
 using System.Threading;
 
 /// <summary>
-/// Uploads the message file and then the attachment through the configured protocol, retrying each
+/// Uploads the message file and then the attachment to the configured end point, retrying each
 /// one on failure.
 /// </summary>
 internal sealed class FileSubmitter : IDisposable
 {
     private String XpathPath;
-    private String Protocol;
+    private String EndPoint;
     private String MessageFile;
-    private String MessageType;
+    private String MessageFileName;
     private String AttachmentFile;
-    private String AttachmentType;
-    private String Address;
-    private String UserName;
-    private bool UseCertificate;
-    private String CertificateName;
-    private String CertificateKey;
-    private String CertificatePassword;
+    private String AttachmentFileName;
+    private String CertificateStore;
+    private String TemporaryCertificateLocation;
+    private bool UseProxy;
+    private String ProxyServer;
+    private String ProxyUserId;
+    private String ProxyPassword;
     private FileLogger _log;
 
-    public FileSubmitter(System.Xml.XmlDocument x, FileLogger log)
+    public FileSubmitter(System.Xml.XmlDocument xml, FileLogger log)
     {
         XpathPath = StringLookup.Lookup(795586920);
-        Protocol = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586870)).FirstChild.Value;
-        MessageFile = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586854)).FirstChild.Value;
-        MessageType = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586844)).FirstChild.Value;
-        AttachmentType = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795587058)).FirstChild.Value;
-        AttachmentFile = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795587024)).FirstChild.Value;
-        // Address falls back to a fixed value when the node is empty. Here FirstChild may be null,
-        // but the node itself must exist.
-        Address = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795587022)).FirstChild?.Value ?? StringLookup.Lookup(795586982);
-        UserName = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586990)).FirstChild?.Value;
-        // Any missing certificate setting turns certificate use off instead of failing the
+        EndPoint = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586870)).FirstChild.Value;
+        MessageFile = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586854)).FirstChild.Value;
+        MessageFileName = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586844)).FirstChild.Value;
+        AttachmentFileName = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795587058)).FirstChild.Value;
+        AttachmentFile = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795587024)).FirstChild.Value;
+        // CertificateStore falls back to a fixed value when the node is empty. Here FirstChild may
+        // be null, but the node itself must exist.
+        CertificateStore = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795587022)).FirstChild?.Value ?? StringLookup.Lookup(795586982);
+        TemporaryCertificateLocation = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586990)).FirstChild?.Value;
+        // Any missing proxy setting turns proxy use off instead of failing the
         // constructor.
         try
         {
-            UseCertificate = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586674)).FirstChild.Value == StringLookup.Lookup(795586661);
-            CertificateName = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586670)).FirstChild.Value;
-            CertificateKey = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586629)).FirstChild.Value;
-            string encodedPassword = x.SelectSingleNode(XpathPath + StringLookup.Lookup(795586619)).FirstChild.Value;
-            CertificatePassword = Encoding.UTF8.GetString(Convert.FromBase64String(Encoding.UTF8.GetString(Convert.FromBase64String(encodedPassword))));
+            UseProxy = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586674)).FirstChild.Value == StringLookup.Lookup(795586661);
+            ProxyServer = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586670)).FirstChild.Value;
+            ProxyUserId = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586629)).FirstChild.Value;
+            string encodedPassword = xml.SelectSingleNode(XpathPath + StringLookup.Lookup(795586619)).FirstChild.Value;
+            ProxyPassword = Encoding.UTF8.GetString(Convert.FromBase64String(Encoding.UTF8.GetString(Convert.FromBase64String(encodedPassword))));
         }
         catch (Exception)
         {
-            UseCertificate = false;
+            UseProxy = false;
         }
         _log = log;
     }
@@ -58,7 +58,7 @@ internal sealed class FileSubmitter : IDisposable
         DigipoortUploader.UploadResult result;
         int attempt;
         string errors, fileName;
-        IStatusReporter y = new AlertMessage();
+        IStatusReporter report = new AlertMessage();
         long fileSize;
         bool done;
         int failures = 0;
@@ -92,7 +92,7 @@ internal sealed class FileSubmitter : IDisposable
                 {
                     attempt++;
                     result = new DigipoortUploader.UploadResult();
-                    result = uploader.UploadByProtocol(Protocol, fileName, content, Address, UserName, UseCertificate, CertificateName, CertificateKey, CertificatePassword);
+                    result = uploader.UploadByProtocol(EndPoint, fileName, content, CertificateStore, TemporaryCertificateLocation, UseProxy, ProxyServer, ProxyUserId, ProxyPassword);
                     if (result.IsSuccess())
                     {
                         _log.Log(StringLookup.Lookup(795585887), String.Format(StringLookup.Lookup(795586569), fileName, fileSize, result.StatusCode()));
@@ -127,19 +127,19 @@ internal sealed class FileSubmitter : IDisposable
 
             if (failures > 0)
             {
-                y = new AlertMessage(Outcome.error, errors);
+                report = new AlertMessage(Outcome.error, errors);
             }
             else
             {
-                y = new AlertMessage(Outcome.Ok, StringLookup.Lookup(795587546));
+                report = new AlertMessage(Outcome.Ok, StringLookup.Lookup(795587546));
             }
         }
         catch (Exception ex)
         {
             // Only ex.Message is kept, so per-file errors gathered so far are lost.
-            y = new AlertMessage(Outcome.error, StringLookup.Lookup(795586254) + ex.Source + StringLookup.Lookup(795587530) + ex.Message);
+            report = new AlertMessage(Outcome.error, StringLookup.Lookup(795586254) + ex.Source + StringLookup.Lookup(795587530) + ex.Message);
         }
-        return y;
+        return report;
     }
 
     public void Dispose()
