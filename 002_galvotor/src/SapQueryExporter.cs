@@ -1,3 +1,4 @@
+using galvotor.Digipoort.Import.Common;
 using galvotor.Library.DataProviders.SapRfc;
 using System;
 using System.Data;
@@ -7,7 +8,7 @@ using System.Xml;
 
 internal sealed class SapQueryExporter : IDisposable
 {
-    private DbSession session;
+    private CustomerDatabase database;
     private SapRfcConnectionObject sapConnection;
     private ContactFields fields;
     private int maxLines;
@@ -28,7 +29,7 @@ internal sealed class SapQueryExporter : IDisposable
             string def_node = "galvotor/connection/";
             string OWNER = xml.SelectSingleNode(def_node + "owner").FirstChild.Value;
             string CONNECTIONSTRING = xml.SelectSingleNode(def_node + "connectionstring").FirstChild.Value;
-            session = new DbSession(CONNECTIONSTRING, OWNER);
+            database = new CustomerDatabase(OWNER, CONNECTIONSTRING);
 
             sapConnection = new SapRfcConnectionObject();
             sapConnection.ASHOST = xml.SelectSingleNode(def_node + "host").FirstChild.Value;
@@ -90,7 +91,7 @@ internal sealed class SapQueryExporter : IDisposable
     /// </summary>
     private bool TransferData(string strSQL, string Prefix)
     {
-        var db = new SapRfcExecutor();
+        var dataProvider = new SapRfcDataProvider();
 
         IDataReader idr;
         // A host starting with "." selects a local SQL Server, whose connection string reuses the
@@ -100,7 +101,7 @@ internal sealed class SapQueryExporter : IDisposable
             Console.WriteLine("     Using local SQL-server data ...");
 
             System.Data.SqlClient.SqlConnection objConn = new System.Data.SqlClient.SqlConnection();
-            string conne = session.ia().ConnectionString;
+            string conne = database.GetConnection().ConnectionString;
             objConn.ConnectionString = @"Server=" + sapConnection.SYSID + @";Database=" + sapConnection.USER + @";Uid=" + sapConnection.PASSWD + @";Pwd=" + sapConnection.SYSNR + @";";
             objConn.Open();
             idr = new System.Data.SqlClient.SqlCommand(strSQL, objConn).ExecuteReader(CommandBehavior.CloseConnection);
@@ -110,9 +111,9 @@ internal sealed class SapQueryExporter : IDisposable
             Console.WriteLine("     Using external SAP-data ...");
 
             var model = new SapDestinationConfig(sapConnection);
-            db.gf(sapConnection);
+            dataProvider.Set(sapConnection);
 
-            idr = db.sh(strSQL);
+            idr = dataProvider.GetReader(strSQL);
         }
 
 
@@ -142,12 +143,12 @@ internal sealed class SapQueryExporter : IDisposable
 
         // open database connection
         using (idr)
-        using (var conn = session.ia())
+        using (var conn = database.GetConnection())
         {
             conn.Open();
 
             // empty the destination table
-            if (session.ia(conn, Prefix, "DELETE"))
+            if (database.ColumnExistsInTable(conn, Prefix, "DELETE"))
                 // delete statement succeeds
                 Console.WriteLine("     " + Prefix + "-table emptied ..");
             else
@@ -155,7 +156,7 @@ internal sealed class SapQueryExporter : IDisposable
                 Console.WriteLine("     Table '" + Prefix + "' doesn't exist; create it now");
 
                 // create the table
-                session.ia(conn, strSQLInsert);
+                database.ExecuteNonQuery(conn, strSQLInsert);
             }
 
             Console.WriteLine("     Storing data in database ..");
@@ -179,7 +180,7 @@ internal sealed class SapQueryExporter : IDisposable
                             // Every value is stored as its text; an error is rethrown with the
                             // field index.
                             strFieldVal = strFieldVal.Replace(StringLookup.Lookup(795574968), string.Empty);
-                            staVal = staVal + sep + session.ib(strFieldVal);
+                            staVal = staVal + sep + database.SQLQuote(strFieldVal);
                         }
                         else
                         {
@@ -196,7 +197,7 @@ internal sealed class SapQueryExporter : IDisposable
 
                 // add row to table
                 sqll = placeholders + staVal + ")";
-                session.ia(conn, sqll);
+                database.ExecuteNonQuery(conn, sqll);
 
                 // number of lines to read is provided (for testing)
                 if (maxLines > 0 && strRecords >= maxLines)
