@@ -10,7 +10,7 @@ internal sealed class SapQueryExporter : IDisposable
 {
     private CustomerDatabase database;
     private SapRfcConnectionObject sapConnection;
-    private ContactFields fields;
+    private ReadRfcArguments readArguments;
     private int maxLines;
 
     public SapQueryExporter()
@@ -43,12 +43,12 @@ internal sealed class SapQueryExporter : IDisposable
             sapConnection.CLIENT = xml.SelectSingleNode(def_node + "client").FirstChild?.Value;
             sapConnection.SAPROUTER = xml.SelectSingleNode(def_node + "selectionScreen/sapRouter").FirstChild?.Value;
 
-            fields = new ContactFields();
-            fields.First(xml.SelectSingleNode(def_node + "selectionScreen/GEARMAN").FirstChild.Value);
-            fields.Second(xml.SelectSingleNode(def_node + "selectionScreen/pakfile").FirstChild.Value);
-            fields.Fourth(xml.SelectSingleNode(def_node + "selectionScreen/tableName").FirstChild.Value);
-            fields.Fifth(xml.SelectSingleNode(def_node + "selectionScreen/whereClause").FirstChild?.Value);
-            fields.Third(xml.SelectSingleNode(def_node + "selectionScreen/FIELD-SELECTION").FirstChild.Value);
+            readArguments = new ReadRfcArguments();
+            readArguments.ReadRfcTable(xml.SelectSingleNode(def_node + "selectionScreen/GEARMAN").FirstChild.Value);
+            readArguments.SourceTable(xml.SelectSingleNode(def_node + "selectionScreen/pakfile").FirstChild.Value);
+            readArguments.Fields(xml.SelectSingleNode(def_node + "selectionScreen/tableName").FirstChild.Value);
+            readArguments.Filters(xml.SelectSingleNode(def_node + "selectionScreen/whereClause").FirstChild?.Value);
+            readArguments.DestinationTable(xml.SelectSingleNode(def_node + "selectionScreen/FIELD-SELECTION").FirstChild.Value);
             // An empty or absent NOL keeps maxLines at 0, meaning no row limit; a non-numeric
             // value throws FormatException.
             string lines = xml.SelectSingleNode(def_node + "selectionScreen/NOL").FirstChild?.Value;
@@ -66,13 +66,11 @@ internal sealed class SapQueryExporter : IDisposable
     {
         IStatusReporter script = new AlertMessage(Outcome.error, "Transfer aborted");
 
-        // The string built here is passed as TransferData's strSQL, so it is the query run
-        // against the source, while fields.Third() becomes the table name. An empty filter adds
-        // no where clause.
-        string staVal = "SELECT " + fields.Fourth() + " FROM " + fields.Second() + (string.IsNullOrWhiteSpace(fields.Fifth()) ? string.Empty : StringLookup.Lookup(795575157) + fields.Fifth());
+        // An empty filter adds no where clause.
+        string query = "SELECT " + readArguments.Fields() + " FROM " + readArguments.SourceTable() + (string.IsNullOrWhiteSpace(readArguments.Filters()) ? string.Empty : StringLookup.Lookup(795575157) + readArguments.Filters());
 
-        string strSQL = fields.Third();
-        if (TransferData(staVal, strSQL))
+        string table = readArguments.DestinationTable();
+        if (TransferData(query, table))
         {
             script.Report("      SAP data transfered to data database");
             script.Report(Outcome.Ok);
@@ -85,11 +83,7 @@ internal sealed class SapQueryExporter : IDisposable
         return script;
     }
 
-    /// <summary>
-    /// Parameter roles are swapped against their names: strSQL is the source query and Prefix is
-    /// the destination table name.
-    /// </summary>
-    private bool TransferData(string strSQL, string Prefix)
+    private bool TransferData(string strSQL, string table)
     {
         var dataProvider = new SapRfcDataProvider();
 
@@ -117,26 +111,26 @@ internal sealed class SapQueryExporter : IDisposable
         }
 
 
-        long strRecords = 0;
-        var placeholders = String.Empty;
-        var strSQLInsert = String.Empty; var sqll = String.Empty;
+        long rowCount = 0;
+        var insertQuery = String.Empty;
+        var createQuery = String.Empty; var rowInsert = String.Empty;
 
         string sep = String.Empty;
 
         // Column names come from the source reader, so the destination column list always mirrors
         // the query result, after the galvotorID column that holds the row number.
-        placeholders = "INSERT INTO " + Prefix + " (galvotorID";
-        strSQLInsert = "CREATE TABLE " + Prefix + " (galvotorID INT NULL";
+        insertQuery = "INSERT INTO " + table + " (galvotorID";
+        createQuery = "CREATE TABLE " + table + " (galvotorID INT NULL";
         int i;
         sep = ",";
         for (i = 0; i < idr.FieldCount; i++)
         {
-            placeholders = placeholders + sep + idr.GetName(i);
-            strSQLInsert = strSQLInsert + sep + idr.GetName(i) + " VARCHAR(255) NULL";
+            insertQuery = insertQuery + sep + idr.GetName(i);
+            createQuery = createQuery + sep + idr.GetName(i) + " VARCHAR(255) NULL";
             sep = ",";
         }
-        placeholders += ") VALUES ";
-        strSQLInsert += ")";
+        insertQuery += ") VALUES ";
+        createQuery += ")";
 
         var sw = new Stopwatch();
         sw.Start();
@@ -148,26 +142,26 @@ internal sealed class SapQueryExporter : IDisposable
             conn.Open();
 
             // empty the destination table
-            if (database.ColumnExistsInTable(conn, Prefix, "DELETE"))
+            if (database.ColumnExistsInTable(conn, table, "DELETE"))
                 // delete statement succeeds
-                Console.WriteLine("     " + Prefix + "-table emptied ..");
+                Console.WriteLine("     " + table + "-table emptied ..");
             else
             {
-                Console.WriteLine("     Table '" + Prefix + "' doesn't exist; create it now");
+                Console.WriteLine("     Table '" + table + "' doesn't exist; create it now");
 
                 // create the table
-                database.ExecuteNonQuery(conn, strSQLInsert);
+                database.ExecuteNonQuery(conn, createQuery);
             }
 
             Console.WriteLine("     Storing data in database ..");
 
             while (idr.Read())                /* process all lines */
             {
-                var staVal = String.Empty;
-                strRecords++;
-                staVal = "(";
+                var rowValues = String.Empty;
+                rowCount++;
+                rowValues = "(";
                 // Each row starts with a running number from 1, for the galvotorID column.
-                staVal += String.Format("{0}", strRecords);
+                rowValues += String.Format("{0}", rowCount);
 
                 sep = ",";
                 for (i = 0; i < idr.FieldCount; i++)
@@ -180,11 +174,11 @@ internal sealed class SapQueryExporter : IDisposable
                             // Every value is stored as its text; an error is rethrown with the
                             // field index.
                             strFieldVal = strFieldVal.Replace(StringLookup.Lookup(795574968), string.Empty);
-                            staVal = staVal + sep + database.SQLQuote(strFieldVal);
+                            rowValues = rowValues + sep + database.SQLQuote(strFieldVal);
                         }
                         else
                         {
-                            staVal = staVal + sep + "''";
+                            rowValues = rowValues + sep + "''";
                         }
                     }
                     catch (Exception exc)
@@ -196,24 +190,24 @@ internal sealed class SapQueryExporter : IDisposable
                 }
 
                 // add row to table
-                sqll = placeholders + staVal + ")";
-                database.ExecuteNonQuery(conn, sqll);
+                rowInsert = insertQuery + rowValues + ")";
+                database.ExecuteNonQuery(conn, rowInsert);
 
                 // number of lines to read is provided (for testing)
-                if (maxLines > 0 && strRecords >= maxLines)
+                if (maxLines > 0 && rowCount >= maxLines)
                     break; /* break process all lines */
 
                 // Elapsed.Seconds is only the seconds part of the elapsed time, not its total, and
                 // progress is also printed every 1000 rows.
-                if ((sw.Elapsed.Seconds > 1) || ((strRecords % 1000) == 0))
+                if ((sw.Elapsed.Seconds > 1) || ((rowCount % 1000) == 0))
                 {
                     Console.WriteLine(String.Format("     Records in '{0}' = {1}",
-                        Prefix, strRecords));
+                        table, rowCount));
                     sw.Restart();
                 }
             }
         }
-        Console.WriteLine(string.Format("     Table '{0}' contains {1} records", Prefix, strRecords));
+        Console.WriteLine(string.Format("     Table '{0}' contains {1} records", table, rowCount));
 
         return true;
     }
