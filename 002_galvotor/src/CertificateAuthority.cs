@@ -2,14 +2,12 @@ using System.Security.Cryptography.X509Certificates;
 using Pluralsight.Crypto;
 
 /// <summary>
-/// Pluralsight.Crypto's CryptContext (the library its twin CertificateGenerator uses) under the
-/// names CertificateExporter and OwnedHandle call.
+/// Pluralsight.Crypto's CryptContext (the library its twin CertificateGenerator uses), making a
+/// self-signed certificate from CertificateOptions.
 /// </summary>
 internal sealed class CertificateAuthority : CryptContext
 {
-    public void sm() => Open();
-
-    public X509Certificate2 ha(CertificateOptions options)
+    public X509Certificate2 CreateSelfSignedCertificate(CertificateOptions options)
     {
         return CreateSelfSignedCertificate(new SelfSignedCertProperties
         {
@@ -22,7 +20,7 @@ internal sealed class CertificateAuthority : CryptContext
     }
 
     // The library's DestroyKey: this context keeps no native key handles, so none is handed back.
-    internal void ha(OwnedHandle key)
+    internal void DestroyKey(OwnedHandle key)
     {
     }
 }

@@ -13,8 +13,7 @@ public sealed class CertificateExporter
     {
         using (CertificateAuthority authority = new CertificateAuthority())
         {
-            authority.sm();
-            CertificateAuthority issuer = authority;
+            authority.Open();
             CertificateOptions options = new CertificateOptions();
 
             options.Exportable(true);
@@ -25,7 +24,7 @@ public sealed class CertificateExporter
             options.NotBefore(DateTime.Today.AddDays(-1));
             options.NotAfter(DateTime.Today.AddYears(100));
 
-            ExportToFile(issuer.ha(options), pfxFile, password);
+            ExportToFile(authority.CreateSelfSignedCertificate(options), pfxFile, password);
         }
     }
 

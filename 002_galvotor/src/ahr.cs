@@ -1,5 +1,5 @@
 using System;
-using CertificateStore = Pluralsight.Crypto.KeyType;
+using Pluralsight.Crypto;
 
 /// <summary>
 /// Holds a native handle owned by an authority; it is handed back to that authority only on
@@ -10,7 +10,7 @@ public abstract class OwnedHandle : DisposableBase
     private CertificateAuthority authority;
     private IntPtr handle;
 
-    public abstract CertificateStore CreateHandle();
+    public abstract KeyType KeyType();
 
     internal OwnedHandle(CertificateAuthority authority, IntPtr handle)
     {
@@ -24,7 +24,7 @@ public abstract class OwnedHandle : DisposableBase
     {
         if (disposing)
         {
-            authority.ha(this);
+            authority.DestroyKey(this);
         }
     }
 }
