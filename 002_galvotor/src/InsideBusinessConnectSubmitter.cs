@@ -22,29 +22,29 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
 
     private ConnectEnvironment ACProductionActive;
     private FileLogger _log;
-    private string C14N_CertificateName = string.Empty;
-    private string ClientCertKey = string.Empty;
+    private string ExportFiles = string.Empty;
+    private string ClientCertFile = string.Empty;
     private string ClientCertPassword = string.Empty;
 
     /// <summary>
     /// Reads the settings under one XPath root; a missing node throws a NullReferenceException on
     /// FirstChild, which is logged and rethrown.
     /// </summary>
-    public InsideBusinessConnectSubmitter(System.Xml.XmlDocument b, FileLogger log)
+    public InsideBusinessConnectSubmitter(System.Xml.XmlDocument xml, FileLogger log)
     {
         _log = log;
         try
         {
             _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795585928));
             string XpathFullIBConnectInfo = StringLookup.Lookup(795585636);
-            String Status = b.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585587)).FirstChild.Value.ToString();
+            String Status = xml.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585587)).FirstChild.Value.ToString();
             // A status matching neither value leaves the enum at Default, and Submit then has no
             // encryption certificate.
             if (Status == StringLookup.Lookup(795585580)) { ACProductionActive = ConnectEnvironment.InsideBusinessConnectProduction; }
             else if (Status == StringLookup.Lookup(795585556)) { ACProductionActive = ConnectEnvironment.InsideBusinessConnectAcceptance; }
-            C14N_CertificateName = b.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585564)).FirstChild.Value;
-            ClientCertKey = b.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585777)).FirstChild.Value;
-            string encodedPassword = b.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585747)).FirstChild.Value;
+            ExportFiles = xml.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585564)).FirstChild.Value;
+            ClientCertFile = xml.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585777)).FirstChild.Value;
+            string encodedPassword = xml.SelectSingleNode(XpathFullIBConnectInfo + StringLookup.Lookup(795585747)).FirstChild.Value;
             // The password is stored Base64 encoded twice, so it is decoded twice and the UTF-8
             // text is kept.
             this.ClientCertPassword = Encoding.UTF8.GetString(Convert.FromBase64String(Encoding.UTF8.GetString(Convert.FromBase64String(encodedPassword))));
@@ -64,30 +64,29 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
     /// </summary>
     public IStatusReporter Submit()
     {
-        X509Certificate2 ClientCertificate;
-        IStatusReporter x = new AlertMessage();
+        X509Certificate2 EncryptionCertificate;
+        IStatusReporter report = new AlertMessage();
 
         int CounterErrors = 0;
         string sOut = string.Empty;
-        List<string> lC14N_CertificateName = new List<string>();
+        List<string> fileNames = new List<string>();
         // A semicolon-separated list of file names. An empty setting yields one empty name, and
         // its signing then fails.
-        lC14N_CertificateName = C14N_CertificateName.Split(';').ToList();
+        fileNames = ExportFiles.Split(';').ToList();
 
-        _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586418) + C14N_CertificateName);
+        _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586418) + ExportFiles);
         _log.Log(StringLookup.Lookup(795585887), String.Format(StringLookup.Lookup(795586413), ACProductionActive));
 
-        ClientCertificate = null;
-        ConnectEnvironment ACProductionActiveSwitch = ACProductionActive;
+        EncryptionCertificate = null;
         // The embedded certificate resource picks the recipient. With Default there is none, so an
         // error report is returned.
-        switch (ACProductionActiveSwitch)
+        switch (ACProductionActive)
         {
             case ConnectEnvironment.InsideBusinessConnectProduction:
-                ClientCertificate = new X509Certificate2(Resources2.GetOtherBinaryResource());
+                EncryptionCertificate = new X509Certificate2(Resources2.GetProductionCertificate());
                 break;
             case ConnectEnvironment.InsideBusinessConnectAcceptance:
-                ClientCertificate = new X509Certificate2(Resources2.GetBinaryResource());
+                EncryptionCertificate = new X509Certificate2(Resources2.GetAcceptanceCertificate());
                 break;
             default:
                 _log.Log(StringLookup.Lookup(795585989), StringLookup.Lookup(795586354));
@@ -95,11 +94,11 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
         }
 
         _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586326));
-        _log.Log(StringLookup.Lookup(795585887), String.Format(StringLookup.Lookup(795586549), ClientCertificate.Subject, ClientCertificate.NotAfter));
-        _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586495) + C14N_CertificateName + StringLookup.Lookup(795586460));
+        _log.Log(StringLookup.Lookup(795585887), String.Format(StringLookup.Lookup(795586549), EncryptionCertificate.Subject, EncryptionCertificate.NotAfter));
+        _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586495) + ExportFiles + StringLookup.Lookup(795586460));
         try
         {
-            foreach (String filename in lC14N_CertificateName)
+            foreach (String filename in fileNames)
             {
                 try
                 {
@@ -108,11 +107,11 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
                     _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586139));
                     // Writes the signed file next to the input with a suffix, and encryption reads
                     // it back. The order matters because encryption wraps the signed bytes.
-                    CreateSignedMessageSingleCertificate(filename, filename + StringLookup.Lookup(795586124), ClientCertKey, ClientCertPassword);
+                    CreateSignedMessageSingleCertificate(filename, filename + StringLookup.Lookup(795586124), ClientCertFile, ClientCertPassword);
                     _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586105));
 
                     _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586094) + filename + StringLookup.Lookup(795586050));
-                    EncryptMessage(ClientCertificate, filename + StringLookup.Lookup(795586124), filename + StringLookup.Lookup(795586289));
+                    EncryptMessage(EncryptionCertificate, filename + StringLookup.Lookup(795586124), filename + StringLookup.Lookup(795586289));
                     _log.Log(StringLookup.Lookup(795585887), StringLookup.Lookup(795586298));
                 }
                 catch (Exception ex)
@@ -128,18 +127,18 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
 
             if (CounterErrors > 0)
             {
-                x = new AlertMessage(Outcome.error, sOut);
+                report = new AlertMessage(Outcome.error, sOut);
             }
             else
             {
-                x = new AlertMessage(Outcome.Ok, StringLookup.Lookup(795586270));
+                report = new AlertMessage(Outcome.Ok, StringLookup.Lookup(795586270));
             }
         }
         catch (Exception ex)
         {
-            x = new AlertMessage(Outcome.error, StringLookup.Lookup(795586254) + ex.Source + StringLookup.Lookup(795586230) + ex.ToString());
+            report = new AlertMessage(Outcome.error, StringLookup.Lookup(795586254) + ex.Source + StringLookup.Lookup(795586230) + ex.ToString());
         }
-        return x;
+        return report;
     }
 
     // 1. Create the signed message

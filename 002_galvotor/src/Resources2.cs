@@ -49,7 +49,7 @@ internal sealed class Resources2 {
 	/// <summary>
 	///   Looks up a localized resource of type System.Byte[].
 	/// </summary>
-	internal static byte[] GetBinaryResource() {
+	internal static byte[] GetAcceptanceCertificate() {
 		object obj = GetResourceManager().GetObject("Query_Success", resourceCulture);
 		// ResourceManager.GetObject returns null for a missing name. A value that is not a byte
 		// array makes this cast throw InvalidCastException.
@@ -59,7 +59,7 @@ internal sealed class Resources2 {
 	/// <summary>
 	///   Looks up a localized resource of type System.Byte[].
 	/// </summary>
-	internal static byte[] GetOtherBinaryResource() {
+	internal static byte[] GetProductionCertificate() {
 		object obj = GetResourceManager().GetObject("ExceptionFaultType", resourceCulture);
 		return ((byte[])(obj));
 	}
