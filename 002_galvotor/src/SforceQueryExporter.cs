@@ -29,11 +29,11 @@ internal sealed class SforceQueryExporter
 			string basePath = StringLookup.Lookup(795596452);
 			string connectionString = document.SelectSingleNode(basePath + StringLookup.Lookup(795587185)).FirstChild.Value;
 			string syncType = document.SelectSingleNode(basePath + StringLookup.Lookup(795587171)).FirstChild.Value;
-			string password = document.SelectSingleNode(basePath + StringLookup.Lookup(795587154)).FirstChild.Value;
+			string provider = document.SelectSingleNode(basePath + StringLookup.Lookup(795587154)).FirstChild.Value;
 			string userName = document.SelectSingleNode(basePath + StringLookup.Lookup(795597170)).FirstChild.Value;
-			string development = document.SelectSingleNode(basePath + StringLookup.Lookup(795597157)).FirstChild.Value;
-			string loginURL = document.SelectSingleNode(basePath + StringLookup.Lookup(795597140)).FirstChild.Value;
-			string destinationTable = document.SelectSingleNode(basePath + StringLookup.Lookup(795586870)).FirstChild.Value;
+			string password = document.SelectSingleNode(basePath + StringLookup.Lookup(795597157)).FirstChild.Value;
+			string securityToken = document.SelectSingleNode(basePath + StringLookup.Lookup(795597140)).FirstChild.Value;
+			string loginUrl = document.SelectSingleNode(basePath + StringLookup.Lookup(795586870)).FirstChild.Value;
 			string sqlWhere;
 			XmlNode xmlNode = document.SelectSingleNode(basePath + StringLookup.Lookup(795597130));
 			if (xmlNode.OuterXml == StringLookup.Lookup(795597094))
@@ -47,27 +47,27 @@ internal sealed class SforceQueryExporter
 			reporter.Report(StringLookup.Lookup(795597063));
 			if (syncType == StringLookup.Lookup(795585556))
 			{
-				new SforceQueryExporter().ExportFilteredTableCsv(connectionString, password, userName, development, loginURL, destinationTable, sqlWhere);
+				new SforceQueryExporter().ExportFilteredTableCsv(connectionString, provider, userName, password, securityToken, loginUrl, sqlWhere);
 			}
 			else if (syncType == StringLookup.Lookup(795597310))
 			{
-				new SforceQueryExporter().ExportRecordsWithExtraFilter(connectionString, password, userName, development, loginURL, destinationTable, sqlWhere, StringLookup.Lookup(795597256));
+				new SforceQueryExporter().ExportRecordsWithExtraFilter(connectionString, provider, userName, password, securityToken, loginUrl, sqlWhere, StringLookup.Lookup(795597256));
 			}
 			else if (syncType == StringLookup.Lookup(795597286))
 			{
-				new SforceQueryExporter().ExportRecordsWithExtraFilter(connectionString, password, userName, development, loginURL, destinationTable, sqlWhere, string.Empty);
+				new SforceQueryExporter().ExportRecordsWithExtraFilter(connectionString, provider, userName, password, securityToken, loginUrl, sqlWhere, string.Empty);
 			}
 			else if (syncType == StringLookup.Lookup(795597294))
 			{
-				new SforceQueryExporter().ExportFilteredRecords(connectionString, password, userName, development, loginURL, destinationTable, sqlWhere);
+				new SforceQueryExporter().ExportFilteredRecords(connectionString, provider, userName, password, securityToken, loginUrl, sqlWhere);
 			}
 			else if (syncType == StringLookup.Lookup(795597270))
 			{
-				new SforceQueryExporter().ExportFilteredTableCsv(connectionString, password, userName, development, loginURL, destinationTable, sqlWhere);
+				new SforceQueryExporter().ExportFilteredTableCsv(connectionString, provider, userName, password, securityToken, loginUrl, sqlWhere);
 			}
 			else if (syncType == StringLookup.Lookup(795597249))
 			{
-				new SforceQueryExporter().ExportRecords(connectionString, password, userName, development, loginURL, destinationTable);
+				new SforceQueryExporter().ExportRecords(connectionString, provider, userName, password, securityToken, loginUrl);
 			}
 			else
 			{
