@@ -120,20 +120,19 @@ internal sealed class SforceQueryExporter
 				try
 				{
 					client.query(sessionHeader, null, null, null, null, query, out queryResult);
-					int num = 0;
-					bool flag = false;
-					num = 0;
+					int recordNumber = 0;
+					bool done = false;
 					if (queryResult.size > 0)
 					{
 						Console.WriteLine(string.Concat(StringLookup.Lookup(795596966), queryResult.records.Length, StringLookup.Lookup(795596932)));
-						while (!flag)
+						while (!done)
 						{
 							Console.WriteLine(string.Empty);
-							sObject[] array = queryResult.records;
-							foreach (sObject record in array)
+							sObject[] records = queryResult.records;
+							foreach (sObject record in records)
 							{
-								num++;
-								Console.Write(StringLookup.Lookup(795597692), num, queryResult.size);
+								recordNumber++;
+								Console.Write(StringLookup.Lookup(795597692), recordNumber, queryResult.size);
 								Console.Write(StringLookup.Lookup(795596895));
 								SforceQueryExporter.InsertRecord(dbConnection, provider, record);
 								Console.Write(StringLookup.Lookup(795597643));
@@ -141,7 +140,7 @@ internal sealed class SforceQueryExporter
 							}
 							if (queryResult.done)
 							{
-								flag = true;
+								done = true;
 							}
 							else
 							{
@@ -176,7 +175,7 @@ internal sealed class SforceQueryExporter
 		}
 	}
 
-	public void ExportRecordsWithExtraFilter(string connectionString, string provider, string userName, string password, string securityToken, string loginUrl, string whereClause, string tableName)
+	public void ExportRecordsWithExtraFilter(string connectionString, string provider, string userName, string password, string securityToken, string loginUrl, string whereClause, string tableNameSuffix)
 	{
 		DbConnection dbConnection = null;
 		if (provider == StringLookup.Lookup(795585556))
@@ -194,7 +193,7 @@ internal sealed class SforceQueryExporter
 		{
 			Console.Write(StringLookup.Lookup(795596896));
 			Console.Write(StringLookup.Lookup(795597746));
-			SforceQueryExporter.ClearTable(dbConnection, provider, tableName);
+			SforceQueryExporter.ClearTable(dbConnection, provider, tableNameSuffix);
 			Console.WriteLine(StringLookup.Lookup(795596878));
 			Console.WriteLine(StringLookup.Lookup(795597733));
 			string query = StringLookup.Lookup(795597725);
@@ -210,28 +209,27 @@ internal sealed class SforceQueryExporter
 				try
 				{
 					client.query(sessionHeader, null, null, null, null, query, out QueryResult queryResult);
-					int num = 0;
-					bool flag = false;
-					num = 0;
+					int recordNumber = 0;
+					bool done = false;
 					if (queryResult.size > 0)
 					{
 						Console.WriteLine(string.Concat(StringLookup.Lookup(795596966), queryResult.records.Length, StringLookup.Lookup(795598303)));
-						while (!flag)
+						while (!done)
 						{
 							Console.WriteLine(string.Empty);
-							sObject[] array = queryResult.records;
-							foreach (sObject record in array)
+							sObject[] records = queryResult.records;
+							foreach (sObject record in records)
 							{
-								num++;
-								Console.Write(StringLookup.Lookup(795598263), num, queryResult.size);
+								recordNumber++;
+								Console.Write(StringLookup.Lookup(795598263), recordNumber, queryResult.size);
 								Console.Write(StringLookup.Lookup(795597746));
-								SforceQueryExporter.InsertRecordInto(dbConnection, provider, record, tableName);
+								SforceQueryExporter.InsertRecordInto(dbConnection, provider, record, tableNameSuffix);
 								Console.Write(StringLookup.Lookup(795597643));
 								Console.WriteLine(string.Empty);
 							}
 							if (queryResult.done)
 							{
-								flag = true;
+								done = true;
 							}
 							else
 							{
@@ -296,11 +294,11 @@ internal sealed class SforceQueryExporter
 				try
 				{
 					client.query(sessionHeader, null, null, null, null, query, out QueryResult queryResult);
-					bool flag = false;
+					bool done = false;
 					if (queryResult.size > 0)
 					{
 						Console.WriteLine(string.Concat(StringLookup.Lookup(795596966), queryResult.records.Length, StringLookup.Lookup(795598617)));
-						while (!flag)
+						while (!done)
 						{
 							Console.WriteLine(string.Empty);
 							sObject[] records = queryResult.records;
@@ -315,7 +313,7 @@ internal sealed class SforceQueryExporter
 							}
 							if (queryResult.done)
 							{
-								flag = true;
+								done = true;
 							}
 							else
 							{
@@ -380,11 +378,11 @@ internal sealed class SforceQueryExporter
 				try
 				{
 					client.query(sessionHeader, null, null, null, null, query, out QueryResult queryResult);
-					bool flag = false;
+					bool done = false;
 					if (queryResult.size > 0)
 					{
 						Console.WriteLine(string.Concat(StringLookup.Lookup(795596966), queryResult.records.Length, StringLookup.Lookup(795550027)));
-						while (!flag)
+						while (!done)
 						{
 							Console.WriteLine(string.Empty);
 							sObject[] records = queryResult.records;
@@ -399,7 +397,7 @@ internal sealed class SforceQueryExporter
 							}
 							if (queryResult.done)
 							{
-								flag = true;
+								done = true;
 							}
 							else
 							{
@@ -449,10 +447,10 @@ internal sealed class SforceQueryExporter
 		SforceQueryExporter.ExecuteCommand(connection, provider, StringLookup.Lookup(795550703));
 	}
 
-	private static void ClearTable(DbConnection connection, string provider, string tableName)
+	private static void ClearTable(DbConnection connection, string provider, string tableNameSuffix)
 	{
-		string text = StringLookup.Lookup(795550285) + tableName + StringLookup.Lookup(795550250);
-		SforceQueryExporter.ExecuteCommand(connection, provider, text);
+		string commandText = StringLookup.Lookup(795550285) + tableNameSuffix + StringLookup.Lookup(795550250);
+		SforceQueryExporter.ExecuteCommand(connection, provider, commandText);
 	}
 
 	private static void ExecuteCommand(DbConnection connection, string provider, string commandText)
@@ -469,31 +467,31 @@ internal sealed class SforceQueryExporter
 
 	private static void InsertFilteredRecord(DbConnection connection, string provider, sObject record)
 	{
-		string text = StringLookup.Lookup(795551077);
-		text = string.Concat(text, StringLookup.Lookup(795587787), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551148))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551113))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550822))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550812))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550774))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550764))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550722)))) ?? string.Empty;
-		text += StringLookup.Lookup(795587770);
-		SforceQueryExporter.ExecuteCommand(connection, provider, text);
+		string commandText = StringLookup.Lookup(795551077);
+		commandText = string.Concat(commandText, StringLookup.Lookup(795587787), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551148))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551113))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550822))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550812))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550774))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550764))), StringLookup.Lookup(795590507), SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550722)))) ?? string.Empty;
+		commandText += StringLookup.Lookup(795587770);
+		SforceQueryExporter.ExecuteCommand(connection, provider, commandText);
 	}
 
 	private static void InsertCsvRecord(DbConnection connection, string provider, sObject record)
 	{
-		string text = StringLookup.Lookup(795550975);
-		text = text + StringLookup.Lookup(795551550) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551148))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551113))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550822))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550812))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550774))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550764))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550722))) + StringLookup.Lookup(795587770);
-		SforceQueryExporter.ExecuteCommand(connection, provider, text);
+		string commandText = StringLookup.Lookup(795550975);
+		commandText = commandText + StringLookup.Lookup(795551550) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551148))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551113))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550822))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550812))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550774))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550764))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550722))) + StringLookup.Lookup(795587770);
+		SforceQueryExporter.ExecuteCommand(connection, provider, commandText);
 	}
 
 	private static void InsertRecord(DbConnection connection, string provider, sObject record)
 	{
-		string text = StringLookup.Lookup(795551671);
-		text = text + StringLookup.Lookup(795587787) + SforceQueryExporter.Quote(record.Id) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551708))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))) + StringLookup.Lookup(795587770);
-		SforceQueryExporter.ExecuteCommand(connection, provider, text);
+		string commandText = StringLookup.Lookup(795551671);
+		commandText = commandText + StringLookup.Lookup(795587787) + SforceQueryExporter.Quote(record.Id) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551708))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))) + StringLookup.Lookup(795587770);
+		SforceQueryExporter.ExecuteCommand(connection, provider, commandText);
 	}
 
-	private static void InsertRecordInto(DbConnection connection, string provider, sObject record, string tableName)
+	private static void InsertRecordInto(DbConnection connection, string provider, sObject record, string tableNameSuffix)
 	{
-		string text2 = StringLookup.Lookup(795551358) + tableName + StringLookup.Lookup(795551324) ?? string.Empty;
-		text2 = text2 + StringLookup.Lookup(795587787) + SforceQueryExporter.Quote(record.Id) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551450))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551436))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551395))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551387))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550764))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551375))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795552121))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795552101))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795552083))) + StringLookup.Lookup(795587770);
-		SforceQueryExporter.ExecuteCommand(connection, provider, text2);
+		string commandText = StringLookup.Lookup(795551358) + tableNameSuffix + StringLookup.Lookup(795551324) ?? string.Empty;
+		commandText = commandText + StringLookup.Lookup(795587787) + SforceQueryExporter.Quote(record.Id) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795599732))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551450))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551436))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551395))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551387))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795550764))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795551375))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795552121))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795552101))) + StringLookup.Lookup(795590507) + SforceQueryExporter.Quote(SforceQueryExporter.GetFieldValue(record, StringLookup.Lookup(795552083))) + StringLookup.Lookup(795587770);
+		SforceQueryExporter.ExecuteCommand(connection, provider, commandText);
 	}
 
 	private static string GetFieldValue(sObject record, string fieldName)
@@ -515,11 +513,11 @@ internal sealed class SforceQueryExporter
 			try
 			{
 				client.query(sessionHeader, null, null, null, null, StringLookup.Lookup(795552026), out QueryResult queryResult);
-				bool flag = false;
+				bool done = false;
 				if (queryResult.size > 0)
 				{
 					Console.WriteLine(string.Concat(StringLookup.Lookup(795596966), queryResult.records.Length, StringLookup.Lookup(795598303)));
-					while (!flag)
+					while (!done)
 					{
 						Console.WriteLine(string.Empty);
 						sObject[] records = queryResult.records;
@@ -532,7 +530,7 @@ internal sealed class SforceQueryExporter
 						}
 						if (queryResult.done)
 						{
-							flag = true;
+							done = true;
 						}
 						else
 						{
