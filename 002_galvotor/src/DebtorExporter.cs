@@ -229,13 +229,12 @@ internal sealed class DebtorExporter : IDisposable
 
     private DbConnection GetDbConnection()
     {
-        string storageOptionTyp = _storageOptionTyp;
         // The storage type must match one of these two names; any other value returns null.
-        if (storageOptionTyp == StringLookup.Lookup(795585580))
+        if (_storageOptionTyp == StringLookup.Lookup(795585580))
         {
             return new SqlConnection(_storageOptionCon);
         }
-        if (storageOptionTyp == StringLookup.Lookup(795585556))
+        if (_storageOptionTyp == StringLookup.Lookup(795585556))
         {
             return new OleDbConnection(_storageOptionCon);
         }
@@ -244,12 +243,11 @@ internal sealed class DebtorExporter : IDisposable
 
     private DbCommand GetDbCommand()
     {
-        string storageOptionTyp = _storageOptionTyp;
-        if (storageOptionTyp == StringLookup.Lookup(795585580))
+        if (_storageOptionTyp == StringLookup.Lookup(795585580))
         {
             return new SqlCommand();
         }
-        if (storageOptionTyp == StringLookup.Lookup(795585556))
+        if (_storageOptionTyp == StringLookup.Lookup(795585556))
         {
             return new OleDbCommand();
         }
@@ -366,20 +364,18 @@ internal sealed class DebtorExporter : IDisposable
         }
         else
         {
-            string serviceEndpointIntegrationOption = _storageOptionTyp;
-            if (serviceEndpointIntegrationOption == StringLookup.Lookup(795585580))
+            if (_storageOptionTyp == StringLookup.Lookup(795585580))
             {
                 DateTime item = (DateTime)val;
                 str = SPR(item.ToString("yyyy-MM-dd HH:mm:ss"));
             }
-            else if (serviceEndpointIntegrationOption == StringLookup.Lookup(795585556))
+            else if (_storageOptionTyp == StringLookup.Lookup(795585556))
             {
-                string wString = "#";
                 DateTime dtVal = (DateTime)val;
                 dtVal = dtVal.Date;
                 // The OLE DB literal uses #MM/dd/yyyy# and drops the time. For example, 5 March
                 // 2021 14:00 becomes #03/05/2021#.
-                str = wString + dtVal.ToString("MM/dd/yyyy") + "#";
+                str = "#" + dtVal.ToString("MM/dd/yyyy") + "#";
             }
             else
             {
