@@ -85,9 +85,9 @@ internal sealed class DebtorExporter : IDisposable
         // returns every debtor in one response.
         BasicHttpBinding _basicHttpBinding = new BasicHttpBinding
         {
-            MaxReceivedMessageSize = 2147483647,
-            MaxBufferPoolSize = 2147483647,
-            MaxBufferSize = 2147483647,
+            MaxReceivedMessageSize = int.MaxValue,
+            MaxBufferPoolSize = int.MaxValue,
+            MaxBufferSize = int.MaxValue,
             Security =
             {
                 Mode = BasicHttpSecurityMode.Transport,
@@ -111,9 +111,9 @@ internal sealed class DebtorExporter : IDisposable
         BasicHttpBinding bHttpBinding = createWSServiceBinding();
 
         // Transport security with Basic credentials needs an https URI here.
-        var qryanddatto = new EndpointAddress(new Uri(_serviceURI));
+        var endpointAddress = new EndpointAddress(new Uri(_serviceURI));
 
-        YKL5NORMETO2Y_WS_COFACEDebitorClient qryclient = new YKL5NORMETO2Y_WS_COFACEDebitorClient(bHttpBinding, qryanddatto);
+        YKL5NORMETO2Y_WS_COFACEDebitorClient qryclient = new YKL5NORMETO2Y_WS_COFACEDebitorClient(bHttpBinding, endpointAddress);
 
         try
         {
@@ -254,7 +254,7 @@ internal sealed class DebtorExporter : IDisposable
         return null;
     }
 
-    private void CommandText(DbConnection connection, string cmdText)
+    private void ExecuteNonQuery(DbConnection connection, string cmdText)
     {
         using (DbCommand command = GetDbCommand())
         {
@@ -316,7 +316,7 @@ internal sealed class DebtorExporter : IDisposable
         return (bool)boolVal ? 1 : 0;
     }
 
-    private string SPRB(Object boolVal)
+    private string SQLBool(Object boolVal)
     {
         if ((bool)boolVal)
         {
@@ -328,7 +328,7 @@ internal sealed class DebtorExporter : IDisposable
         }
     }
 
-    private string SPR(object val)
+    private string SQLQuote(object val)
     {
         string str = ((val == null) ? string.Empty : val).ToString();
         if (str.Length > 255)
@@ -340,7 +340,7 @@ internal sealed class DebtorExporter : IDisposable
         return String.Format("N'{0}'", str.Replace("'", "''").ToString(CultureInfo.InvariantCulture));
     }
 
-    private string SPRD(Object val)
+    private string SQLNum(Object val)
     {
         string str;
         if (val == null)
@@ -354,7 +354,7 @@ internal sealed class DebtorExporter : IDisposable
         return str;
     }
 
-    private string SPRDate(object val)
+    private string SQLDate(object val)
     {
         string str;
         // DateTime.MinValue is treated as a missing date and written as NULL.
@@ -367,7 +367,7 @@ internal sealed class DebtorExporter : IDisposable
             if (_storageOptionTyp == StringLookup.Lookup(795585580))
             {
                 DateTime item = (DateTime)val;
-                str = SPR(item.ToString("yyyy-MM-dd HH:mm:ss"));
+                str = SQLQuote(item.ToString("yyyy-MM-dd HH:mm:ss"));
             }
             else if (_storageOptionTyp == StringLookup.Lookup(795585556))
             {
@@ -390,19 +390,19 @@ internal sealed class DebtorExporter : IDisposable
     {
         // The middle command runs only when the probe succeeds, while the last command always
         // runs.
-        if (CleanTable(connection, StringLookup.Lookup(795590483), StringLookup.Lookup(795590468)))
+        if (ColumnExistsInTable(connection, StringLookup.Lookup(795590483), StringLookup.Lookup(795590468)))
         {
-            CommandText(connection, StringLookup.Lookup(795590455));
+            ExecuteNonQuery(connection, StringLookup.Lookup(795590455));
         }
-        CommandText(connection, StringLookup.Lookup(795590421));
+        ExecuteNonQuery(connection, StringLookup.Lookup(795590421));
     }
 
-    private bool CleanTable(DbConnection connection, string removeCmdText, string removeObjectName)
+    private bool ColumnExistsInTable(DbConnection connection, string tableName, string fieldName)
     {
-        bool flag = false;
+        bool result = false;
         try
         {
-            string cmdText = StringLookup.Lookup(795589180) + removeObjectName + StringLookup.Lookup(795589136) + removeCmdText ?? "";
+            string cmdText = StringLookup.Lookup(795589180) + fieldName + StringLookup.Lookup(795589136) + tableName ?? "";
             using (DbCommand command = GetDbCommand())
             {
                 command.Connection = connection;
@@ -414,14 +414,14 @@ internal sealed class DebtorExporter : IDisposable
                     dataReader.Close();
                 }
             }
-            flag = true;
+            result = true;
         }
         catch (Exception)
         {
-            flag = false;
+            result = false;
         }
 
-        return flag;
+        return result;
     }
 
     public void Dispose()
