@@ -51,7 +51,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
             try
             {
                 var repository = _rfcDestination.Repository;
-                IRfcFunction function = _rfcDestination.Repository.CreateFunction(_options.Label());
+                IRfcFunction function = _rfcDestination.Repository.CreateFunction(_options.FunctionName());
 
                 function.SetValue(StringLookup.Lookup(795557249), _options.Database().ToUpper());
                 function.SetValue(StringLookup.Lookup(795556979), String.Format(StringLookup.Lookup(795574979), _options.Timeout()));
@@ -109,7 +109,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
         try
         {
             _rfcRespository = _rfcDestination.Repository;
-            _destinationFunction = _rfcDestination.Repository.CreateFunction(_options.Label());
+            _destinationFunction = _rfcDestination.Repository.CreateFunction(_options.FunctionName());
 
             _destinationFunction.SetValue(StringLookup.Lookup(795557249), _options.Database().ToUpper());
             _destinationFunction.SetValue(StringLookup.Lookup(795556979), String.Format(StringLookup.Lookup(795574979), _options.Timeout()));
@@ -381,10 +381,10 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
     private static void FillSegments(ref IRfcFunction function, ServerOptions currentConfig)
     {
         Int32 paramCount = 0;
-        // Each comma-separated entry from UserName becomes one row in this table, trimmed and
+        // Each comma-separated entry from Segments becomes one row in this table, trimmed and
         // uppercased. For example, "e1kna1m, e1knb1m" gives two rows.
         IRfcTable paramWhere = function.GetTable(StringLookup.Lookup(795556919));
-        String[] strarrayBBDSegments = currentConfig.UserName().Split(',');
+        String[] strarrayBBDSegments = currentConfig.Segments().Split(',');
         foreach (String bbdSegment in strarrayBBDSegments)
         {
             paramWhere.Append();
@@ -397,7 +397,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
     private static void FillParameters(ref IRfcFunction function, ServerOptions currentConfig)
     {
         Int32 paramCount = 0;
-        String currentSapWhere = currentConfig.Secret().Trim();
+        String currentSapWhere = currentConfig.WhereClause().Trim();
         // Each word AND starts a new line so that no single row of the parameter table grows too wide.
         String missingSapWhere = System.Text.RegularExpressions.Regex.Replace(currentSapWhere, @"\bAND\b", Environment.NewLine + "AND"); // op 1 lijn kan te breed worden
         if (missingSapWhere.StartsWith(StringLookup.Lookup(795557833)))

@@ -2,15 +2,15 @@ public sealed class ServerOptions
 {
     private string server;
     private string database;
-    private string userName;
-    private string secret;
+    private string segments;
+    private string whereClause;
     private int timeout;
     private int retryCount;
     private bool enabled;
-    private string label = StringLookup.Lookup(795557793);
+    private string functionName = StringLookup.Lookup(795557793);
 
-    public string Label() => label;
-    public void Label(string value) => label = value;
+    public string FunctionName() => functionName;
+    public void FunctionName(string value) => functionName = value;
 
     public string Server() => server;
     public void Server(string value) => server = value;
@@ -18,11 +18,11 @@ public sealed class ServerOptions
     public string Database() => database;
     public void Database(string value) => database = value;
 
-    public string UserName() => userName;
-    public void UserName(string value) => userName = value;
+    public string Segments() => segments;
+    public void Segments(string value) => segments = value;
 
-    public string Secret() => secret;
-    public void Secret(string value) => secret = value;
+    public string WhereClause() => whereClause;
+    public void WhereClause(string value) => whereClause = value;
 
     public int Timeout() => timeout;
     public void Timeout(int value) => timeout = value;
@@ -36,7 +36,7 @@ public sealed class ServerOptions
     /// <summary>
     /// Returns the acceptance gateway address when enabled and an empty string otherwise.
     /// </summary>
-    public string DescribeFlag()
+    public string AcceptanceAddress()
     {
         if (Enabled())
         {
