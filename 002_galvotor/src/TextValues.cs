@@ -4,11 +4,11 @@
 /// </summary>
 public sealed class TextValues
 {
-    private string HeaderVersion;
-    private string Standard;
-    private string TypeVersion;
-    private string InstanceIdentifier;
-    private string PayloadType;
+    private string headerVersion;
+    private string standard;
+    private string typeVersion;
+    private string instanceIdentifier;
+    private string payloadType;
 
     public TextValues()
     {
@@ -18,53 +18,53 @@ public sealed class TextValues
     /// Each name has a no-argument overload that reads and a one-argument overload that writes the
     /// same field.
     /// </summary>
-    public string First()
+    public string HeaderVersion()
     {
-        return this.HeaderVersion;
+        return this.headerVersion;
     }
 
-    public void First(string value)
+    public void HeaderVersion(string value)
     {
-        this.HeaderVersion = value;
+        this.headerVersion = value;
     }
 
-    public string Second()
+    public string Standard()
     {
-        return this.Standard;
+        return this.standard;
     }
 
-    public void Second(string value)
+    public void Standard(string value)
     {
-        this.Standard = value;
+        this.standard = value;
     }
 
-    public string Third()
+    public string TypeVersion()
     {
-        return this.TypeVersion;
+        return this.typeVersion;
     }
 
-    public void Third(string value)
+    public void TypeVersion(string value)
     {
-        this.TypeVersion = value;
+        this.typeVersion = value;
     }
 
-    public string Fourth()
+    public string InstanceIdentifier()
     {
-        return this.InstanceIdentifier;
+        return this.instanceIdentifier;
     }
 
-    public void Fourth(string value)
+    public void InstanceIdentifier(string value)
     {
-        this.InstanceIdentifier = value;
+        this.instanceIdentifier = value;
     }
 
-    public string Fifth()
+    public string PayloadType()
     {
-        return this.PayloadType;
+        return this.payloadType;
     }
 
-    public void Fifth(string value)
+    public void PayloadType(string value)
     {
-        this.PayloadType = value;
+        this.payloadType = value;
     }
 }
