@@ -251,14 +251,14 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
     /// standard schema column names plus extra columns for the SAP start, size, template and
     /// formatting.
     /// </summary>
-    private static DataTable FillTable(IRfcTable rfcDataE71, String viewName)
+    private static DataTable FillTable(IRfcTable rfcMetadata, String viewName)
     {
         DataRow tRow;
         IRfcStructure structInfo;
 
-        DataTable debitView = new DataTable(StringLookup.Lookup(795556911));
+        DataTable schemaTable = new DataTable(StringLookup.Lookup(795556911));
 
-        debitView.Locale = CultureInfo.InvariantCulture;
+        schemaTable.Locale = CultureInfo.InvariantCulture;
 
         DataColumn columnColumnName = new DataColumn(System.Data.Common.SchemaTableColumn.ColumnName, typeof(System.String));
 
@@ -308,7 +308,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
         DataColumn columnPBSAPBaseColumnDataDefaultTemplate = new DataColumn(StringLookup.Lookup(795557657), typeof(System.String));
         DataColumn columnPBSAPBaseColumnDataDefaultFormatting = new DataColumn(StringLookup.Lookup(795557642), typeof(System.String));
 
-        DataColumnCollection dtTableColls = debitView.Columns;
+        DataColumnCollection dtTableColls = schemaTable.Columns;
         dtTableColls.Add(columnColumnName);
         dtTableColls.Add(columnColumnOrdinal);
         dtTableColls.Add(columnColumnSize);
@@ -346,16 +346,16 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
         dtTableColls.Add(columnPBSAPBaseColumnDataDefaultTemplate);
         dtTableColls.Add(columnPBSAPBaseColumnDataDefaultFormatting);
 
-        var rowsCount = ((ICollection)rfcDataE71).Count;
-        debitView.MinimumCapacity = rowsCount;
+        var rowsCount = ((ICollection)rfcMetadata).Count;
+        schemaTable.MinimumCapacity = rowsCount;
 
         for (Int32 rowIndex = 0; rowIndex < rowsCount; rowIndex++)
         {
-            structInfo = rfcDataE71[rowIndex];
+            structInfo = rfcMetadata[rowIndex];
 
             String fldName = structInfo.GetString(0);
 
-            tRow = debitView.NewRow();
+            tRow = schemaTable.NewRow();
 
             // DataType is always object, because values are text cut from the IDoc buffer.
             tRow[columnDataType] = typeof(object);
@@ -371,11 +371,11 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
             tRow[columnPBSAPBaseColumnDataDefaultTemplate] = structInfo.GetString(3);
             tRow[columnPBSAPBaseColumnDataDefaultFormatting] = structInfo.GetString(4);
 
-            debitView.Rows.Add(tRow);
+            schemaTable.Rows.Add(tRow);
             // AcceptChanges marks the row as unchanged, so the table carries no pending additions.
             tRow.AcceptChanges();
         }
-        return debitView;
+        return schemaTable;
     }
 
     private static void FillSegments(ref IRfcFunction function, ServerOptions currentConfig)
@@ -388,7 +388,6 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
         foreach (String bbdSegment in strarrayBBDSegments)
         {
             paramWhere.Append();
-            _ = paramWhere[paramCount];
             paramWhere[paramCount].SetValue(StringLookup.Lookup(795557887), bbdSegment.Trim().ToUpper());
             paramCount++;
         }
