@@ -64,7 +64,7 @@ internal sealed class SapQueryExporter : IDisposable
     /* batch runs at the command line the sql-statement provided in the configuration file */
     public IStatusReporter RunConnectionTest()
     {
-        IStatusReporter script = new AlertMessage(Outcome.error, "Transfer aborted");
+        IStatusReporter report = new AlertMessage(Outcome.error, "Transfer aborted");
 
         // An empty filter adds no where clause.
         string query = "SELECT " + readArguments.Fields() + " FROM " + readArguments.SourceTable() + (string.IsNullOrWhiteSpace(readArguments.Filters()) ? string.Empty : StringLookup.Lookup(795575157) + readArguments.Filters());
@@ -72,15 +72,15 @@ internal sealed class SapQueryExporter : IDisposable
         string table = readArguments.DestinationTable();
         if (TransferData(query, table))
         {
-            script.Report("      SAP data transfered to data database");
-            script.Report(Outcome.Ok);
+            report.Report("      SAP data transfered to data database");
+            report.Report(Outcome.Ok);
         }
         else
         {
-            script.Report("     Error occured");
-            script.Report(Outcome.error);
+            report.Report("     Error occured");
+            report.Report(Outcome.error);
         }
-        return script;
+        return report;
     }
 
     private bool TransferData(string strSQL, string table)
