@@ -178,8 +178,8 @@ internal sealed class InsideBusinessConnectSubmitter : IDisposable
         EnvelopedCms envelopedCms = new EnvelopedCms(new ContentInfo(File.ReadAllBytes(inputFile)), new AlgorithmIdentifier(new Oid(StringLookup.Lookup(795586186))));
         // Only one recipient is added, so only the holder of that certificate's private key can
         // open the envelope.
-        CmsRecipient recip1 = new CmsRecipient(cert);
-        envelopedCms.Encrypt(recip1);
+        CmsRecipient recipient = new CmsRecipient(cert);
+        envelopedCms.Encrypt(recipient);
 
         byte[] encodedEncryptedCms = envelopedCms.Encode();
 
