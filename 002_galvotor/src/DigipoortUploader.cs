@@ -32,7 +32,7 @@ public sealed partial class DigipoortUploader
     {
         private byte[] binary;
         private string password;
-        private string thumbPrint;
+        private string keyOrClientId;
     }
 
     /// <summary>result of an upload</summary>
@@ -40,9 +40,9 @@ public sealed partial class DigipoortUploader
     {
         public UploadResult()
         {
-            ke(false);
-            ke(string.Empty);
-            kf("No Response received");
+            IsSuccess(false);
+            Message(string.Empty);
+            StatusCode("No Response received");
         }
 
         private bool success;
@@ -103,41 +103,41 @@ public sealed partial class DigipoortUploader
         System.IO.Stream file = null;
         string filePath = "basics.Digipoort.DigipoortV2.Library.";
         string filename = "";
-        returnInfo.jz(StringLookup.Lookup(795542176));
+        returnInfo.Password(StringLookup.Lookup(795542176));
         if (isAcceptance)
         {
             filename = "Galvotor_Config_certificaatacceptatieschermp12.txt";
-            returnInfo.jz(StringLookup.Lookup(795542894));
+            returnInfo.Password(StringLookup.Lookup(795542894));
         }
         else
             filename = "Galvotor_Config_certificaatschermp12.txt";
         file = thisExe.GetManifestResourceStream(filePath + filename);
-        returnInfo.jz(ReadToEnd(file));
+        returnInfo.Certificate(ReadToEnd(file));
 
         // ToLower follows the current culture, so the substring matching depends on it.
         if (url.ToLower().Contains("uploadgalvotorfile"))
         {
-            returnInfo.ka("https://www.digipoort.overheid.nl/Webservices/digipoort/v1/");
+            returnInfo.KeyOrClientId("https://www.digipoort.overheid.nl/Webservices/digipoort/v1/");
         }
         else if (url.ToLower().Contains("factoring"))
         {
-            returnInfo.ka("https://api-sandbox.rabobank.nl/openapi/sb/communication-service/v1");
+            returnInfo.KeyOrClientId("https://api-sandbox.rabobank.nl/openapi/sb/communication-service/v1");
             if (isAcceptance)
             {
-                returnInfo.ka("<api-key>");
+                returnInfo.KeyOrClientId("<api-key>");
             }
         }
         else if (url.ToLower().Contains("testgalvotorfile"))
         {
-            returnInfo.ka("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/UploadGalvoTorFile/");
+            returnInfo.KeyOrClientId("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/UploadGalvoTorFile/");
             if (isAcceptance)
             {
-                returnInfo.ka("<api-key>");
+                returnInfo.KeyOrClientId("<api-key>");
             }
         }
         else
         {
-            returnInfo.ka("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/DownloadGalvoTorResult7Days/");
+            returnInfo.KeyOrClientId("https://www.digipoort.acceptatie.overheid.nl/Webservices/Test/DownloadGalvoTorResult7Days/");
         }
         return returnInfo;
     }
@@ -171,65 +171,65 @@ public sealed partial class DigipoortUploader
     /// <param name="url">The digital government url</param>
     /// <param name="filename">The filename to use for this Settelement note</param>
     /// <param name="binFile">The file to deliver</param>
-    /// <param name="certificate">The key storage flags of the certificate, as a number</param>
-    /// <param name="passsword">Certificate's password</param>
+    /// <param name="certificateStore">The key storage flags of the certificate, as a number</param>
+    /// <param name="temporaryCertificateLocation">Not used: the certificate is read from the embedded configuration</param>
     /// <param name="proxyEnabled">Enable use of a Proxy</param>
     /// <param name="proxyServer">Proxy's Server url</param>
     /// <param name="userId">userid on the proxy</param>
     /// <param name="password">password of that user</param>
-    public UploadResult UploadByProtocol(string url, string filename, string binFile, string certificate, string passsword, bool proxyEnabled, string proxyServer, string userId, string password)
+    public UploadResult UploadByProtocol(string url, string filename, string binFile, string certificateStore, string temporaryCertificateLocation, bool proxyEnabled, string proxyServer, string userId, string password)
     {
         UploadResult result = new UploadResult();
 
-        UploadProtocol rb = UploadProtocol.Unknown;
+        UploadProtocol protocol = UploadProtocol.Unknown;
         // Order matters: a url containing both "uploadgalvotorfile" and "factoring" is treated as
         // Upload.
         if (url.ToLower().Contains("uploadgalvotorfile"))
         {
-            rb = UploadProtocol.Upload;
+            protocol = UploadProtocol.Upload;
         }
         else if (url.ToLower().Contains("factoring"))
         {
-            rb = UploadProtocol.Factoring; // Rabo Factoring Service
+            protocol = UploadProtocol.Factoring; // Rabo Factoring Service
         }
         else if (url.ToLower().Contains("testgalvotorfile"))
         {
-            rb = UploadProtocol.Test;
+            protocol = UploadProtocol.Test;
         }
         else
         {
-            rb = UploadProtocol.Unknown; // Unknown type
+            protocol = UploadProtocol.Unknown; // Unknown type
         }
-        switch (rb)
+        switch (protocol)
         {
             case UploadProtocol.Unknown:
-                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
             case UploadProtocol.Test:
-                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
             // Upload goes to the upload file SOAP service like Test and Unknown; only Factoring is
             // sent as JSON over REST.
             case UploadProtocol.Upload:
-                result = UploadWithSoapService(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithSoapService(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
             case UploadProtocol.Factoring:
-                result = UploadWithRestApi(url, filename, binFile, certificate, passsword, proxyEnabled, proxyServer, userId, password);
+                result = UploadWithRestApi(url, filename, binFile, certificateStore, temporaryCertificateLocation, proxyEnabled, proxyServer, userId, password);
                 break;
         }
         return result;
     }
 
     /// <summary>Send rest</summary>
-    public UploadResult UploadWithRestApi(string url, string filename, string binFile, string certificate, string passsword, bool proxyEnabled, string proxyServer, string userId, string password)
+    public UploadResult UploadWithRestApi(string url, string filename, string binFile, string certificateStore, string temporaryCertificateLocation, bool proxyEnabled, string proxyServer, string userId, string password)
     {
         UploadResult returnObject = new UploadResult();
-        returnObject.ke(string.Empty);
+        returnObject.Message(string.Empty);
 
-        CertificateBundle retrievedObject = ReadCertificate(url);
-        // The certificate argument is a numeric X509KeyStorageFlags value; non-numeric text throws
+        CertificateBundle certificateBundle = ReadCertificate(url);
+        // The certificateStore argument is a numeric X509KeyStorageFlags value; non-numeric text throws
         // FormatException.
-        X509Certificate2 clientCertificate = new X509Certificate2(retrievedObject.jz(), retrievedObject.su(), (X509KeyStorageFlags)int.Parse(certificate.Trim()));
+        X509Certificate2 clientCertificate = new X509Certificate2(certificateBundle.Certificate(), certificateBundle.Password(), (X509KeyStorageFlags)int.Parse(certificateStore.Trim()));
         WebRequestHandler clientCertificateHandler = new System.Net.Http.WebRequestHandler();
         clientCertificateHandler.AuthenticationLevel = System.Net.Security.AuthenticationLevel.MutualAuthRequired;
         clientCertificateHandler.ClientCertificateOptions = System.Net.Http.ClientCertificateOption.Manual;
@@ -253,46 +253,46 @@ public sealed partial class DigipoortUploader
 
         if (isAcceptance)
         {
-            returnObject.ke(returnObject.sv() + StringLookup.Lookup(795543429));
+            returnObject.Message(returnObject.Message() + StringLookup.Lookup(795543429));
         }
         else
         {
-            returnObject.ke(returnObject.sv() + StringLookup.Lookup(795543147));
+            returnObject.Message(returnObject.Message() + StringLookup.Lookup(795543147));
         }
 
         var httpClient = new HttpClient(clientCertificateHandler);
 
         try
         {
-            returnObject.ke(returnObject.sv() + "[STAP 2] Connecting.." + System.Environment.NewLine);
+            returnObject.Message(returnObject.Message() + "[STAP 2] Connecting.." + System.Environment.NewLine);
 
             // A 30 minute timeout allows for large uploads.
             httpClient.Timeout = new TimeSpan(0, 30, 0);
 
             using (var request = new HttpRequestMessage(new HttpMethod("POST"), url))
             {
-                returnObject.ke(returnObject.sv() + "[STAP 3] Setting header.." + System.Environment.NewLine);
+                returnObject.Message(returnObject.Message() + "[STAP 3] Setting header.." + System.Environment.NewLine);
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Secret", StringLookup.Lookup(795543287));
                 request.Headers.TryAddWithoutValidation("X-IBM-Client-Id", StringLookup.Lookup(795543287));
-                request.Headers.TryAddWithoutValidation("PSD2-correctietoken", retrievedObject.ka());
+                request.Headers.TryAddWithoutValidation("PSD2-correctietoken", certificateBundle.KeyOrClientId());
                 request.Content = new StringContent(jsonString, System.Text.Encoding.UTF8, "application/json");
 
                 // .Result blocks the calling thread, and a failed send surfaces as
                 // AggregateException because there is no catch here.
                 HttpResponseMessage response = httpClient.SendAsync(request).Result;
                 // Success is only the HTTP status; the response body is not read.
-                returnObject.ke(response?.IsSuccessStatusCode ?? false);
-                returnObject.ke(returnObject.sv() + " ** httring return==" + response?.ReasonPhrase);
+                returnObject.IsSuccess(response?.IsSuccessStatusCode ?? false);
+                returnObject.Message(returnObject.Message() + " ** httring return==" + response?.ReasonPhrase);
                 if (response != null)
                 {
-                    returnObject.kf(string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
+                    returnObject.StatusCode(string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
 
-                    returnObject.ke(returnObject.sv() + " ** httring return==" + string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
+                    returnObject.Message(returnObject.Message() + " ** httring return==" + string.Format("{0} {1}", (int)response.StatusCode, response.StatusCode));
                 }
                 else
                 {
-                    returnObject.kf("No Response received");
-                    returnObject.ke(returnObject.sv() + " ** No response received");
+                    returnObject.StatusCode("No Response received");
+                    returnObject.Message(returnObject.Message() + " ** No response received");
                 }
             }
         }
@@ -463,7 +463,7 @@ public sealed partial class DigipoortUploader
 
     /// <summary>The function where it all comes together</summary>
     // This method sends a given file to a given government web service and returns an UploadResult instance. 
-    public UploadResult UploadWithSoapService(string url, string filename, string binFile, string certificate, string passsword, bool proxyEnabled, string proxyServer, string userId, string password)
+    public UploadResult UploadWithSoapService(string url, string filename, string binFile, string certificateStore, string temporaryCertificateLocation, bool proxyEnabled, string proxyServer, string userId, string password)
     {
         // The static callback affects the whole process while an upload is running; the finally
         // block removes it again.
@@ -478,8 +478,8 @@ public sealed partial class DigipoortUploader
         binding.ReceiveTimeout = new TimeSpan(1, 0, 0);
 
         var endpoint = new EndpointAddress(url);
-        CertificateBundle retrievedObject = ReadCertificate(url);
-        X509Certificate2 signingCertificate = new X509Certificate2(retrievedObject.jz(), retrievedObject.su(), (X509KeyStorageFlags)int.Parse(certificate));
+        CertificateBundle certificateBundle = ReadCertificate(url);
+        X509Certificate2 signingCertificate = new X509Certificate2(certificateBundle.Certificate(), certificateBundle.Password(), (X509KeyStorageFlags)int.Parse(certificateStore));
 
         var proxy = new uploadGalvoTorFileClient(binding, endpoint);
 
@@ -497,22 +497,21 @@ public sealed partial class DigipoortUploader
             using (var scope = new OperationContextScope(proxy.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
-                httpRequestProperty.Headers["X-Api-Key"] = retrievedObject.ka();
+                httpRequestProperty.Headers["X-Api-Key"] = certificateBundle.KeyOrClientId();
 
                 OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
-                var property = OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name];
 
                 UploadGalvoTorFileResponse retVal = proxy.uploadGalvoTorFile(body);
 
                 // Success means the service message equals exactly "Success"; an exception's
                 // message becomes the result's log, beside the default "no response" status.
-                result.ke(retVal.Message == "Success");
-                result.ke(retVal.Message);
+                result.IsSuccess(retVal.Message == "Success");
+                result.Message(retVal.Message);
             }
         }
         catch (Exception ex)
         {
-            result.ke(ex.Message);
+            result.Message(ex.Message);
         }
         finally
         {

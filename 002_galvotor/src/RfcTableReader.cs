@@ -51,7 +51,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
             try
             {
                 var repository = _rfcDestination.Repository;
-                IRfcFunction function = _rfcDestination.Repository.CreateFunction(_options.Label());
+                IRfcFunction function = _rfcDestination.Repository.CreateFunction(_options.FunctionName());
 
                 function.SetValue(StringLookup.Lookup(795557249), _options.Database().ToUpper());
                 function.SetValue(StringLookup.Lookup(795556979), String.Format(StringLookup.Lookup(795574979), _options.Timeout()));
@@ -109,7 +109,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
         try
         {
             _rfcRespository = _rfcDestination.Repository;
-            _destinationFunction = _rfcDestination.Repository.CreateFunction(_options.Label());
+            _destinationFunction = _rfcDestination.Repository.CreateFunction(_options.FunctionName());
 
             _destinationFunction.SetValue(StringLookup.Lookup(795557249), _options.Database().ToUpper());
             _destinationFunction.SetValue(StringLookup.Lookup(795556979), String.Format(StringLookup.Lookup(795574979), _options.Timeout()));
@@ -251,14 +251,14 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
     /// standard schema column names plus extra columns for the SAP start, size, template and
     /// formatting.
     /// </summary>
-    private static DataTable FillTable(IRfcTable rfcDataE71, String viewName)
+    private static DataTable FillTable(IRfcTable rfcMetadata, String viewName)
     {
         DataRow tRow;
         IRfcStructure structInfo;
 
-        DataTable debitView = new DataTable(StringLookup.Lookup(795556911));
+        DataTable schemaTable = new DataTable(StringLookup.Lookup(795556911));
 
-        debitView.Locale = CultureInfo.InvariantCulture;
+        schemaTable.Locale = CultureInfo.InvariantCulture;
 
         DataColumn columnColumnName = new DataColumn(System.Data.Common.SchemaTableColumn.ColumnName, typeof(System.String));
 
@@ -308,7 +308,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
         DataColumn columnPBSAPBaseColumnDataDefaultTemplate = new DataColumn(StringLookup.Lookup(795557657), typeof(System.String));
         DataColumn columnPBSAPBaseColumnDataDefaultFormatting = new DataColumn(StringLookup.Lookup(795557642), typeof(System.String));
 
-        DataColumnCollection dtTableColls = debitView.Columns;
+        DataColumnCollection dtTableColls = schemaTable.Columns;
         dtTableColls.Add(columnColumnName);
         dtTableColls.Add(columnColumnOrdinal);
         dtTableColls.Add(columnColumnSize);
@@ -346,16 +346,16 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
         dtTableColls.Add(columnPBSAPBaseColumnDataDefaultTemplate);
         dtTableColls.Add(columnPBSAPBaseColumnDataDefaultFormatting);
 
-        var rowsCount = ((ICollection)rfcDataE71).Count;
-        debitView.MinimumCapacity = rowsCount;
+        var rowsCount = ((ICollection)rfcMetadata).Count;
+        schemaTable.MinimumCapacity = rowsCount;
 
         for (Int32 rowIndex = 0; rowIndex < rowsCount; rowIndex++)
         {
-            structInfo = rfcDataE71[rowIndex];
+            structInfo = rfcMetadata[rowIndex];
 
             String fldName = structInfo.GetString(0);
 
-            tRow = debitView.NewRow();
+            tRow = schemaTable.NewRow();
 
             // DataType is always object, because values are text cut from the IDoc buffer.
             tRow[columnDataType] = typeof(object);
@@ -371,24 +371,23 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
             tRow[columnPBSAPBaseColumnDataDefaultTemplate] = structInfo.GetString(3);
             tRow[columnPBSAPBaseColumnDataDefaultFormatting] = structInfo.GetString(4);
 
-            debitView.Rows.Add(tRow);
+            schemaTable.Rows.Add(tRow);
             // AcceptChanges marks the row as unchanged, so the table carries no pending additions.
             tRow.AcceptChanges();
         }
-        return debitView;
+        return schemaTable;
     }
 
     private static void FillSegments(ref IRfcFunction function, ServerOptions currentConfig)
     {
         Int32 paramCount = 0;
-        // Each comma-separated entry from UserName becomes one row in this table, trimmed and
+        // Each comma-separated entry from Segments becomes one row in this table, trimmed and
         // uppercased. For example, "e1kna1m, e1knb1m" gives two rows.
         IRfcTable paramWhere = function.GetTable(StringLookup.Lookup(795556919));
-        String[] strarrayBBDSegments = currentConfig.UserName().Split(',');
+        String[] strarrayBBDSegments = currentConfig.Segments().Split(',');
         foreach (String bbdSegment in strarrayBBDSegments)
         {
             paramWhere.Append();
-            _ = paramWhere[paramCount];
             paramWhere[paramCount].SetValue(StringLookup.Lookup(795557887), bbdSegment.Trim().ToUpper());
             paramCount++;
         }
@@ -397,7 +396,7 @@ internal sealed class RfcTableReader : IDisposable, IMessageReader
     private static void FillParameters(ref IRfcFunction function, ServerOptions currentConfig)
     {
         Int32 paramCount = 0;
-        String currentSapWhere = currentConfig.Secret().Trim();
+        String currentSapWhere = currentConfig.WhereClause().Trim();
         // Each word AND starts a new line so that no single row of the parameter table grows too wide.
         String missingSapWhere = System.Text.RegularExpressions.Regex.Replace(currentSapWhere, @"\bAND\b", Environment.NewLine + "AND"); // op 1 lijn kan te breed worden
         if (missingSapWhere.StartsWith(StringLookup.Lookup(795557833)))

@@ -1,3 +1,4 @@
+using galvotor.Digipoort.Import.Common;
 using galvotor.Library.DataProviders.SapRfc;
 using System;
 using System.Data;
@@ -7,9 +8,9 @@ using System.Xml;
 
 internal sealed class SapQueryExporter : IDisposable
 {
-    private DbSession session;
+    private CustomerDatabase database;
     private SapRfcConnectionObject sapConnection;
-    private ContactFields fields;
+    private ReadRfcArguments readArguments;
     private int maxLines;
 
     public SapQueryExporter()
@@ -28,7 +29,7 @@ internal sealed class SapQueryExporter : IDisposable
             string def_node = "galvotor/connection/";
             string OWNER = xml.SelectSingleNode(def_node + "owner").FirstChild.Value;
             string CONNECTIONSTRING = xml.SelectSingleNode(def_node + "connectionstring").FirstChild.Value;
-            session = new DbSession(CONNECTIONSTRING, OWNER);
+            database = new CustomerDatabase(OWNER, CONNECTIONSTRING);
 
             sapConnection = new SapRfcConnectionObject();
             sapConnection.ASHOST = xml.SelectSingleNode(def_node + "host").FirstChild.Value;
@@ -42,12 +43,12 @@ internal sealed class SapQueryExporter : IDisposable
             sapConnection.CLIENT = xml.SelectSingleNode(def_node + "client").FirstChild?.Value;
             sapConnection.SAPROUTER = xml.SelectSingleNode(def_node + "selectionScreen/sapRouter").FirstChild?.Value;
 
-            fields = new ContactFields();
-            fields.First(xml.SelectSingleNode(def_node + "selectionScreen/GEARMAN").FirstChild.Value);
-            fields.Second(xml.SelectSingleNode(def_node + "selectionScreen/pakfile").FirstChild.Value);
-            fields.Fourth(xml.SelectSingleNode(def_node + "selectionScreen/tableName").FirstChild.Value);
-            fields.Fifth(xml.SelectSingleNode(def_node + "selectionScreen/whereClause").FirstChild?.Value);
-            fields.Third(xml.SelectSingleNode(def_node + "selectionScreen/FIELD-SELECTION").FirstChild.Value);
+            readArguments = new ReadRfcArguments();
+            readArguments.ReadRfcTable(xml.SelectSingleNode(def_node + "selectionScreen/GEARMAN").FirstChild.Value);
+            readArguments.SourceTable(xml.SelectSingleNode(def_node + "selectionScreen/pakfile").FirstChild.Value);
+            readArguments.Fields(xml.SelectSingleNode(def_node + "selectionScreen/tableName").FirstChild.Value);
+            readArguments.Filters(xml.SelectSingleNode(def_node + "selectionScreen/whereClause").FirstChild?.Value);
+            readArguments.DestinationTable(xml.SelectSingleNode(def_node + "selectionScreen/FIELD-SELECTION").FirstChild.Value);
             // An empty or absent NOL keeps maxLines at 0, meaning no row limit; a non-numeric
             // value throws FormatException.
             string lines = xml.SelectSingleNode(def_node + "selectionScreen/NOL").FirstChild?.Value;
@@ -63,34 +64,28 @@ internal sealed class SapQueryExporter : IDisposable
     /* batch runs at the command line the sql-statement provided in the configuration file */
     public IStatusReporter RunConnectionTest()
     {
-        IStatusReporter script = new AlertMessage(Outcome.error, "Transfer aborted");
+        IStatusReporter report = new AlertMessage(Outcome.error, "Transfer aborted");
 
-        // The string built here is passed as TransferData's strSQL, so it is the query run
-        // against the source, while fields.Third() becomes the table name. An empty filter adds
-        // no where clause.
-        string staVal = "SELECT " + fields.Fourth() + " FROM " + fields.Second() + (string.IsNullOrWhiteSpace(fields.Fifth()) ? string.Empty : StringLookup.Lookup(795575157) + fields.Fifth());
+        // An empty filter adds no where clause.
+        string query = "SELECT " + readArguments.Fields() + " FROM " + readArguments.SourceTable() + (string.IsNullOrWhiteSpace(readArguments.Filters()) ? string.Empty : StringLookup.Lookup(795575157) + readArguments.Filters());
 
-        string strSQL = fields.Third();
-        if (TransferData(staVal, strSQL))
+        string table = readArguments.DestinationTable();
+        if (TransferData(query, table))
         {
-            script.Report("      SAP data transfered to data database");
-            script.Report(Outcome.Ok);
+            report.Report("      SAP data transfered to data database");
+            report.Report(Outcome.Ok);
         }
         else
         {
-            script.Report("     Error occured");
-            script.Report(Outcome.error);
+            report.Report("     Error occured");
+            report.Report(Outcome.error);
         }
-        return script;
+        return report;
     }
 
-    /// <summary>
-    /// Parameter roles are swapped against their names: strSQL is the source query and Prefix is
-    /// the destination table name.
-    /// </summary>
-    private bool TransferData(string strSQL, string Prefix)
+    private bool TransferData(string strSQL, string table)
     {
-        var db = new SapRfcExecutor();
+        var dataProvider = new SapRfcDataProvider();
 
         IDataReader idr;
         // A host starting with "." selects a local SQL Server, whose connection string reuses the
@@ -100,7 +95,7 @@ internal sealed class SapQueryExporter : IDisposable
             Console.WriteLine("     Using local SQL-server data ...");
 
             System.Data.SqlClient.SqlConnection objConn = new System.Data.SqlClient.SqlConnection();
-            string conne = session.ia().ConnectionString;
+            string conne = database.GetConnection().ConnectionString;
             objConn.ConnectionString = @"Server=" + sapConnection.SYSID + @";Database=" + sapConnection.USER + @";Uid=" + sapConnection.PASSWD + @";Pwd=" + sapConnection.SYSNR + @";";
             objConn.Open();
             idr = new System.Data.SqlClient.SqlCommand(strSQL, objConn).ExecuteReader(CommandBehavior.CloseConnection);
@@ -110,63 +105,63 @@ internal sealed class SapQueryExporter : IDisposable
             Console.WriteLine("     Using external SAP-data ...");
 
             var model = new SapDestinationConfig(sapConnection);
-            db.gf(sapConnection);
+            dataProvider.Set(sapConnection);
 
-            idr = db.sh(strSQL);
+            idr = dataProvider.GetReader(strSQL);
         }
 
 
-        long strRecords = 0;
-        var placeholders = String.Empty;
-        var strSQLInsert = String.Empty; var sqll = String.Empty;
+        long rowCount = 0;
+        var insertQuery = String.Empty;
+        var createQuery = String.Empty; var rowInsert = String.Empty;
 
         string sep = String.Empty;
 
         // Column names come from the source reader, so the destination column list always mirrors
         // the query result, after the galvotorID column that holds the row number.
-        placeholders = "INSERT INTO " + Prefix + " (galvotorID";
-        strSQLInsert = "CREATE TABLE " + Prefix + " (galvotorID INT NULL";
+        insertQuery = "INSERT INTO " + table + " (galvotorID";
+        createQuery = "CREATE TABLE " + table + " (galvotorID INT NULL";
         int i;
         sep = ",";
         for (i = 0; i < idr.FieldCount; i++)
         {
-            placeholders = placeholders + sep + idr.GetName(i);
-            strSQLInsert = strSQLInsert + sep + idr.GetName(i) + " VARCHAR(255) NULL";
+            insertQuery = insertQuery + sep + idr.GetName(i);
+            createQuery = createQuery + sep + idr.GetName(i) + " VARCHAR(255) NULL";
             sep = ",";
         }
-        placeholders += ") VALUES ";
-        strSQLInsert += ")";
+        insertQuery += ") VALUES ";
+        createQuery += ")";
 
         var sw = new Stopwatch();
         sw.Start();
 
         // open database connection
         using (idr)
-        using (var conn = session.ia())
+        using (var conn = database.GetConnection())
         {
             conn.Open();
 
             // empty the destination table
-            if (session.ia(conn, Prefix, "DELETE"))
+            if (database.ColumnExistsInTable(conn, table, "DELETE"))
                 // delete statement succeeds
-                Console.WriteLine("     " + Prefix + "-table emptied ..");
+                Console.WriteLine("     " + table + "-table emptied ..");
             else
             {
-                Console.WriteLine("     Table '" + Prefix + "' doesn't exist; create it now");
+                Console.WriteLine("     Table '" + table + "' doesn't exist; create it now");
 
                 // create the table
-                session.ia(conn, strSQLInsert);
+                database.ExecuteNonQuery(conn, createQuery);
             }
 
             Console.WriteLine("     Storing data in database ..");
 
             while (idr.Read())                /* process all lines */
             {
-                var staVal = String.Empty;
-                strRecords++;
-                staVal = "(";
+                var rowValues = String.Empty;
+                rowCount++;
+                rowValues = "(";
                 // Each row starts with a running number from 1, for the galvotorID column.
-                staVal += String.Format("{0}", strRecords);
+                rowValues += String.Format("{0}", rowCount);
 
                 sep = ",";
                 for (i = 0; i < idr.FieldCount; i++)
@@ -179,11 +174,11 @@ internal sealed class SapQueryExporter : IDisposable
                             // Every value is stored as its text; an error is rethrown with the
                             // field index.
                             strFieldVal = strFieldVal.Replace(StringLookup.Lookup(795574968), string.Empty);
-                            staVal = staVal + sep + session.ib(strFieldVal);
+                            rowValues = rowValues + sep + database.SQLQuote(strFieldVal);
                         }
                         else
                         {
-                            staVal = staVal + sep + "''";
+                            rowValues = rowValues + sep + "''";
                         }
                     }
                     catch (Exception exc)
@@ -195,24 +190,24 @@ internal sealed class SapQueryExporter : IDisposable
                 }
 
                 // add row to table
-                sqll = placeholders + staVal + ")";
-                session.ia(conn, sqll);
+                rowInsert = insertQuery + rowValues + ")";
+                database.ExecuteNonQuery(conn, rowInsert);
 
                 // number of lines to read is provided (for testing)
-                if (maxLines > 0 && strRecords >= maxLines)
+                if (maxLines > 0 && rowCount >= maxLines)
                     break; /* break process all lines */
 
                 // Elapsed.Seconds is only the seconds part of the elapsed time, not its total, and
                 // progress is also printed every 1000 rows.
-                if ((sw.Elapsed.Seconds > 1) || ((strRecords % 1000) == 0))
+                if ((sw.Elapsed.Seconds > 1) || ((rowCount % 1000) == 0))
                 {
                     Console.WriteLine(String.Format("     Records in '{0}' = {1}",
-                        Prefix, strRecords));
+                        table, rowCount));
                     sw.Restart();
                 }
             }
         }
-        Console.WriteLine(string.Format("     Table '{0}' contains {1} records", Prefix, strRecords));
+        Console.WriteLine(string.Format("     Table '{0}' contains {1} records", table, rowCount));
 
         return true;
     }
