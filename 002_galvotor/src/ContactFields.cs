@@ -2,7 +2,7 @@
 /// The table read settings of SapQueryExporter, with read and write overloads. The values start
 /// as null.
 /// </summary>
-internal sealed class ReadRfcArguments
+internal sealed class ContactFields
 {
     private string readRfcTable;
     private string sourceTable;
@@ -10,7 +10,7 @@ internal sealed class ReadRfcArguments
     private string fields;
     private string filters;
 
-    public ReadRfcArguments()
+    public ContactFields()
     {
     }
 

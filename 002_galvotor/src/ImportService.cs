@@ -130,7 +130,7 @@ internal sealed class ImportService
             {
                 using (SapQueryExporter v_Exporter = new SapQueryExporter(v_Config))
                 {
-                    Result = v_Exporter.RunConnectionTest();
+                    Result = v_Exporter.RunTransfer();
                 }
             }
             else if (v_strDocType == StringLookup.Lookup(795579762))

@@ -10,7 +10,7 @@ internal sealed class SapQueryExporter : IDisposable
 {
     private CustomerDatabase database;
     private SapRfcConnectionObject sapConnection;
-    private ReadRfcArguments readArguments;
+    private ContactFields readArguments;
     private int maxLines;
 
     public SapQueryExporter()
@@ -43,7 +43,7 @@ internal sealed class SapQueryExporter : IDisposable
             sapConnection.CLIENT = xml.SelectSingleNode(def_node + "client").FirstChild?.Value;
             sapConnection.SAPROUTER = xml.SelectSingleNode(def_node + "selectionScreen/sapRouter").FirstChild?.Value;
 
-            readArguments = new ReadRfcArguments();
+            readArguments = new ContactFields();
             readArguments.ReadRfcTable(xml.SelectSingleNode(def_node + "selectionScreen/GEARMAN").FirstChild.Value);
             readArguments.SourceTable(xml.SelectSingleNode(def_node + "selectionScreen/pakfile").FirstChild.Value);
             readArguments.Fields(xml.SelectSingleNode(def_node + "selectionScreen/tableName").FirstChild.Value);
@@ -62,7 +62,7 @@ internal sealed class SapQueryExporter : IDisposable
     }
 
     /* batch runs at the command line the sql-statement provided in the configuration file */
-    public IStatusReporter RunConnectionTest()
+    public IStatusReporter RunTransfer()
     {
         IStatusReporter report = new AlertMessage(Outcome.error, "Transfer aborted");
 
