@@ -2,7 +2,7 @@ using System.Security.Cryptography.X509Certificates;
 using Pluralsight.Crypto;
 
 /// <summary>
-/// Pluralsight.Crypto's CryptContext (the library its twin CertificateGenerator uses), making a
+/// Pluralsight.Crypto's CryptContext (the library CertificateGenerator uses), making a
 /// self-signed certificate from CertificateOptions.
 /// </summary>
 internal sealed class CertificateAuthority : CryptContext

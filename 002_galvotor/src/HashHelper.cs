@@ -30,7 +30,7 @@ internal static class HashHelper
         return result.ToString();
     }
 
-    /// <summary>RC4 decryption, as its twin galvotor.Core.Security.Cryptography.RC4 does it for the dispatcher's SFTP job.</summary>
+    /// <summary>RC4 decryption, as galvotor.Core.Security.Cryptography.RC4 does it for the dispatcher's SFTP job.</summary>
     public static string Decrypt(string value)
     {
         return galvotor.Core.Security.Cryptography.RC4.Decrypt(value);

@@ -3,7 +3,7 @@ using System.Xml;
 using galvotor.Digipoort;
 
 /// <summary>
-/// ImportService job 10: its twin, the dispatcher's CASH web service import
+/// The CASH web service import of ImportService: the dispatcher's import
 /// (galvotor.Digipoort.Import.CashWebService.IM_CashWebservice), with the response as an IStatusReporter.
 /// </summary>
 internal sealed class ListImporter : IDisposable
